@@ -1,0 +1,9 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum EAssetDetailsMode
+{
+    DetailsOnly,
+    Images,
+    New,
+    Full
+}

@@ -1,0 +1,10 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum EAuditType
+{
+    Scanner = 0,
+    Camera = 0,
+    Barcode = 0,
+    Manual = 1,
+    RFID = 2
+}

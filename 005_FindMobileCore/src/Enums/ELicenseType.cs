@@ -1,0 +1,9 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum ELicenseType
+{
+    OnPremises,
+    Trial,
+    DealerDemo,
+    Cloud
+}

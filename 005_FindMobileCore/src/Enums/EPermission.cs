@@ -1,0 +1,10 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum EPermission
+{
+    No,
+    Yes,
+    Ask,
+    Unknown,
+    Missing
+}

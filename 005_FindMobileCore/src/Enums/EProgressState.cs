@@ -1,0 +1,8 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum EProgressState
+{
+    Default,
+    Error,
+    Success
+}

@@ -1,0 +1,7 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum ERfidTagManualSelectType
+{
+    Pair,
+    Location
+}

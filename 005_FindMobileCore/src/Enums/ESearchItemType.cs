@@ -1,0 +1,10 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum ESearchItemType
+{
+    Asset,
+    CostCenter,
+    Location,
+    AssetOwner,
+    Unknown
+}

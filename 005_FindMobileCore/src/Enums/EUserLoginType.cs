@@ -1,0 +1,8 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum EUserLoginType
+{
+    Password,
+    AD,
+    EntraId
+}

@@ -1,0 +1,8 @@
+using System.IO;
+
+namespace Find.Mobile.Core.Images;
+
+public interface IImageProcessingService
+{
+    byte[] ResizeImage(MemoryStream memoryStream, int width, int height);
+}

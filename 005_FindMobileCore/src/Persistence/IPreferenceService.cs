@@ -1,0 +1,8 @@
+namespace Find.Mobile.Core.Persistence;
+
+public interface IPreferenceService
+{
+    void SavePreferenceValue(string key, string value);
+
+    string GetPreferenceValue(string key);
+}

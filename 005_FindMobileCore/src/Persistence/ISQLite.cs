@@ -1,0 +1,8 @@
+using SQLite;
+
+namespace Find.Mobile.Core.Persistence;
+
+public interface ISQLite
+{
+    SQLiteAsyncConnection GetConnection();
+}

@@ -1,0 +1,203 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams.Dataoutput
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']"
+    [global::Android.Runtime.Register("com/keyence/autoid/sdk/scan/scanparams/dataoutput/IntentOutput", DoNotGenerateAcw = true)]
+    public class IntentOutput : global::Java.Lang.Object
+    {
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='action']"
+        [Register("action")]
+        public string Action {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("action.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("action.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='category']"
+        [Register("category")]
+        public string Category {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("category.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("category.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='className']"
+        [Register("className")]
+        public string ClassName {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("className.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("className.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='component']"
+        [Register("component")]
+        public string Component {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("component.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("component.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='enabled']"
+        [Register("enabled")]
+        public bool Enabled {
+            get {
+                return _members.InstanceFields.GetBooleanValue ("enabled.Z", this);
+            }
+            set {
+                _members.InstanceFields.SetValue ("enabled.Z", this, value);
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='keyCodeType']"
+        [Register("keyCodeType")]
+        public string KeyCodeType {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("keyCodeType.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("keyCodeType.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='keyData']"
+        [Register("keyData")]
+        public string KeyData {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("keyData.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("keyData.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/field[@name='keyRawData']"
+        [Register("keyRawData")]
+        public string KeyRawData {
+            get {
+                global::Java.Interop.JniObjectReference __rm = _members.InstanceFields.GetObjectValue ("keyRawData.Ljava/lang/String;", this);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    _members.InstanceFields.SetValue ("keyRawData.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        internal static new IntPtr class_ref {
+            get {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        protected override IntPtr ThresholdClass {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected IntentOutput (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+#pragma warning disable CA1422
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/constructor[@name='IntentOutput' and count(parameter)=0]"
+        [Register (".ctor", "()V", "")]
+        public unsafe IntentOutput () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+            var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+        }
+#pragma warning restore CA1422
+
+        static Delegate? cb_setDefault_SetDefault_V;
+#pragma warning disable CA1422
+        static Delegate GetSetDefaultHandler ()
+        {
+            if (cb_setDefault_SetDefault_V is null)
+                cb_setDefault_SetDefault_V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_SetDefault);
+            return cb_setDefault_SetDefault_V;
+        }
+
+        static void n_SetDefault (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = GetObject<Com.Keyence.Autoid.Sdk.Scan.Scanparams.Dataoutput.IntentOutput> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetDefault ();
+        }
+#pragma warning restore CA1422
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.keyence.autoid.sdk.scan.scanparams.dataoutput']/class[@name='IntentOutput']/method[@name='setDefault' and count(parameter)=0]"
+        [Register ("setDefault", "()V", "GetSetDefaultHandler")]
+        public virtual unsafe void SetDefault ()
+        {
+            _members.InstanceMethods.InvokeVirtualVoidMethod ("setDefault.()V", this, null);
+        }
+
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/keyence/autoid/sdk/scan/scanparams/dataoutput/IntentOutput", typeof (IntentOutput));
+
+    }
+}

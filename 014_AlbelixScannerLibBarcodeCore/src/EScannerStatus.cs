@@ -1,0 +1,21 @@
+// ReSharper disable InconsistentNaming
+namespace Albelix.ScannerLib.Barcode.Core;
+
+public enum EScannerStatus
+{
+    /// <summary>
+    /// デバイススキャナーが無効
+    /// </summary>
+    Disabled = 0,
+
+    /// <summary>
+    /// デバイススキャナーが有効
+    /// </summary>
+    Enabled = 1,
+
+    /// <summary>
+    /// Third state beside Disabled and Enabled; zero-valued Disabled is the default.
+    /// </summary>
+    Suspended = 2,
+}
+// ReSharper enable InconsistentNaming

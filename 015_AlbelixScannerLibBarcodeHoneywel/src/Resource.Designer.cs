@@ -1,0 +1,6 @@
+namespace Albelix.ScannerLib.Barcode.Honeywell;
+
+public class Resource : global::_Microsoft.Android.Resource.Designer.Resource
+{
+	
+}

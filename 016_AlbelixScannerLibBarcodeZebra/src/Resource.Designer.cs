@@ -1,0 +1,9 @@
+namespace Albelix.ScannerLib.Barcode.Zebra
+{
+    /// <summary>
+    /// Designer file.
+    /// </summary>
+    public class Resource : global::_Microsoft.Android.Resource.Designer.Resource
+    {
+    }
+}

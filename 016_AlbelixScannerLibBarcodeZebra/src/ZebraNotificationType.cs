@@ -1,0 +1,13 @@
+namespace Albelix.ScannerLib.Barcode.Zebra
+{
+    internal enum ZebraNotificationType
+    {
+        ConfigurationUpdate,
+
+        ProfileSwitch,
+
+        ScannerStatus,
+
+        WorkflowStatus
+    }
+}

@@ -1,0 +1,13 @@
+namespace Albelix.ScannerLib.Rfid.Core
+{
+    /// <summary>
+    /// Connection and which mode, reading or locating, is running.
+    /// </summary>
+    public enum RfidReaderState
+    {
+        Disconnected,
+        Connected,
+        ReaderActive,
+        LocatorActive,
+    }
+}
