@@ -1,19 +1,16 @@
 using System.Linq;
 using Find.Mobile.Application.Contracts.Accounts.Models;
-using Find.Mobile.Application.Contracts.Attachments.Models;
 using Find.Mobile.Application.Contracts.CodeExceptions.Models;
 using Find.Mobile.Application.Contracts.Languages.Models;
 using Find.Mobile.Application.Contracts.Users.Models;
 using Find.Mobile.Core.Domain.Accounts;
-using Find.Mobile.Core.Domain.Attachments;
-using Find.Mobile.Core.Domain.CodeExceptions;
 using Find.Mobile.Core.Domain.Languages;
 using Riok.Mapperly.Abstractions;
 
 namespace Find.Mobile.Application;
 
 [Mapper(RequiredMappingStrategy = RequiredMappingStrategy.Target, UseDeepCloning = true)]
-public partial class ApplicationMapper
+public static partial class ApplicationMapper
 {
     #region Account
     /// <summary>
@@ -21,11 +18,12 @@ public partial class ApplicationMapper
     /// one; with deep cloning on, any new domain property must be added here by hand.
     /// </summary>
     [UserMapping]
-    public static Core.Domain.Accounts.Account ToEntity(Contracts.Accounts.Models.Account account)
+    public static Core.Domain.Accounts.Account ToEntity(this Contracts.Accounts.Models.Account account)
     {
         return new Core.Domain.Accounts.Account
         {
             Id = account.Id,
+            Name = account.Name,
             CreatedDate = account.CreatedDate,
             UpdatedDate = account.UpdatedDate,
             ValidationKey = account.ValidationKey,
@@ -45,7 +43,7 @@ public partial class ApplicationMapper
     /// always stored as active and mobile.
     /// </summary>
     [UserMapping]
-    public static Core.Domain.Accounts.AccountUser ToAccountUser(UserProfile userProfile)
+    public static Core.Domain.Accounts.AccountUser ToAccountUser(this UserProfile userProfile)
     {
         return new Core.Domain.Accounts.AccountUser()
         {
@@ -66,8 +64,7 @@ public partial class ApplicationMapper
     /// Unlike the profile overload, this takes activity and license validity from the server
     /// response and the account id from the local account.
     /// </summary>
-    [UserMapping]
-    public static Core.Domain.Accounts.AccountUser ToAccountUser(UserResponse user, Core.Domain.Accounts.Account account)
+    public static Core.Domain.Accounts.AccountUser ToAccountUser(this UserResponse user, Core.Domain.Accounts.Account account)
     {
         return new Core.Domain.Accounts.AccountUser()
         {
@@ -85,7 +82,7 @@ public partial class ApplicationMapper
     }
 
     [UserMapping]
-    public static Core.Domain.Settings.AccountSetting ToEntity(Contracts.Settings.Models.Setting accountSetting)
+    public static Core.Domain.Settings.AccountSetting ToEntity(this Contracts.Settings.Models.Setting accountSetting)
     {
         return new Core.Domain.Settings.AccountSetting()
         {
@@ -104,7 +101,7 @@ public partial class ApplicationMapper
     /// the profile id.
     /// </summary>
     [UserMapping]
-    public static AccountProfile ToEntity(UserProfile userProfile)
+    public static AccountProfile ToEntity(this UserProfile userProfile)
     {
         return new AccountProfile()
         {
@@ -122,7 +119,7 @@ public partial class ApplicationMapper
     /// Only each claim's Value is copied; the claim type is dropped. An empty sequence gives an
     /// empty list.
     /// </summary>
-    public static List<CurrentUserClaim> ToEntity(IEnumerable<Claim> claims)
+    public static List<CurrentUserClaim> ToEntity(this IEnumerable<Claim> claims)
     {
         return claims.Select(c => new CurrentUserClaim
         {
@@ -138,7 +135,7 @@ public partial class ApplicationMapper
     /// unmapped gives a build diagnostic.
     /// </summary>
     public static partial Contracts.Languages.Models.SupportedLanguage ToModel(Core.Domain.Languages.SupportedLanguage language);
-    public static partial Core.Domain.Languages.SupportedLanguage ToEntity(Contracts.Languages.Models.SupportedLanguage language);
+    public static partial Core.Domain.Languages.SupportedLanguage ToEntity(this Contracts.Languages.Models.SupportedLanguage language);
     #endregion
 
     #region Inventory

@@ -1,6 +1,4 @@
 using Find.Mobile.Application.Contracts.FindApi;
-using Find.Mobile.Application.Contracts.FindApi.Models;
-using Find.Mobile.Application.Contracts.FindApi.Models.Assets;
 using Find.Mobile.Application.Contracts.InventoryAssetImages;
 using Find.Mobile.Application.Contracts.Pagination.Models;
 using Find.Mobile.Core.Domain.Assets;

@@ -1,10 +1,8 @@
 using Find.Mobile.Application.Contracts.InventoryAssetImages;
 using Find.Mobile.Application.Contracts.InventoryAssets;
-using Find.Mobile.Application.Contracts.InventoryAssets.Models;
 using Find.Mobile.Application.Contracts.Settings;
 using Find.Mobile.Core.Domain.Accounts;
 using Find.Mobile.Core.Domain.Assets;
-using Find.Mobile.Core.Domain.Common;
 using Find.Mobile.Core.Domain.Inventories;
 using Find.Mobile.Core.Enums;
 using Find.Mobile.Core.Persistence;

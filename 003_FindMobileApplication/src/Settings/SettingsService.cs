@@ -96,13 +96,17 @@ public class SettingsService : ISettingsService
         }
         else
         {
-            // A new setting created here carries no profile or account id, unlike the one created
-            // in SaveProfileSetting.
-            setting = new Setting
+            // A new account or profile setting is tied to the session user's account or profile,
+            // where GetSetting looks for it.
+            AccountUser? accountUser = key.Type == ESettingType.Device ? null : await _userService.CheckUserSession().ConfigureAwait(false);
+            setting = key.Type switch
             {
-                Key = key.Key,
-                SettingValue = value
+                ESettingType.Account when accountUser is not null => new AccountSetting { Account = accountUser.Account },
+                ESettingType.Profile when accountUser is not null => new ProfileSetting { Profile = accountUser.Profile },
+                _ => new Setting()
             };
+            setting.Key = key.Key;
+            setting.SettingValue = value;
         }
 
         return await SaveSetting(setting);

@@ -14,6 +14,7 @@ using Find.Mobile.Core.Domain.Organizations;
 using Find.Mobile.Core.Enums;
 using Find.Mobile.Core.ServiceResult;
 using Find.Mobile.Core.ServiceResult.Statuses;
+using Inventory = Find.Mobile.Application.Contracts.Inventories.Models.Inventory;
 
 namespace Find.Mobile.Application.Contracts.FindApi
 {

@@ -5,6 +5,7 @@ using Find.Mobile.Core.Domain.Base;
 using Find.Mobile.Core.Domain.Inventories;
 using Find.Mobile.Core.ServiceResult;
 using Find.Mobile.Core.ServiceResult.Statuses;
+using Inventory = Find.Mobile.Core.Domain.Inventories.Inventory;
 
 namespace Find.Mobile.Application.Contracts.Inventories
 {

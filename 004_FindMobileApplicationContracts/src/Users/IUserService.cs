@@ -16,7 +16,7 @@ namespace Find.Mobile.Application.Contracts.Users
         /// <summary>
         /// With checkIfStillExists true, the session is checked before it is removed.
         /// </summary>
-        Task<bool> DeleteUserSession(bool checkIfStillExists);
+        Task<bool> DeleteUserSession(bool checkIfStillExists = false);
 
         Task<bool> UserHasClaim(string claimType);
     }

@@ -11,5 +11,8 @@ public enum EBarcodeType
     Location,    
     CostCenter,  
     Asset,      
-    Unknown
+    Unknown,
+    Undefined = Unknown,
+    // Scans of unresolved type (Undefined) are the ones InventoryViewModel resolves as dynamic codes.
+    Dynamic = Unknown
 }

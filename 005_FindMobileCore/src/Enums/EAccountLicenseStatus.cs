@@ -12,5 +12,9 @@ public enum EAccountLicenseStatus
 
 	Active = 4,
 
-	UsersTampered = 5
+	UsersTampered = 5,
+
+	Active1 = Active,
+
+	Normal = Active
 }

@@ -5,5 +5,13 @@ public enum EAssetDetailsMode
     DetailsOnly,
     Images,
     New,
-    Full
+    Full,
+    Detail = DetailsOnly,
+    View = DetailsOnly,
+    Normal = Images,
+    ImageHistory = Images,
+    // Add and Edit both open the edit-first layout (AssetDetailsViewModel.SetItems).
+    Add = New,
+    Edit = New,
+    NormalJob = Full
 }

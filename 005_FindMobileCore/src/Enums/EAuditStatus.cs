@@ -4,5 +4,7 @@ public enum EAuditStatus
 {
     Ok,
     AlreadyAudited,
-    Error
+    Error,
+    Successful = Ok,
+    Warning = AlreadyAudited
 }

@@ -6,5 +6,9 @@ public enum EAuditType
     Camera = 0,
     Barcode = 0,
     Manual = 1,
-    RFID = 2
+    RFID = 2,
+    Full = 3,
+    Scan = 4,
+    Rfid = RFID,
+    Automatic = Scanner
 }

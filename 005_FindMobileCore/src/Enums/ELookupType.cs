@@ -4,5 +4,6 @@ public enum ELookupType
 {
     AssetOwner,
     Organization,
-    DefaultOrganization
+    DefaultOrganization,
+    Owner = AssetOwner
 }

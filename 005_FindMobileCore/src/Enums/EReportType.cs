@@ -9,5 +9,11 @@ public enum EReportType
     RemainingLocations,
     AddedAssets,
     MovedAssets,
-    WriteOffAssets
+    WriteOffAssets,
+    TotalAssets = AllAssets,
+    Asset = AllAssets,
+    TotalLocations = AllLocations,
+    Location = AllLocations,
+    VisitedLocation = VisitedLocations,
+    WrittenOffAssets = WriteOffAssets
 }

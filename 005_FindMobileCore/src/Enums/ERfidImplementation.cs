@@ -2,5 +2,6 @@ namespace Find.Mobile.Core.Enums;
 
 public enum ERfidImplementation
 {
-    Zebra
+    Zebra,
+    RfidSled = Zebra
 }

@@ -4,5 +4,7 @@ public enum ESoundType
 {
     Beep,
     Notification,
-    Error
+    Error,
+    Success = 3,
+    Audit = 4
 }

@@ -10,5 +10,11 @@ public enum ESyncStatusResult
     ErrorUnknown = 5,
     ErrorInventoryLocked = 6,
     ErrorInvalidSyncStatus = 7,
-    ErrorNoActiveInventory = 8
+    ErrorNoActiveInventory = 8,
+    // Names that the sync wait reads: every status that ends a sync on the server has one.
+    Completed = Finished,
+    Corrupted = ErrorUnknown,
+    Failed = ErrorInventoryLocked,
+    Cancelled = ErrorNoActiveInventory,
+    TimedOut = ErrorInvalidSyncStatus
 }

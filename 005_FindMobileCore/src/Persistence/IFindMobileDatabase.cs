@@ -80,7 +80,7 @@ public interface IFindMobileDatabase
 	Task<int> ClearTable<T>();
 	Task<IEnumerable<AccountProfile>> GetAccountProfiles();
 	Task<AccountUser?> GetAccountUser(Guid id);
-	Task<AccountUser?> GetAccountUser(string username, bool mobileOnly);
+	Task<AccountUser?> GetAccountUser(string username, bool mobileOnly = true);
 	Task<IEnumerable<AccountUser>> GetAccountUsers();
 	Task<bool> UserHasClaim(string claimType);
 	Task<Account?> GetAccount(Guid id);

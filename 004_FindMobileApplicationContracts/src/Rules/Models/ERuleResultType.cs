@@ -9,6 +9,18 @@ namespace Find.Mobile.Application.Contracts.Rules.Models
 
         Failure,
 
-        Ask
+        Ask,
+
+        Prevented = 3,
+
+        Sent = 4,
+
+        // The rules answer DoNotApply (nothing to check), NotPassed (refused) or Passed (the user
+        // must confirm).
+        DoNotApply = Success,
+
+        NotPassed = Failure,
+
+        Passed = Ask
     }
 }

@@ -13,6 +13,24 @@ namespace Find.Mobile.Application.Contracts.Rules.Models
 
         LocationSelected,
 
-        AllowReaudit
+        AllowReaudit,
+
+        AuditWithoutCostCenter = AllowAuditWithoutCostCenter,
+
+        MoveCostCenter = AllowCostCenterMove,
+
+        MoveLocation = AllowLocationMove,
+
+        AssetReaudit = AllowReaudit,
+
+        CostCenter = AllowAuditWithoutCostCenter,
+
+        CostCenterEquals = AllowCostCenterMove,
+
+        ExpectedLocationEquals = AllowLocationMove,
+
+        Inventory = LocationSelected,
+
+        AuditTime = AllowReaudit
     }
 }

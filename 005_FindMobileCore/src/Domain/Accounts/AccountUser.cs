@@ -18,7 +18,7 @@ public class AccountUser : BaseEntity
     public Guid SupportedLanguage { get; set; }
     public bool Mobile { get; set; }
     public bool Desktop { get; set; }
-    public int UserType { get; set; }
+    public EUserType UserType { get; set; }
     public EUserLoginType LoginType { get; set; }
     public string? LicenseData { get; set; }
     public bool IsActive { get; set; }

@@ -16,5 +16,13 @@ public enum ELoginStatus
 	UserNotFound = 11,
 	AccountBlocked = 12,
 	LoginTypeNotAllowed = 13,
-	EntraIdUserNotFound = 14
+	EntraIdUserNotFound = 14,
+	NoContact = 15,
+	NoSyncLicense = 16,
+	InternetConnectionError = ConnectionError,
+	InvalidUsernameOrPassword = IncorrectLogin,
+	NoLicense = InvalidLicense,
+	ServerError = LoginRequestError,
+	UnknownError = Unknown,
+	UserIsInactive = UserNotActive
 }

@@ -15,5 +15,22 @@ public enum ESyncStatus
     SyncAssetImageFailed = 10,
     UnknownError = 11,
     TerminalQuotaReached = 12,
-    InventoryNotFound = 13
+    InventoryNotFound = 13,
+    CancelledOnServer = 14,
+    ClientError = 15,
+    CurrentUserSyncFailed = 16,
+    LastAuditedAssetUploadNotFinished = 17,
+    ServerError = 18,
+    ServerForbidden = 19,
+    ServerProcessingFailed = 20,
+    SyncParsingError = 21,
+    TimeoutOnServer = 22,
+    AuthorizationExpired = SessionExpired,
+    ServerAuthenticationFailed = SessionExpired,
+    DifferentAccount = ErrorDifferentAccount,
+    NoInternet = ConnectionError,
+    ServerUnavailable = ConnectionError,
+    SyncUploadingImagesFailed = SyncAssetImageFailed,
+    TimeoutTriedFetchingStatus = ErrorTimeout,
+    ServerUnrecognizedError = UnknownError
 }

@@ -1,0 +1,6 @@
+namespace Find.Mobile.Core.Enums;
+
+public enum EUserType
+{
+    Regular = 0
+}

@@ -1,0 +1,7 @@
+// Stand-in for Android: the base class that an Android build generates for every part's
+// Resource.Designer.cs. The parts' own resources are looked up by name here, so it holds nothing.
+namespace _Microsoft.Android.Resource.Designer;
+
+public class Resource
+{
+}
