@@ -49,18 +49,17 @@ public sealed class AppServices : IDisposable
     public IFindMobileDatabase Database => Get<IFindMobileDatabase>();
 
     /// <summary>Creates the tables and signs <see cref="Username"/> in, as sync and login leave them.</summary>
-    public async Task<AccountUser> SignIn(bool isActive = true, bool licenseValid = true)
+    public async Task SignIn(bool licenseValid = true)
     {
         await Database.ReloadDatabase();
         await Database.SaveOrUpdate(new Account { Id = AccountId, Name = "Account" });
         var user = new AccountUser
         {
             Account = AccountId, Username = Username, Profile = ProfileId, Mobile = true,
-            IsActive = isActive, LicenseValid = licenseValid
+            IsActive = true, LicenseValid = licenseValid
         };
         await Database.SaveOrUpdate(user);
         await Database.SaveOrUpdate(new Setting { Key = ESettingKey.UserSession.Key, SettingValue = Username });
-        return user;
     }
 
     public void Dispose()
