@@ -5,3 +5,7 @@ internal delegate IntPtr _JniMarshal_PPLII_L(IntPtr p0, IntPtr p1, IntPtr p2, in
 internal delegate void _JniMarshal_PPLI_V(IntPtr p0, IntPtr p1, IntPtr p2, int p3);
 internal delegate IntPtr _JniMarshal_PPL_L(IntPtr p0, IntPtr p1, IntPtr p2);
 internal delegate void _JniMarshal_PPL_V(IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate int _JniMarshal_PP_I(IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PP_L(IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PP_V(IntPtr p0, IntPtr p1);
+internal delegate bool _JniMarshal_PP_Z(IntPtr p0, IntPtr p1);

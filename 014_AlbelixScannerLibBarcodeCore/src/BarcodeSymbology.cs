@@ -25,4 +25,25 @@ public enum BarcodeSymbology : ulong
     QRCode = 8,
 
     PDF417 = 9,
+
+    // The names 015 (Honeywell) uses for the symbologies above. ToString still gives the names
+    // above (the barcode scanner tests check it).
+    Undefined = Unknown,
+
+    Ean8 = EAN8,
+
+    Ean13 = EAN13,
+
+    Datamatrix = DataMatrix,
+
+    QrCode = QRCode,
+
+    // Symbologies that only the Honeywell code map names.
+    MicroPdf417 = 10,
+
+    MicroQrCode = 11,
+
+    AztecCode = 12,
+
+    UpcA = 13,
 }

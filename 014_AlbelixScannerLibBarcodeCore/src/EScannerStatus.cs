@@ -17,5 +17,12 @@ public enum EScannerStatus
     /// Third state beside Disabled and Enabled; zero-valued Disabled is the default.
     /// </summary>
     Suspended = 2,
+
+    // The names 015 (Honeywell) and 016 (Zebra) use for the states above.
+    Deactivated = Disabled,
+
+    NotActivated = Disabled,
+
+    Activated = Enabled,
 }
 // ReSharper enable InconsistentNaming

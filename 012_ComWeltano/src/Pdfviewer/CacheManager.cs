@@ -39,7 +39,7 @@ namespace Com.Weltano.Pdfviewer {
 		}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CacheManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CacheManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java object is already bound to this wrapper, return early so a second Java
 			// instance is not created.

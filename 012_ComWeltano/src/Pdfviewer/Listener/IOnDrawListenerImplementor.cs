@@ -12,7 +12,7 @@ namespace Com.Weltano.Pdfviewer.Listener {
 		/// The base gets no handle, so the Java object is created below. If Java already built this
 		/// peer, the handle is set and sender is left unassigned.
 		/// </summary>
-		public IOnDrawListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IOnDrawListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -8,7 +8,7 @@ namespace Com.Weltano.Pdfviewer.Listener {
 
 		public EventHandler<ErrorEventArgs> Handler;
 
-		public IOnErrorListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IOnErrorListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

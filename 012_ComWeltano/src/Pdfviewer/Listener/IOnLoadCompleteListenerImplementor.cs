@@ -8,7 +8,7 @@ namespace Com.Weltano.Pdfviewer.Listener {
 
 		public EventHandler<LoadCompleteEventArgs> Handler;
 
-		public IOnLoadCompleteListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IOnLoadCompleteListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

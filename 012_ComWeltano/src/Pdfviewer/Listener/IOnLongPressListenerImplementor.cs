@@ -11,7 +11,7 @@ namespace Com.Weltano.Pdfviewer.Listener {
 
 		public EventHandler<LongPressEventArgs> Handler;
 
-		public IOnLongPressListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IOnLongPressListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -8,7 +8,7 @@ namespace Com.Weltano.Pdfviewer.Listener {
 
 		public EventHandler<PageChangeEventArgs> Handler;
 
-		public IOnPageChangeListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IOnPageChangeListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -1,0 +1,11 @@
+// Stand-in for the Java.Lang.Annotation namespace of .NET for Android (Mono.Android.dll); the
+// bindings only import it.
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang.Annotation;
+
+[Register("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
+public interface IAnnotation : IJavaObject, IJavaPeerable
+{
+}
