@@ -9,5 +9,7 @@ namespace Albelix.ScannerLib.Rfid.Core
         Connected,
         ReaderActive,
         LocatorActive,
+        Reader = ReaderActive,
+        Locator = LocatorActive,
     }
 }

@@ -2,6 +2,8 @@ using Android.App;
 using Android.Provider;
 using Com.Zebra.Rfid.Api3;
 using Microsoft.Extensions.Logging;
+using Albelix.ScannerLib.Rfid.Core;
+using Application = Android.App.Application;
 
 namespace Albelix.ScannerLib.RfidSled.Zebra;
 

@@ -46,6 +46,11 @@ public class Activity : Context
 
     public Android.Views.Window? Window { get; } = new();
 
+    // No other activity (a file chooser) is installed on the host's phone to answer, so no result comes back.
+    public virtual void StartActivityForResult(Intent? intent, int requestCode)
+    {
+    }
+
     protected virtual void OnCreate(Bundle? savedInstanceState)
     {
     }

@@ -79,6 +79,11 @@ public enum PackageInfoFlags
 
 public class PackageInfo : Java.Lang.Object
 {
+    public string? VersionName => Microsoft.Maui.ApplicationModel.AppInfo.Current.VersionString;
+
+    // When the app was installed or last updated: the time its assembly was written (ms since 1970).
+    public long LastUpdateTime => new DateTimeOffset(File.GetLastWriteTimeUtc(Android.App.Application.Context.GetType().Assembly.Location)).ToUnixTimeMilliseconds();
+
     public IList<Signature>? Signatures { get; } = new List<Signature>();
 
     public SigningInfo? SigningInfo { get; } = new SigningInfo();

@@ -28,10 +28,16 @@ public abstract class Context : Java.Lang.Object
 
     public const string RestrictionsService = "restrictions";
 
+    public const string ConnectivityService = "connectivity";
+
+    public const string WifiService = "wifi";
+
     // The system services the app asks for by name.
     public virtual Java.Lang.Object? GetSystemService(string name) => name switch
     {
         RestrictionsService => new RestrictionsManager(),
+        ConnectivityService => new Android.Net.ConnectivityManager(),
+        WifiService => new Android.Net.Wifi.WifiManager(),
         _ => null,
     };
 
@@ -98,6 +104,8 @@ public abstract class BroadcastReceiver : Java.Lang.Object
 public class Intent : Java.Lang.Object
 {
     public const string CategoryDefault = "android.intent.category.DEFAULT";
+
+    public const string ActionBatteryChanged = "android.intent.action.BATTERY_CHANGED";
 
     Bundle? extras;
     readonly List<string> categories = [];
@@ -167,6 +175,8 @@ public class Intent : Java.Lang.Object
 
     public string? GetStringExtra(string? name) => extras?.GetString(name);
 
+    public bool HasExtra(string? name) => extras?.ContainsKey(name) == true;
+
     public int GetIntExtra(string? name, int defaultValue) => extras?.GetInt(name, defaultValue) ?? defaultValue;
 
     public Bundle? GetBundleExtra(string? name) => extras?.GetBundle(name);
@@ -232,6 +242,14 @@ public class RestrictionsManager : Java.Lang.Object
     public static Bundle HostRestrictions { get; set; } = new();
 
     public Bundle? ApplicationRestrictions => HostRestrictions;
+}
+
+[AttributeUsage(AttributeTargets.Class)]
+public sealed class BroadcastReceiverAttribute : Attribute
+{
+    public bool Enabled { get; set; }
+
+    public bool Exported { get; set; }
 }
 
 [Flags]

@@ -51,4 +51,37 @@ public class Build : Java.Lang.Object
 {
     // Android's value for a build property the device does not report; the host sets the maker.
     public static string? Manufacturer { get; set; } = "unknown";
+
+    public static class VERSION
+    {
+        // The Android version the phone runs; the host may set it.
+        public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.UpsideDownCake;
+    }
+}
+
+public enum BuildVersionCodes
+{
+    P = 28,
+    R = 30,
+    S = 31,
+    Tiramisu = 33,
+    UpsideDownCake = 34,
+}
+
+public static class BatteryManager
+{
+    public const string ExtraLevel = "level";
+    public const string ExtraScale = "scale";
+    public const string ExtraHealth = "health";
+}
+
+public enum BatteryHealth
+{
+    Unknown = 1,
+    Good = 2,
+    Overheat = 3,
+    Dead = 4,
+    OverVoltage = 5,
+    UnspecifiedFailure = 6,
+    Cold = 7,
 }

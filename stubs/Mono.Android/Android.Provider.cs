@@ -6,6 +6,12 @@ namespace Android.Provider;
 
 public class Settings : Java.Lang.Object
 {
+    // Global settings: the host's phone has none set, so each reads as unset (null).
+    public class Global : Java.Lang.Object
+    {
+        public static string? GetString(ContentResolver? resolver, string? name) => null;
+    }
+
     public class Secure : Java.Lang.Object
     {
         public const string AndroidId = "android_id";

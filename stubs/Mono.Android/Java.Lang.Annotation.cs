@@ -1,5 +1,5 @@
-// Stand-in for the Java.Lang.Annotation namespace of .NET for Android (Mono.Android.dll); the
-// bindings only import it.
+// Stand-in for the Java.Lang.Annotation namespace of .NET for Android (Mono.Android.dll): the
+// annotation interface that bound Java annotations (011's IRFIDHostConfigs) extend.
 using Android.Runtime;
 using Java.Interop;
 
@@ -8,4 +8,5 @@ namespace Java.Lang.Annotation;
 [Register("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
 public interface IAnnotation : IJavaObject, IJavaPeerable
 {
+    Class? AnnotationType();
 }

@@ -29,6 +29,9 @@ public class Object : IJavaObject, IJavaPeerable, IDisposable
 
     public IntPtr Handle { get; private set; }
 
+    // An array passed where a Java object is taken, as .NET for Android converts it (a java array).
+    public static implicit operator Object?(Object[]? value) => value == null ? null : new JavaList(value);
+
     public virtual JniPeerMembers JniPeerMembers => _members;
 
     protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;

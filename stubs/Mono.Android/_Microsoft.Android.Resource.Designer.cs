@@ -5,3 +5,8 @@ namespace _Microsoft.Android.Resource.Designer;
 public class Resource
 {
 }
+
+// The base of an application project's Resource.Designer.cs (an app's build generates this one).
+public class ResourceConstant
+{
+}

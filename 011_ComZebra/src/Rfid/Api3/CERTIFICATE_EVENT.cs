@@ -35,7 +35,7 @@ namespace Com.Zebra.Rfid.Api3
         }
 
         [Register(".ctor", "()V", "")]
-        public CERTIFICATE_EVENT() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CERTIFICATE_EVENT() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the runtime builds this peer for a Java-created object,
             // so no second Java object is made.

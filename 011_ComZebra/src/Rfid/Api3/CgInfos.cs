@@ -30,7 +30,7 @@ namespace Com.Zebra.Rfid.Api3
         }
 
         [Register(".ctor", "()V", "")]
-        public CgInfos() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CgInfos() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when the runtime has already attached this peer to an existing Java
             // object.

@@ -34,7 +34,7 @@ namespace Com.Zebra.Rfid.Api3
         }
 
         [Register(".ctor", "()V", "")]
-        public Cg_info_s() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Cg_info_s() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero) return;
             var __id = _members.InstanceMethods.StartCreateInstance("()V", this.GetType(), null);

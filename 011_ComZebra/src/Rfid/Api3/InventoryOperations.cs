@@ -306,7 +306,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				// One stack slot holds the new value, and it lives only for this call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setContinuePrinting.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -452,7 +452,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setDiscardTagsOnInventoryStop.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setExpectedAccessPackets.(I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setFailureCount.(I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -625,7 +625,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setInventoryOperation.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -670,7 +670,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setIsAccessOperation.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -715,7 +715,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setIsAccessOperationtagEnqueued.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -760,7 +760,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setIsGpiStart.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -805,7 +805,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setMemoryBankOffSet.(I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -850,7 +850,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setNumberOfAccessInfoPackets.(I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -922,7 +922,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setPostFilterEnabled.(Z)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -967,7 +967,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setSelectedMemoryBankAccessOperation.(I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -1016,7 +1016,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				const string __id = "setSuccessCount.(I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
@@ -1093,7 +1093,7 @@ namespace Com.Zebra.Rfid.Api3 {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null value is sent as a zero handle, so Java receives null.
 					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-					var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps value reachable until the Java setter has returned.
 					global::System.GC.KeepAlive (value);
@@ -1261,7 +1261,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void PurgeQueue ()
 		{
 			const string __id = "PurgeQueue.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetSetTagStorageSettings_IZHandler ()
@@ -1288,7 +1288,7 @@ namespace Com.Zebra.Rfid.Api3 {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
 			__args [1] = new JniArgumentValue (p1);
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		static Delegate GetClearAccessInfoHandler ()
@@ -1308,7 +1308,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void ClearAccessInfo ()
 		{
 			const string __id = "clearAccessInfo.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetGetConfigWord_SHandler ()
@@ -1337,7 +1337,7 @@ namespace Com.Zebra.Rfid.Api3 {
 			const string __id = "getConfigWord.(S)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		static Delegate GetInitializeUniqueTagsHandler ()
@@ -1510,7 +1510,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void PauseInventory ()
 		{
 			const string __id = "pauseInventory.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetRestartInventoryHandler ()
@@ -1533,7 +1533,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void RestartInventory ()
 		{
 			const string __id = "restartInventory.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetResumeInventoryHandler ()
@@ -1556,7 +1556,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void ResumeInventory ()
 		{
 			const string __id = "resumeInventory.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetRunHandler ()
@@ -1580,7 +1580,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void Run ()
 		{
 			const string __id = "run.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate GetSetTriggersforHandhaledInventory_Lcom_zebra_rfid_api3_StartTrigger_Lcom_zebra_rfid_api3_StopTrigger_Handler ()
@@ -1612,7 +1612,7 @@ namespace Com.Zebra.Rfid.Api3 {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 				global::System.GC.KeepAlive (p1);
@@ -1642,7 +1642,7 @@ namespace Com.Zebra.Rfid.Api3 {
 			const string __id = "setUniqueTagReportEnabled.(Z)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		static Delegate GetStopInventoryHandler ()
@@ -1665,7 +1665,7 @@ namespace Com.Zebra.Rfid.Api3 {
 		public virtual unsafe void StopInventory ()
 		{
 			const string __id = "stopInventory.()V";
-			var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 		// The following are fields from: com.zebra.rfid.api3.InventoryOperations
 

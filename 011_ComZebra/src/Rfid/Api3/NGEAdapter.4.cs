@@ -530,5 +530,19 @@ namespace Com.Zebra.Rfid.Api3
                 cb_StartRadio = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_StartRadio));
             return cb_StartRadio;
         }
+
+        static IntPtr n_StartRadio(IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = Java.Lang.Object.GetObject<NGEAdapter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __ret = __this.StartRadio();
+            return JNIEnv.ToLocalJniHandle(__ret);
+        }
+
+        [Register("StartRadio", "()Lcom/zebra/rfid/api3/RFIDResults;", "GetStartRadioHandler")]
+        public virtual unsafe RFIDResults StartRadio()
+        {
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("StartRadio.()Lcom/zebra/rfid/api3/RFIDResults;", this, null);
+            return Java.Lang.Object.GetObject<RFIDResults>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
     }
 }

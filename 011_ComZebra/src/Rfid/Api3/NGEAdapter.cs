@@ -9,6 +9,56 @@ namespace Com.Zebra.Rfid.Api3
     /// </summary>
     public partial class NGEAdapter : global::Java.Lang.Object, global::Com.Zebra.Rfid.Api3.EventHandling.IEventListener
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/rfid/api3/NGEAdapter", typeof (NGEAdapter));
+
+        static Delegate? cb_BlockPermaLockWait_Ljava_lang_String_Lcom_zebra_rfid_api3_TagAccess_BlockPermalockAccessParams_Lcom_zebra_rfid_api3_AntennaInfo_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_TagData_ZZ;
+        static Delegate? cb_BlockWrite_Lcom_zebra_rfid_api3_TagAccess_WriteAccessParams_Lcom_zebra_rfid_api3_AccessFilter_Lcom_zebra_rfid_api3_AntennaInfo_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_TagData_;
+        static Delegate? cb_BlockWriteWait_Ljava_lang_String_Lcom_zebra_rfid_api3_TagAccess_WriteAccessParams_Lcom_zebra_rfid_api3_AntennaInfo_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_TagData_ZZ;
+        static Delegate? cb_ConfigSelectFilters_SILcom_zebra_rfid_api3_Antennas_SingulationControl_;
+        static Delegate? cb_Disconnect;
+        static Delegate? cb_GenerateTransmitPowerTable;
+        static Delegate? cb_GetAntennaRfConfig_ISLcom_zebra_rfid_api3_ANTENNA_RF_CONFIG_;
+        static Delegate? cb_GetCapabilitiesFromNge;
+        static Delegate? cb_Lock_Lcom_zebra_rfid_api3_TagAccess_LockAccessParams_Lcom_zebra_rfid_api3_AccessFilter_Lcom_zebra_rfid_api3_AntennaInfo_Lcom_zebra_rfid_api3_TriggerInfo_;
+        static Delegate? cb_LockWait_Ljava_lang_String_Lcom_zebra_rfid_api3_TagAccess_LockAccessParams_Lcom_zebra_rfid_api3_AntennaInfo_Lcom_zebra_rfid_api3_TriggerInfo_ZZ;
+        static Delegate? cb_OlioSet_IIIIIIIIIII;
+        static Delegate? cb_OpenConnection_Landroid_content_Context_;
+        static Delegate? cb_OpenConnectionForCSP_Landroid_content_Context_;
+        static Delegate? cb_PacketTypeEnableSet_II;
+        static Delegate? cb_PerRadioSet_IIIIII;
+        static Delegate? cb_PerformInventory_Lcom_zebra_rfid_api3_PostFilter_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_AntennaInfo_;
+        static Delegate? cb_PerformSmartInventory_Lcom_zebra_rfid_api3_PostFilter_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_AntennaInfo_;
+        static Delegate? cb_PopulateReaderCapabilityTables;
+        static Delegate? cb_PopulateRegionSettingsFromNGE;
+        static Delegate? cb_PopulateSupportedRegionList;
+        static Delegate? cb_RFID_GetLastAccessResult_arrayIarrayI;
+        static Delegate? cb_RFID_GetRFMode_SLcom_zebra_rfid_api3_Antennas_RFMode_;
+        static Delegate? cb_RFID_GetRegionStandardList_IB;
+        static Delegate? cb_RFID_GetSingulationControl_SLcom_zebra_rfid_api3_Antennas_SingulationControl_;
+        static Delegate? cb_RFID_GetSupportedRegionList_arrayLjava_lang_String_;
+        static Delegate? cb_RFID_GetTagStorageSettings_Lcom_zebra_rfid_api3_TagStorageSettings_;
+        static Delegate? cb_RFID_GetTemperatureStatus_Lcom_zebra_rfid_api3_TemperatureStatus_;
+        static Delegate? cb_RFID_GetVersionInfo;
+        static Delegate? cb_RFID_PerformNXPBrandCheck_Lcom_zebra_rfid_api3_PostFilter_Lcom_zebra_rfid_api3_AntennaInfo_Lcom_zebra_rfid_api3_TriggerInfo_S;
+        static Delegate? cb_RFID_PerformSequence_Lcom_zebra_rfid_api3_AccessFilter_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_AntennaInfo_;
+        static Delegate? cb_RFID_ResetConfigToFactoryDefaults;
+        static Delegate? cb_RFID_ResetGlobalDataTable;
+        static Delegate? cb_Reset;
+        static Delegate? cb_SetAntennaConfig_SSSS;
+        static Delegate? cb_SetAntennaConfigCSP_SS;
+        static Delegate? cb_SetBoardAndModelType;
+        static Delegate? cb_SetBoardTypeCaps_Lcom_zebra_rfid_api3_RADIO_BOARD_TYPE_;
+        static Delegate? cb_SetPowerBoundary_IIII;
+        static Delegate? cb_SetPowerFromRegion_SS;
+        static Delegate? cb_SetRegulatoryDomain_S;
+        static Delegate? cb_SetStartTriggerSettings_Lcom_zebra_rfid_api3_StartTrigger_;
+        static Delegate? cb_SetStopTriggerSettings_Lcom_zebra_rfid_api3_StopTrigger_;
+        static Delegate? cb_SetUniqueTagReport_IZ;
+        static Delegate? cb_SetUserDutyCycle_Lcom_zebra_rfid_api3_ENUM_DUTY_CYCLE_;
+        static Delegate? cb_Sleep;
+        static Delegate? cb_StartPeriodicInvThread_ZLcom_zebra_rfid_api3_PostFilter_Lcom_zebra_rfid_api3_TriggerInfo_Lcom_zebra_rfid_api3_AntennaInfo_;
+        static Delegate? cb_StartRadio;
+
         /// <summary>
         /// Java calls this entry point when BlockPermaLock runs on an object that has a managed
         /// peer. It forwards to the virtual managed method so that a managed override runs. Each
