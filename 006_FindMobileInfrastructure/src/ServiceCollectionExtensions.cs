@@ -1,5 +1,6 @@
 #nullable enable
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Azure;
 using Find.Mobile.Application.Contracts.Authentication;
 using Find.Mobile.Application.Contracts.CodeExceptions;
 using Find.Mobile.Core.Authentication;
@@ -19,7 +20,6 @@ using Find.Mobile.Infrastructure.Images;
 using Find.Mobile.Infrastructure.Rfid;
 using Find.Mobile.Application.Contracts.Barcodes;
 using Find.Mobile.Infrastructure.Barcodes;
-using Find.Mobile.Application.Contracts.Device;
 using Find.Mobile.Application.Contracts.FindApi;
 using Find.Mobile.Infrastructure.ApiService;
 using Find.Mobile.Infrastructure.ApiService.Factories;
@@ -70,13 +70,15 @@ public static class ServiceCollectionExtensions
 
     /// <summary>
     /// Registers BlobServiceClient through the Azure client factory, making it injectable as a
-    /// singleton.
+    /// singleton. The storage connection string comes from the FIND_STORAGE_CONNECTION_STRING
+    /// environment setting when set, else the account below.
     /// </summary>
     public static void AddAzureServices(this IServiceCollection services)
     {
         services.AddAzureClients(factoryBuilder =>
         {
-            factoryBuilder.AddBlobServiceClient("DefaultEndpointsProtocol=https;AccountName=<storage-account-name>;AccountKey=<storage-account-key>;EndpointSuffix=core.windows.net");
+            factoryBuilder.AddBlobServiceClient(Environment.GetEnvironmentVariable("FIND_STORAGE_CONNECTION_STRING") ??
+                "DefaultEndpointsProtocol=https;AccountName=<storage-account-name>;AccountKey=<storage-account-key>;EndpointSuffix=core.windows.net");
         });
     }
 }

@@ -1,25 +1,28 @@
+using AndroidHost;
 using Find.Mobile.Application;
-using Find.Mobile.Application.Contracts.Cache;
-using Find.Mobile.Application.Contracts.ExceptionLogging;
 using Find.Mobile.Application.Contracts.Languages;
 using Find.Mobile.Application.Contracts.Settings;
-using Find.Mobile.Core.DeviceDetails;
 using Find.Mobile.Core.Domain.Accounts;
-using Find.Mobile.Core.Domain.Custom;
 using Find.Mobile.Core.Domain.Settings;
 using Find.Mobile.Core.Enums;
 using Find.Mobile.Core.Persistence;
+using Find.Mobile.Infrastructure;
 using Find.Mobile.Persistence;
+using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using SQLite;
+using Xunit;
+
+// The phone's Essentials (file system, preferences) are one per process: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Find.Mobile.Tests;
 
 /// <summary>
-/// The application services as AddApplicationServices and InitializeDatabase join them, on a
-/// database in a temporary folder, with a signed-in user whose profile is <see cref="ProfileId"/>.
-/// The device, cache, language and error-report services come from other parts; small doubles
-/// stand in for them here.
+/// The app's services as MauiProgram joins them (InitializeDatabase, AddApplicationServices,
+/// AddAzureServices, AddInfrastructureServices), on a phone whose data folder is a temporary one,
+/// with a signed-in user whose profile is <see cref="ProfileId"/>. The UI's ILocalize comes from
+/// 009; a small double stands in for it here.
 /// </summary>
 public sealed class AppServices : IDisposable
 {
@@ -27,20 +30,21 @@ public sealed class AppServices : IDisposable
     public readonly Guid AccountId = Guid.NewGuid();
     public const string Username = "auditor";
 
-    private readonly string _folder = Directory.CreateTempSubdirectory("findmobile").FullName;
+    /// <summary>The phone's data folder, deleted with the services.</summary>
+    public readonly string Folder = Directory.CreateTempSubdirectory("findmobile").FullName;
     private readonly ServiceProvider _provider;
+    private WebApplication? _server;
 
     public AppServices()
     {
+        Phone.Setup(new PhoneOptions { DataFolder = Folder, Output = TextWriter.Null, Logcat = null });
         var services = new ServiceCollection();
         services.AddLogging();
-        services.AddApplicationServices();
         services.InitializeDatabase();
-        services.AddSingleton<ISQLite>(new TempSQLite(Path.Combine(_folder, "finddb.sqlite")));
-        services.AddSingleton<ICacheService, NoCache>();
-        services.AddSingleton<IDeviceDetailsService, Device>();
-        services.AddSingleton<ILocalize, Device>();
-        services.AddSingleton<IExceptionLoggingService, Device>();
+        services.AddApplicationServices();
+        services.AddAzureServices();
+        services.AddInfrastructureServices();
+        services.AddSingleton<ILocalize, NoLocale>();
         _provider = services.BuildServiceProvider();
     }
 
@@ -62,35 +66,42 @@ public sealed class AppServices : IDisposable
         await Database.SaveOrUpdate(new Setting { Key = ESettingKey.UserSession.Key, SettingValue = Username });
     }
 
+    /// <summary>
+    /// Starts the Find API stand-in on 127.0.0.1 and points the app at it (sync method "0", its
+    /// URL), on an empty database.
+    /// </summary>
+    public async Task UseServer(string? seedPath = null)
+    {
+        _server = FindApiStub.FindApiServer.Start("http://127.0.0.1:0", seedPath);
+        await Database.ReloadDatabase();
+        await UseSyncMethod("0");
+        await Get<ISettingsService>().SaveSetting(ESettingKey.ServerUrl, _server.Urls.First() + "/");
+    }
+
+    public async Task UseSyncMethod(string syncMethod)
+    {
+        await Database.ReloadDatabase();
+        await Get<ISettingsService>().SaveSetting(ESettingKey.SyncMethod, syncMethod);
+    }
+
+    /// <summary>The licence the server refuses: the test's own code marks the local user licensed.</summary>
+    public async Task License(string username)
+    {
+        var user = await Database.GetAccountUser(username);
+        user.LicenseValid = true;
+        await Database.SaveOrUpdate(user);
+    }
+
     public void Dispose()
     {
         _provider.Dispose();
+        _server?.DisposeAsync().AsTask().GetAwaiter().GetResult();
         SQLiteAsyncConnection.ResetPool();
-        Directory.Delete(_folder, true);
+        Directory.Delete(Folder, true);
     }
 
-    private sealed class TempSQLite(string path) : ISQLite
+    private sealed class NoLocale : ILocalize
     {
-        public SQLiteAsyncConnection GetConnection() => new(path);
-    }
-
-    private sealed class NoCache : ICacheService
-    {
-        public void Set<T>(string key, T value) { }
-        public Task<T?> GetOrCreateAsync<T>(string key, Func<Task<T>> factory) => factory()!;
-        public void Clear() { }
-    }
-
-    private sealed class Device : IDeviceDetailsService, ILocalize, IExceptionLoggingService
-    {
-        public string GetDeviceId() => "device-1";
-        public AppVersion GetAppVersion() => new();
-        public string GetOsVersion() => "14";
-        public string GetDeviceModel() => "test";
-        public string GetPackageName() => "find.mobile";
-        public string GetSignatureHash() => "";
         public void SetLocale(string languageName) { }
-        public void SetExceptionUser(Guid? userId, string username) { }
-        public void SetBaseDomainFromUrl(string url) { }
     }
 }

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Talvavel.Barcode {
-	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManager", DoNotGenerateAcw=true)]
 	public partial class ReaderManager : global::Java.Lang.Object {
 		/// <summary>
 		/// This returns the formatting rules for the given reader profile as a list that wraps the

@@ -6,7 +6,6 @@ namespace Com.Talvavel.Barcode
 	public partial class ReaderManager
 	{
 
-		static Delegate cb_Get_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime calls this through the name given in the Register attribute when a managed
@@ -75,7 +74,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		static Delegate cb_Get_Symbology_Lcom_talvavel_barcode_decoderparams_SymbologyInterface_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the callback factory for the one-argument Get_Symbology overload. It is cached
@@ -116,7 +114,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		static Delegate cb_Get_Symbology_Lcom_talvavel_barcode_decoderparams_SymbologyInterface_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The two Get_Symbology overloads are told apart only by their JNI signatures, so each one
@@ -164,7 +161,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		static Delegate cb_Get_UserPreferences_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the callback factory for the one-argument Get_UserPreferences overload.
@@ -204,7 +200,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		static Delegate cb_Get_UserPreferences_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the callback factory for the Get_UserPreferences overload that takes a profile.
@@ -256,7 +251,6 @@ namespace Com.Talvavel.Barcode
 		/// A static method cannot be overridden, so InitInstance has no connector, and the empty
 		/// string in the Register attribute reflects that.
 		/// </summary>
-		static IntPtr id_InitInstance_Landroid_content_Context_;
 		[Register ("InitInstance", "(Landroid/content/Context;)Lcom/talvavel/barcode/ReaderManager;", "")]
 		public static unsafe global::Com.Talvavel.Barcode.ReaderManager InitInstance (global::Android.Content.Context context)
 		{
@@ -274,10 +268,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		/// <summary>
-		/// Release returns void, so its callback is an Action rather than a Func.
-		/// </summary>
-		static Delegate cb_Release;
 #pragma warning disable 0169
 		static Delegate GetReleaseHandler ()
 		{
@@ -311,7 +301,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		static Delegate cb_RemoveDataFormattingRule_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDataFormattingRule_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_Handler ()
 		{
@@ -360,11 +349,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		/// <summary>
-		/// The V2 variant has the same Java signature as RemoveDataFormattingRule, but it is a
-		/// distinct Java method, so it keeps separate cache fields.
-		/// </summary>
-		static Delegate cb_RemoveDataFormattingRuleV2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDataFormattingRuleV2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_Handler ()
 		{

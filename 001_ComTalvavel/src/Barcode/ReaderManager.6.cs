@@ -46,11 +46,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This holds the delegate that Java uses to call the one-argument Set_NotificationParams
-		/// overload. It is built on first request and reused after that.
-		/// </summary>
-		static Delegate cb_Set_NotificationParams_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Register attribute names this method. The runtime calls it when the type is
@@ -102,12 +97,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This caches the callback delegate for the two-argument Set_NotificationParams overload.
-		/// The field is distinct from the one-argument cache because each JNI signature needs its
-		/// own entry.
-		/// </summary>
-		static Delegate cb_Set_NotificationParams_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Func type has five IntPtr parameters: the environment, this, the two arguments, and
@@ -159,10 +148,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This is the cached callback for the one-argument Set_ReaderOutputConfiguration overload.
-		/// </summary>
-		static Delegate cb_Set_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime uses this factory when registering the Java-to-managed path for this
@@ -207,11 +192,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This is the cached callback for the Set_ReaderOutputConfiguration overload that takes a
-		/// ReaderProfile.
-		/// </summary>
-		static Delegate cb_Set_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate type's arity must match the n_ method's four parameters and its return
@@ -258,11 +238,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This is the cached callback for the one-argument Set_Symbology overload. Its parameter
-		/// is an interface type.
-		/// </summary>
-		static Delegate cb_Set_Symbology_Lcom_talvavel_barcode_decoderparams_SymbologyInterface_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime calls this factory when registering the Java-to-managed path.
@@ -310,10 +285,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This is the cached callback for the Set_Symbology overload that takes a ReaderProfile.
-		/// </summary>
-		static Delegate cb_Set_Symbology_Lcom_talvavel_barcode_decoderparams_SymbologyInterface_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate signature must match the four-parameter n_ method.
@@ -361,10 +332,6 @@ namespace Com.Talvavel.Barcode {
 			}
 		}
 
-		/// <summary>
-		/// This caches the callback delegate for Set_UserPreferences, which takes a UserPreference.
-		/// </summary>
-		static Delegate cb_Set_UserPreferences_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime uses this factory to route Java calls of Set_UserPreferences to managed

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcode
 {
 	/// <java-name>com/talvavel/barcode/ReaderManagerAPI</java-name>
-	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
 	public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable
 	{
 		/// <summary>

@@ -29,39 +29,6 @@ namespace Com.Talvavel.Barcode
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The signature string must match the Java method exactly; the third argument names the
-		/// static method that builds the callback delegate for subclasses.
-		/// </summary>
-		[Register ("GetHanxin", "(Lcom/talvavel/barcode/decoderparams/Hanxin;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)Lcom/talvavel/barcode/decoder/ClResult;", "GetGetHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-		public virtual unsafe Com.Talvavel.Barcode.Decoder.ClResult GetHanxin (Com.Talvavel.Barcode.Decoderparams.Hanxin settings, Com.Talvavel.Barcode.Decoderparams.ReaderProfile readerProfile)
-		{
-			// The method ID is looked up once and cached in a static field; it stays valid as long
-			// as class_ref keeps the class loaded.
-			if (id_GetHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
-				id_GetHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "GetHanxin", "(Lcom/talvavel/barcode/decoderparams/Hanxin;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)Lcom/talvavel/barcode/decoder/ClResult;");
-
-			// stackalloc keeps the argument block off the managed heap; its length must match the
-			// parameter count in the JNI signature, here 2.
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (settings);
-			__args [1] = new JValue (readerProfile);
-			Com.Talvavel.Barcode.Decoder.ClResult __result;
-			// The exact bound type calls the cached method ID virtually. A managed subclass must
-			// use a non-virtual call on ThresholdClass, or a C# override would be re-entered from
-			// Java through the native callback and loop forever.
-			if (GetType () == ThresholdType)
-				__result = Java.Lang.Object.GetObject<Com.Talvavel.Barcode.Decoder.ClResult> (JNIEnv.CallObjectMethod  (Handle, id_GetHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args), JniHandleOwnership.TransferLocalRef);
-			else
-				__result = Java.Lang.Object.GetObject<Com.Talvavel.Barcode.Decoder.ClResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetHanxin", "(Lcom/talvavel/barcode/decoderparams/Hanxin;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)Lcom/talvavel/barcode/decoder/ClResult;"), __args), JniHandleOwnership.TransferLocalRef);
-			// Keeps the managed wrapper reachable until the Java call has returned; without it the
-			// GC could collect the wrapper after its handle was copied into __args and the Java
-			// side would read a released object.
-			GC.KeepAlive (settings);
-			GC.KeepAlive (readerProfile);
-			return __result;
-		}
-
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate once and caches it in a static field, so the same instance is handed

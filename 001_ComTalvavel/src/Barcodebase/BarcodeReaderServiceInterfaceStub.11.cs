@@ -7,7 +7,6 @@ using System;
 using System.Text;
 using Com.Talvavel.Barcode.Decoderparams;
 using Com.Talvavel.Barcode;
-using Com.Talvavel.Barcode.Generalparams;
 using Com.Talvavel.Barcodebase;
 using Java.Lang.Annotation;
 using Java.Lang.Ref;

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface.Stub']"
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
 		/// <summary>
@@ -14,7 +13,6 @@ namespace Com.Talvavel.Barcodebase {
 		/// abstract member that app code overrides. DoNotGenerateAcw means no Java wrapper class is
 		/// generated for this type, so the Java stub class named in Register is used instead.
 		/// </summary>
-		static Delegate? cb_RemoveDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime looks up this handler by name when it registers the native methods. Its
@@ -52,7 +50,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_RemoveProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetRemoveProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -70,7 +67,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_ResetToDefault;
 #pragma warning disable 0169
 		static Delegate GetResetToDefaultHandler ()
 		{
@@ -91,7 +87,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_ResetToDefault_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetResetToDefault_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -109,7 +104,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_ResetToPorfileDefault;
 #pragma warning disable 0169
 		static Delegate GetResetToPorfileDefaultHandler ()
 		{
@@ -130,7 +124,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_SetCallerInformation_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetCallerInformation_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -148,7 +141,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_SetPresentationModeUerInterface_ZLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPresentationModeUerInterface_ZLjava_lang_String_Handler ()
 		{
@@ -165,7 +157,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_SetReaderActive_Profile_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetSetReaderActive_Profile_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -186,7 +177,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_SetReaderCallback_Z;
 #pragma warning disable 0169
 		static Delegate GetSetReaderCallback_ZHandler ()
 		{
@@ -202,7 +192,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_SetSoftwareTriggerBool_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSoftwareTriggerBool_ZHandler ()
 		{
@@ -218,7 +207,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_TakePicture_Ljava_lang_String_ZZ;
 #pragma warning disable 0169
 		static Delegate GetTakePicture_Ljava_lang_String_ZZHandler ()
 		{
@@ -240,7 +228,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_UpdateDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_;
 #pragma warning disable 0169
 		static Delegate GetUpdateDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_Handler ()
 		{
@@ -261,7 +248,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_UpdateDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_;
 #pragma warning disable 0169
 		static Delegate GetUpdateDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_Handler ()
 		{
@@ -280,7 +266,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_UpdateProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetUpdateProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -298,7 +283,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
@@ -320,7 +304,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -343,7 +326,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
@@ -367,7 +349,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		static Delegate GetWriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 		{
@@ -385,7 +366,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -404,7 +384,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		static Delegate GetWriteAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 		{
@@ -423,7 +402,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 #pragma warning disable 0169
 		static Delegate GetWriteChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Handler ()
 		{

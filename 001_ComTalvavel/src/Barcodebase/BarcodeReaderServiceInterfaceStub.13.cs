@@ -9,15 +9,8 @@ namespace Com.Talvavel.Barcodebase
     /// <para>Local-side IPC implementation stub class. </para>
     /// </summary>
     /// <java-name>com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub</java-name>
-    [global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
     public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
     {
-        /// <summary>
-        /// The delegate is kept in a static field so the garbage collector cannot reclaim it while
-        /// the JVM still holds the native function pointer made from it. It is created only once,
-        /// on the first request.
-        /// </summary>
-        static Delegate cb_WriteChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Returns the JNI handler for WriteChinese2Of5_Profile. The Func shape is the JNIEnv
@@ -58,12 +51,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// The suffix after the method name spells out the Java parameter types. This gives the
-        /// base, _Profile and _Profile_V2 forms of a write call their own field and handler even
-        /// though they take the same types.
-        /// </summary>
-        static Delegate cb_WriteChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 #pragma warning disable 0169
         /// <summary>
         /// Same pattern as the _Profile handler, but bound to the V2 method, whose Java parameters
@@ -92,10 +79,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the form without a profile, which takes a single Java argument.
-        /// </summary>
-        static Delegate cb_WriteCip39_Lcom_talvavel_barcode_decoderparams_Cip39_;
 #pragma warning disable 0169
         /// <summary>
         /// The Func has three IntPtrs here (env, this, one argument), one fewer than the profile
@@ -121,10 +104,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for WriteCip39_Profile, whose Java order is settings, then profile.
-        /// </summary>
-        static Delegate cb_WriteCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Four-IntPtr Func, matching the two Java parameters plus env and this.
@@ -150,10 +129,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the V2 form, whose Java order is profile, then settings.
-        /// </summary>
-        static Delegate cb_WriteCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_;
 #pragma warning disable 0169
         /// <summary>
         /// The Func shape is the same as for _Profile, so only the target method tells the two
@@ -180,10 +155,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the one-argument Codabar write.
-        /// </summary>
-        static Delegate cb_WriteCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
 #pragma warning disable 0169
         /// <summary>
         /// Three IntPtrs: env, this and the Codabar handle.
@@ -206,10 +177,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Codabar write with a profile, settings first.
-        /// </summary>
-        static Delegate cb_WriteCodabar_Profile_Lcom_talvavel_barcode_decoderparams_Codabar_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Four-IntPtr Func, matching n_WriteCodabar_Profile.
@@ -233,10 +200,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Codabar V2 form, with the profile first.
-        /// </summary>
-        static Delegate cb_WriteCodabar_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Codabar_;
 #pragma warning disable 0169
         /// <summary>
         /// Bound to the V2 target; the shape matches the _Profile form, so the target method is the
@@ -262,10 +225,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the one-argument Code11 write.
-        /// </summary>
-        static Delegate cb_WriteCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
 #pragma warning disable 0169
         /// <summary>
         /// Three-IntPtr Func for a single Java argument.
@@ -288,10 +247,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Code11 write with a profile, settings first.
-        /// </summary>
-        static Delegate cb_WriteCode11_Profile_Lcom_talvavel_barcode_decoderparams_Code11_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Four-IntPtr Func matching the two Java parameters.
@@ -315,10 +270,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Code11 V2 form, with the profile first.
-        /// </summary>
-        static Delegate cb_WriteCode11_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code11_;
 #pragma warning disable 0169
         /// <summary>
         /// Shape as for _Profile; it is bound to the V2 target.
@@ -342,10 +293,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the one-argument Code128 write.
-        /// </summary>
-        static Delegate cb_WriteCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
 #pragma warning disable 0169
         /// <summary>
         /// Three-IntPtr Func for a single Java argument.
@@ -368,10 +315,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Code128 write with a profile, settings first.
-        /// </summary>
-        static Delegate cb_WriteCode128_Profile_Lcom_talvavel_barcode_decoderparams_Code128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Four-IntPtr Func matching n_WriteCode128_Profile.
@@ -395,10 +338,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Code128 V2 form, with the profile first.
-        /// </summary>
-        static Delegate cb_WriteCode128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code128_;
 #pragma warning disable 0169
         /// <summary>
         /// Shape as for _Profile; it is bound to the V2 target.
@@ -422,11 +361,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the only form here with three Java parameters: a java.lang.String, the
-        /// profile and the Code128 settings.
-        /// </summary>
-        static Delegate cb_WriteCode128_Profile_V3_Ljava_lang_String_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code128_;
 #pragma warning disable 0169
         /// <summary>
         /// The Func has five IntPtrs: env, this and three arguments. Dropping one, or adding one,
@@ -456,10 +390,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the one-argument Code39 write.
-        /// </summary>
-        static Delegate cb_WriteCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
 #pragma warning disable 0169
         /// <summary>
         /// Three-IntPtr Func for a single Java argument.
@@ -482,10 +412,6 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
-        /// <summary>
-        /// Handler cache for the Code39 write with a profile, settings first.
-        /// </summary>
-        static Delegate cb_WriteCode39_Profile_Lcom_talvavel_barcode_decoderparams_Code39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Four-IntPtr handler, created on first request and then reused.

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase
 {
-    [global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		
 		/// <summary>
@@ -48,11 +47,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// Caching the delegate means one wrapper is reused and stays reachable from this static
-		/// for as long as native code may call through it.
-		/// </summary>
-		static Delegate cb_WriteDutchPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The handler is looked up by name when natives are registered. Renaming it, or changing
@@ -85,10 +79,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// This field is only ever assigned inside the handler below.
-		/// </summary>
-		static Delegate cb_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The three-IntPtr Func must match the single-argument descriptor. A four-IntPtr delegate
@@ -113,7 +103,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Four IntPtrs are needed because the descriptor has two object arguments.
@@ -138,7 +127,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the handler for the V2 descriptor. It must stay separate from the non-V2 one,
@@ -162,7 +150,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is matched by name to the single-argument Ean8 descriptor.
@@ -186,7 +173,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The four-IntPtr Func corresponds to Ean8 plus ReaderProfile.
@@ -211,7 +197,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the handler for the profile-first Ean8 descriptor.
@@ -235,7 +220,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The cached delegate is built once and reused for the single-argument FrenchPharmacode
@@ -260,7 +244,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Func shape must stay four IntPtrs to match the two-argument descriptor.
@@ -285,7 +268,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is registered against the profile-first descriptor.
@@ -308,7 +290,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is looked up by name for the single-argument GS1128 descriptor.
@@ -332,7 +313,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The four-IntPtr Func matches GS1128 plus ReaderProfile.
@@ -357,7 +337,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the handler for the profile-first GS1128 descriptor.
@@ -380,7 +359,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is matched to the single-argument GS1DataBar14 descriptor.
@@ -404,7 +382,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The four-IntPtr Func matches the two-argument descriptor.
@@ -429,7 +406,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the handler for the profile-first GS1DataBar14 descriptor.

@@ -5,16 +5,8 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcodebase']/class[@name='IBarcodeReaderServiceInterface.Stub']"
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
-		/// <summary>
-		/// The delegate is built once and kept in this static field, so every registration reuses
-		/// the same instance. Native code calls through it after registration, and the static
-		/// reference keeps it reachable; if it were collected, JNI would be left with an entry
-		/// point that no longer exists.
-		/// </summary>
-		static Delegate? cb_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime finds this method by name when it binds the Java native method for
@@ -54,7 +46,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the connector for the two-argument overload. Its Func shape has one more IntPtr
@@ -83,7 +74,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The connector name spells out the V2 argument order, profile then settings. It must keep
@@ -112,7 +102,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same caching and lookup rules as the GS1DataBarExpanded handler, for the single-argument
@@ -138,7 +127,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -160,7 +148,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Handler ()
 		{
@@ -182,7 +169,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the delegate for WriteHanxin. The Func has three IntPtr parameters and returns
@@ -208,7 +194,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -230,7 +215,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_;
 #pragma warning disable 0169
 		static Delegate GetWriteHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_Handler ()
 		{
@@ -252,7 +236,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the delegate for WriteISBT128. The runtime resolves this method by name, so its
@@ -277,7 +260,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -299,7 +281,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteISBT128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 #pragma warning disable 0169
 		static Delegate GetWriteISBT128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ISBT128_Handler ()
 		{
@@ -322,7 +303,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the delegate for WriteIndustrial2Of5. The delegate shape has to match
@@ -347,7 +327,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -369,7 +348,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 #pragma warning disable 0169
 		static Delegate GetWriteIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Handler ()
 		{
@@ -391,7 +369,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Caches the delegate for WriteInterleaved2Of5. It is built on the first request and

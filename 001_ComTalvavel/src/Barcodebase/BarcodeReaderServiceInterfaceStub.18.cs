@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
 
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		/// <summary>
 		/// The runtime asks for this handler when it registers the Java native method. The delegate

@@ -8,70 +8,6 @@ namespace Com.Talvavel.Barcodebase
     public abstract partial class BarcodeReaderServiceInterfaceStub : Android.OS.Binder, IBarcodeReaderServiceInterface
     {
         /// <summary>
-        /// FindClass stores the class reference in java_class_handle through ref, so the lookup by
-        /// name happens only on first use. Every method ID below is resolved against this class.
-        /// </summary>
-        internal static IntPtr class_ref
-        {
-            get { return JNIEnv.FindClass("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", ref java_class_handle); }
-        }
-
-        /// <summary>
-        /// ThresholdClass and ThresholdType together mark where the Java binding ends. The override
-        /// checks compare GetType() with ThresholdType to tell a subclass from this type.
-        /// </summary>
-        protected override IntPtr ThresholdClass
-        {
-            get { return class_ref; }
-        }
-
-        protected override Type ThresholdType
-        {
-            get { return typeof(BarcodeReaderServiceInterfaceStub); }
-        }
-
-        /// <summary>
-        /// Used when an existing Java object is wrapped. The transfer value decides whether this
-        /// peer takes over the given reference or leaves it with the caller.
-        /// </summary>
-        protected BarcodeReaderServiceInterfaceStub(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        /// <summary>
-        /// The empty third argument means Java gets no native callback for this constructor. It
-        /// only creates the Java side.
-        /// </summary>
-        [Register(".ctor", "()V", "")]
-        public BarcodeReaderServiceInterfaceStub() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            // This returns when a Java object is already attached, so a second Java instance is
-            // not created for the same managed peer.
-            if (Handle != IntPtr.Zero)
-                return;
-
-            // A managed subclass needs a Java object of its own generated Java type, not of the
-            // plain Stub class. Otherwise Java calls would never reach the subclass's overrides.
-            // The "()V" constructor of that type must exist.
-            if (GetType() != typeof(BarcodeReaderServiceInterfaceStub))
-            {
-                // StartCreateInstance returns a local reference. TransferLocalRef lets SetHandle
-                // take it over, so the peer holds a lasting reference and the local one is
-                // released.
-                SetHandle(JNIEnv.StartCreateInstance(GetType(), "()V", Array.Empty<JValue>()), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance(Handle, "()V", Array.Empty<JValue>());
-                return;
-            }
-
-            // The constructor ID is looked up once and then reused for every later instance of the
-            // exact Stub type.
-            if (id_ctor == IntPtr.Zero)
-                id_ctor = JNIEnv.GetMethodID(class_ref, "<init>", "()V");
-            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor, Array.Empty<JValue>()), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor, Array.Empty<JValue>());
-        }
-
-        /// <summary>
         /// Each Register attribute names a handler getter like this one. It is asked for the native
         /// callback when Java methods are bound to managed code. Storing the delegate in a static
         /// field keeps it alive for as long as Java may call through it.
@@ -93,40 +29,6 @@ namespace Com.Talvavel.Barcodebase
             // ToLocalJniHandle hands Java a new local reference. The JNI frame frees it when the
             // native call returns.
             return JNIEnv.ToLocalJniHandle(__this.AsBinder());
-        }
-
-        [Register("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-        public virtual IBinder AsBinder()
-        {
-            if (id_asBinder == IntPtr.Zero)
-                id_asBinder = JNIEnv.GetMethodID(class_ref, "asBinder", "()Landroid/os/IBinder;");
-
-            // When the object is exactly this type, a normal virtual call is enough. When it is a
-            // managed subclass, a virtual call would reach the subclass's Java override, which
-            // calls back into this managed override, and that would recurse without end.
-            if (GetType() == ThresholdType)
-                return Java.Lang.Object.GetObject<IBinder>(JNIEnv.CallObjectMethod(Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
-
-            // This is the subclass path. A non-virtual call on ThresholdClass runs the Java base
-            // implementation directly and skips any override. This method ID is looked up on every
-            // call rather than cached.
-            IntPtr methodId = JNIEnv.GetMethodID(ThresholdClass, "asBinder", "()Landroid/os/IBinder;");
-            return Java.Lang.Object.GetObject<IBinder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, methodId), JniHandleOwnership.TransferLocalRef);
-        }
-
-        [Register("asInterface", "(Landroid/os/IBinder;)Lcom/talvavel/barcodebase/IBarcodeReaderServiceInterface;", "")]
-        public static unsafe IBarcodeReaderServiceInterface AsInterface(IBinder obj)
-        {
-            if (id_asInterface_Landroid_os_IBinder_ == IntPtr.Zero)
-                id_asInterface_Landroid_os_IBinder_ = JNIEnv.GetStaticMethodID(class_ref, "asInterface", "(Landroid/os/IBinder;)Lcom/talvavel/barcodebase/IBarcodeReaderServiceInterface;");
-
-            // The argument block only has to live for the duration of the call, so it stays on the
-            // stack.
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(obj);
-            // The returned local reference is taken over by the wrapper. A null binder or a null
-            // result gives null.
-            return Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(JNIEnv.CallStaticObjectMethod(class_ref, id_asInterface_Landroid_os_IBinder_, args), JniHandleOwnership.TransferLocalRef);
         }
 
         private static Delegate GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler()

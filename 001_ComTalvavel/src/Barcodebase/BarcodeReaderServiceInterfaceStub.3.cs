@@ -26,7 +26,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the callback that Java invokes for the single-argument Aztec read. The Func type
@@ -55,7 +54,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same caching as the Aztec getter, but the Func carries four IntPtr parameters because
@@ -82,7 +80,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		static Delegate GetReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 		{
@@ -107,7 +104,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Handler ()
 		{
@@ -128,7 +124,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -149,7 +144,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Handler ()
 		{
@@ -170,7 +164,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCip39_Lcom_talvavel_barcode_decoderparams_Cip39_;
 #pragma warning disable 0169
 		static Delegate GetReadCip39_Lcom_talvavel_barcode_decoderparams_Cip39_Handler ()
 		{
@@ -187,7 +180,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -208,7 +200,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_;
 #pragma warning disable 0169
 		static Delegate GetReadCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_Handler ()
 		{
@@ -229,7 +220,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
 #pragma warning disable 0169
 		static Delegate GetReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_Handler ()
 		{
@@ -246,7 +236,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCodabar_Profile_Lcom_talvavel_barcode_decoderparams_Codabar_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadCodabar_Profile_Lcom_talvavel_barcode_decoderparams_Codabar_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -267,7 +256,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCodabar_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Codabar_;
 #pragma warning disable 0169
 		static Delegate GetReadCodabar_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Codabar_Handler ()
 		{
@@ -288,7 +276,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
 #pragma warning disable 0169
 		static Delegate GetReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_Handler ()
 		{
@@ -305,7 +292,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCode11_Profile_Lcom_talvavel_barcode_decoderparams_Code11_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadCode11_Profile_Lcom_talvavel_barcode_decoderparams_Code11_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -326,7 +312,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCode11_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code11_;
 #pragma warning disable 0169
 		static Delegate GetReadCode11_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code11_Handler ()
 		{
@@ -347,7 +332,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
 #pragma warning disable 0169
 		static Delegate GetReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_Handler ()
 		{
@@ -364,11 +348,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// The profile variant for Code 128 follows the non-V2 order: symbology first, profile
-		/// second. Its callback therefore uses the four-IntPtr Func.
-		/// </summary>
-		static Delegate cb_ReadCode128_Profile_Lcom_talvavel_barcode_decoderparams_Code128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadCode128_Profile_Lcom_talvavel_barcode_decoderparams_Code128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{

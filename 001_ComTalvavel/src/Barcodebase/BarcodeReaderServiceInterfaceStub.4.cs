@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Talvavel.Barcodebase {
 
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
 		/// <summary>

@@ -2,15 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
-		/// <summary>
-		/// Each cached delegate is created once, on first lookup, and then kept in this static
-		/// field. The static reference stops the garbage collector from reclaiming a delegate that
-		/// native code may still call through.
-		/// </summary>
-		static Delegate cb_ReadDecodersSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoder_Decoders_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime calls this lookup by name when it binds the Java method to its managed
@@ -50,7 +43,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Single-argument form with no profile. The only input is the DotCode object, so whichever
@@ -74,7 +66,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadDotCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DotCode_;
 #pragma warning disable 0169
 		static Delegate GetReadDotCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DotCode_Handler ()
 		{
@@ -96,7 +87,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
 #pragma warning disable 0169
 		static Delegate GetReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_Handler ()
 		{
@@ -114,11 +104,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Dutch Postal has all three forms: plain, _Profile with symbology first, and V2 with
-		/// profile first.
-		/// </summary>
-		static Delegate cb_ReadDutchPostal_Profile_Lcom_talvavel_barcode_decoderparams_DutchPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadDutchPostal_Profile_Lcom_talvavel_barcode_decoderparams_DutchPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -144,7 +129,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadDutchPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
 #pragma warning disable 0169
 		static Delegate GetReadDutchPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DutchPostal_Handler ()
 		{
@@ -169,11 +153,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// EAN-13 follows the same three-form pattern as Dutch Postal. Each form keeps its own
-		/// cached delegate, so they are bound independently.
-		/// </summary>
-		static Delegate cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
 #pragma warning disable 0169
 		static Delegate GetReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_Handler ()
 		{
@@ -191,7 +170,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -211,7 +189,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_;
 #pragma warning disable 0169
 		static Delegate GetReadEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_Handler ()
 		{
@@ -231,12 +208,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// EAN-8 repeats the three forms. Copying a block from another symbology means renaming
-		/// every field, lookup and type reference together, or two Java methods end up sharing one
-		/// delegate.
-		/// </summary>
-		static Delegate cb_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 		static Delegate GetReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_Handler ()
 		{
@@ -254,7 +225,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -274,7 +244,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 		static Delegate GetReadEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_Handler ()
 		{
@@ -294,10 +263,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// French Pharmacode also has the plain, _Profile and V2 forms.
-		/// </summary>
-		static Delegate cb_ReadFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		static Delegate GetReadFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Handler ()
 		{
@@ -315,7 +280,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -335,7 +299,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		static Delegate GetReadFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Handler ()
 		{
@@ -355,10 +318,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// GS1-128 has only the plain and _Profile forms in this class.
-		/// </summary>
-		static Delegate cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Handler ()
 		{
@@ -376,7 +335,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_ReadGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{

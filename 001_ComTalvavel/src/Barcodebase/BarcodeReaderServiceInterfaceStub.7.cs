@@ -1,4 +1,5 @@
 using System;
+using Android.Runtime;
 using Com.Talvavel.Barcode;
 using Com.Talvavel.Barcode.Decoder;
 using Com.Talvavel.Barcode.Decoderparams;
@@ -6,7 +7,6 @@ using Java.Interop;
 
 namespace Com.Talvavel.Barcodebase {
     /// <java-name>com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub</java-name>
-    [global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
     public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 #pragma warning disable 0169
 		/// <summary>

@@ -28,12 +28,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// The delegate is cached in a static field so it stays reachable as long as the native
-		/// side holds a function pointer to it. If it were collected, a later call from Java would
-		/// jump into freed code.
-		/// </summary>
-		static Delegate? cb_ReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_;
 		static Delegate GetReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_Handler ()
 		{
 			// The delegate is built lazily on first request. There is no lock, so two threads
@@ -62,11 +56,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// Static cache for the single-argument Matrix2Of5 entry point. It is kept for the same
-		/// lifetime reason as the MRZ delegate above.
-		/// </summary>
-		static Delegate? cb_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		static Delegate GetReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
 			if (cb_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_ == null)
@@ -87,7 +76,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -109,7 +97,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		static Delegate GetReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
 			if (cb_ReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_ == null)
@@ -130,11 +117,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// Static cache for the MaxiCode standalone callback. The delegate must outlive every
-		/// native reference to it.
-		/// </summary>
-		static Delegate? cb_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		static Delegate GetReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
 			if (cb_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_ == null)
@@ -154,7 +136,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -175,7 +156,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		static Delegate GetReadMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
 			if (cb_ReadMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_ == null)
@@ -198,10 +178,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// Static cache for the MicroPDF417 standalone callback.
-		/// </summary>
-		static Delegate? cb_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		static Delegate GetReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 		{
 			if (cb_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_ == null)
@@ -222,7 +198,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -242,7 +217,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		static Delegate GetReadMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 		{
 			if (cb_ReadMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_ == null)
@@ -263,10 +237,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// Static cache for the MicroQR standalone callback.
-		/// </summary>
-		static Delegate? cb_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		static Delegate GetReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
 			if (cb_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_ == null)
@@ -285,7 +255,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -305,7 +274,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		static Delegate GetReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
 			if (cb_ReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_ == null)
@@ -326,10 +294,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// Static cache for the Msi standalone callback.
-		/// </summary>
-		static Delegate? cb_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 		static Delegate GetReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
 			if (cb_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_ == null)
@@ -348,7 +312,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -368,7 +331,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate? cb_ReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 		static Delegate GetReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
 			if (cb_ReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_ == null)

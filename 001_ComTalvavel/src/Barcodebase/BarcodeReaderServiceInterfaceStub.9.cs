@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface, global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable {
 
 		/// <summary>

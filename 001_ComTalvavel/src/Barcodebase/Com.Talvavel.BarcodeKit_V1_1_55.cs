@@ -3,14 +3,7 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
-		/// <summary>
-		/// Cached delegate for the Java-to-managed path of WriteEan8_Profile. It is static, so all
-		/// instances share one delegate, and it is created on first request only. A delegate held
-		/// in a static field also stays reachable for as long as native code may call it.
-		/// </summary>
-		static Delegate cb_WriteEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the cached native-callable delegate, creating it the first time. Its Func shape
@@ -42,11 +35,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The method ID is cached per instance and looked up lazily. IntPtr.Zero means not yet
-		/// resolved, so the first call pays for GetMethodID and later calls reuse the stored ID.
-		/// </summary>
-		IntPtr id_WriteEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int WriteEan8_Profile (global::Com.Talvavel.Barcode.Decoderparams.Ean8 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
 			// The lookup uses class_ref together with the exact Java name and JNI descriptor.
@@ -66,12 +54,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Cached delegate for the V2 overload, which takes the profile first. It is kept separate
-		/// from the WriteEan8_Profile delegate because the two Java methods have different names
-		/// and descriptors.
-		/// </summary>
-		static Delegate cb_WriteEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 		static Delegate GetWriteEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_Handler ()
 		{
@@ -97,7 +79,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 		public unsafe int WriteEan8_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.Ean8 p1)
 		{
 			// The V2 descriptor lists ReaderProfile first and Ean8 second, the reverse of
@@ -117,11 +98,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the single-argument WriteFrenchPharmacode. It takes no ReaderProfile,
-		/// so its Func shape has one IntPtr fewer than the profile overloads.
-		/// </summary>
-		static Delegate cb_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		static Delegate GetWriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Handler ()
 		{
@@ -143,7 +119,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 		public unsafe int WriteFrenchPharmacode (global::Com.Talvavel.Barcode.Decoderparams.FrenchPharmacode p0)
 		{
 			// The descriptor takes a single FrenchPharmacode argument and returns int. The
@@ -159,10 +134,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the FrenchPharmacode-then-profile overload.
-		/// </summary>
-		static Delegate cb_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -183,7 +154,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Symbology settings are passed first and the profile second here; the V2 method below
 		/// uses the opposite order.
@@ -200,10 +170,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the profile-first FrenchPharmacode overload.
-		/// </summary>
-		static Delegate cb_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		static Delegate GetWriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Handler ()
 		{
@@ -224,7 +190,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 		public unsafe int WriteFrenchPharmacode_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.FrenchPharmacode p1)
 		{
 			// The descriptor puts ReaderProfile first. Slot order below follows it.
@@ -239,10 +204,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the single-argument WriteGS1128.
-		/// </summary>
-		static Delegate cb_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Handler ()
 		{
@@ -262,7 +223,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 		public unsafe int WriteGS1128 (global::Com.Talvavel.Barcode.Decoderparams.GS1128 p0)
 		{
 			// Descriptor with one GS1128 parameter returning int. The one-slot buffer below
@@ -276,10 +236,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the GS1128-then-profile overload.
-		/// </summary>
-		static Delegate cb_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -300,7 +256,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int WriteGS1128_Profile (global::Com.Talvavel.Barcode.Decoderparams.GS1128 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
 			// GS1128 comes first and ReaderProfile second. The _V2 variant swaps them.
@@ -314,10 +269,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the profile-first GS1128 overload.
-		/// </summary>
-		static Delegate cb_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_Handler ()
 		{
@@ -338,7 +289,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_;
 		public unsafe int WriteGS1128_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.GS1128 p1)
 		{
 			// The descriptor lists ReaderProfile before GS1128, and the slot assignments below
@@ -353,10 +303,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the single-argument WriteGS1DataBar14.
-		/// </summary>
-		static Delegate cb_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler ()
 		{
@@ -376,7 +322,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 		public unsafe int WriteGS1DataBar14 (global::Com.Talvavel.Barcode.Decoderparams.GS1DataBar14 p0)
 		{
 			// Descriptor with a single GS1DataBar14 parameter returning int.
@@ -389,10 +334,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Delegate cache for the GS1DataBar14-then-profile overload.
-		/// </summary>
-		static Delegate cb_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{

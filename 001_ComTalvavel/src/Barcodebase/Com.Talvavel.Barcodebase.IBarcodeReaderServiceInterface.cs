@@ -73,12 +73,6 @@ namespace Com.Talvavel.Barcodebase
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		/// <summary>
-		/// Each cb_ field holds one delegate built on first request and reused, so every
-		/// Java-to-managed callback for a member shares a single delegate that is never collected
-		/// while the field holds it.
-		/// </summary>
-		static Delegate cb_GetLastError;
 #pragma warning disable 0169
 		static Delegate GetGetLastErrorHandler ()
 		{
@@ -100,11 +94,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Method IDs start at IntPtr.Zero and are looked up on first use, then reused; the lookup
-		/// uses class_ref, so a member used after Dispose looks up against IntPtr.Zero.
-		/// </summary>
-		IntPtr id_GetLastError;
 		public global::System.String LastError {
 			get {
 				// The name and descriptor must match the Java method exactly;
@@ -117,7 +106,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetPresentationModeUerInterface;
 #pragma warning disable 0169
 		static Delegate GetGetPresentationModeUerInterfaceHandler ()
 		{
@@ -132,7 +120,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetPresentationModeUerInterface;
 		public bool PresentationModeUerInterface {
 			get {
 				if (id_GetPresentationModeUerInterface == IntPtr.Zero)
@@ -141,7 +128,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetProfileList;
 #pragma warning disable 0169
 		static Delegate GetGetProfileListHandler ()
 		{
@@ -158,7 +144,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetProfileList;
 		public IList<Com.Talvavel.Barcode.Decoderparams.ReaderProfile> ProfileList {
 			get {
 				if (id_GetProfileList == IntPtr.Zero)
@@ -169,7 +154,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetReaderActive;
 #pragma warning disable 0169
 		static Delegate GetGetReaderActiveHandler ()
 		{
@@ -184,7 +168,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_SetReaderActive_Z;
 #pragma warning disable 0169
 		static Delegate GetSetReaderActive_ZHandler ()
 		{
@@ -203,8 +186,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetReaderActive;
-		IntPtr id_SetReaderActive_Z;
 		/// <summary>
 		/// The getter and setter use separate method IDs, "()Z" and "(Z)V", each cached on its own.
 		/// </summary>
@@ -225,7 +206,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetReaderCallbackState;
 #pragma warning disable 0169
 		static Delegate GetGetReaderCallbackStateHandler ()
 		{
@@ -240,7 +220,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetReaderCallbackState;
 		public bool ReaderCallbackState {
 			get {
 				if (id_GetReaderCallbackState == IntPtr.Zero)
@@ -249,7 +228,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetScannerType;
 #pragma warning disable 0169
 		static Delegate GetGetScannerTypeHandler ()
 		{
@@ -264,7 +242,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetScannerType;
 		public int ScannerType {
 			get {
 				if (id_GetScannerType == IntPtr.Zero)
@@ -275,7 +252,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetScannerVersion;
 #pragma warning disable 0169
 		static Delegate GetGetScannerVersionHandler ()
 		{
@@ -290,7 +266,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetScannerVersion;
 		public global::System.String ScannerVersion {
 			get {
 				if (id_GetScannerVersion == IntPtr.Zero)
@@ -299,7 +274,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_GetServiceVersion;
 #pragma warning disable 0169
 		static Delegate GetGetServiceVersionHandler ()
 		{
@@ -314,7 +288,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetServiceVersion;
 		public global::System.String ServiceVersion {
 			get {
 				if (id_GetServiceVersion == IntPtr.Zero)
@@ -323,7 +296,6 @@ namespace Com.Talvavel.Barcodebase
 			}
 		}
 
-		static Delegate cb_AddDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_;
 #pragma warning disable 0169
 		static Delegate GetAddDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_Handler ()
 		{
@@ -343,7 +315,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_AddDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_;
 		/// <summary>
 		/// Sends a profile and a formatting rule together and returns the int result of the Java
 		/// method as is.
@@ -360,7 +331,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod  (Handle, id_AddDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_, __args);
 		}
 
-		static Delegate cb_AddDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_;
 #pragma warning disable 0169
 		static Delegate GetAddDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_Handler ()
 		{
@@ -378,7 +348,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_AddDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_;
 		/// <summary>
 		/// Same call shape as AddDataFormattingRule_Profile, but the second argument must be a
 		/// DataFormattingRuleV2, as the descriptor requires.
@@ -393,7 +362,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod  (Handle, id_AddDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_, __args);
 		}
 
-		static Delegate cb_ApplyProfile;
 #pragma warning disable 0169
 		static Delegate GetApplyProfileHandler ()
 		{
@@ -408,7 +376,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ApplyProfile;
 		/// <summary>
 		/// Takes no arguments, so which profile is applied is decided by the Java side.
 		/// </summary>
@@ -419,7 +386,6 @@ namespace Com.Talvavel.Barcodebase
 			JNIEnv.CallVoidMethod  (Handle, id_ApplyProfile);
 		}
 
-		static Delegate cb_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetCopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -437,7 +403,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Both arguments are ReaderProfile objects with the same Java type, so their order in the
 		/// buffer is the only thing telling them apart.
@@ -452,7 +417,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod  (Handle, id_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_CreateProfile_Ljava_lang_String_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetCreateProfile_Ljava_lang_String_Ljava_lang_String_ZHandler ()
 		{
@@ -472,7 +436,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_CreateProfile_Ljava_lang_String_Ljava_lang_String_Z;
 		/// <summary>
 		/// Two strings and a flag go to Java; the result is the boolean the Java method returns.
 		/// </summary>
@@ -498,7 +461,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetCreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -515,7 +477,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Creates a profile from a ReaderProfile object instead of separate strings and returns an
 		/// int from Java.
@@ -529,7 +490,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod  (Handle, id_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_DetectReaderReady;
 #pragma warning disable 0169
 		static Delegate GetDetectReaderReadyHandler ()
 		{
@@ -544,7 +504,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_DetectReaderReady;
 		/// <summary>
 		/// A method rather than a property, so each call asks the Java side again and reads nothing
 		/// cached.
@@ -556,7 +515,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallBooleanMethod (Handle, id_DetectReaderReady);
 		}
 
-		static Delegate cb_EnableVideoMode_ZZZII;
 #pragma warning disable 0169
 		static Delegate GetEnableVideoMode_ZZZIIHandler ()
 		{
@@ -571,7 +529,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_EnableVideoMode_ZZZII;
 		/// <summary>
 		/// The descriptor "(ZZZII)I" fixes three booleans followed by two ints; the buffer is
 		/// filled in that exact order.
@@ -591,7 +548,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod  (Handle, id_EnableVideoMode_ZZZII, __args);
 		}
 
-		static Delegate cb_FirmwareUpdate_Ljava_lang_String_ZZ;
 #pragma warning disable 0169
 		static Delegate GetFirmwareUpdate_Ljava_lang_String_ZZHandler ()
 		{

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='WriteMicroPDF417_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.MicroPDF417'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int WriteMicroPDF417_Profile (global::Com.Talvavel.Barcode.Decoderparams.MicroPDF417 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
@@ -25,11 +24,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		/// <summary>
-		/// The delegate is created once and kept in this static field so the same instance is
-		/// handed out each time and stays reachable while the Java side can still call into it.
-		/// </summary>
-		static Delegate cb_WriteMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		/// <summary>
 		/// Returns the callback that Java uses to reach WriteMicroPDF417_Profile_V2 on a managed
 		/// implementation. The delegate's shape must list the JNI environment, the receiver and
@@ -82,11 +76,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 
 		/// <summary>
-		/// Cached for the same reason as the other callback fields: one delegate per Java method,
-		/// created on first request and kept alive.
-		/// </summary>
-		static Delegate cb_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
-		/// <summary>
 		/// WriteMicroQR has one parameter, so its callback shape has three IntPtr values
 		/// (environment, receiver, settings) before the int return.
 		/// </summary>
@@ -123,11 +112,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_, __args);
 		}
 
-		/// <summary>
-		/// This field is separate from the V2 callback field because the two Java methods take
-		/// their parameters in opposite order.
-		/// </summary>
-		static Delegate cb_WriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetWriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_WriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -162,11 +146,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		/// <summary>
-		/// This callback is for the V2 method, which puts the profile first. It is cached apart
-		/// from the non-V2 callback.
-		/// </summary>
-		static Delegate cb_WriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		static Delegate GetWriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
 			if (cb_WriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_ == null)
@@ -202,11 +181,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_, __args);
 		}
 
-		/// <summary>
-		/// Holds the callback for the one-argument WriteMsi. It is built at most once per
-		/// first-call race, as with the other fields.
-		/// </summary>
-		static Delegate cb_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 		static Delegate GetWriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
 			if (cb_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_ == null)
@@ -240,11 +214,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_, __args);
 		}
 
-		/// <summary>
-		/// This is the callback for the Msi-then-profile overload. The V2 form has its own field
-		/// because the parameter order differs.
-		/// </summary>
-		static Delegate cb_WriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetWriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_WriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -278,10 +247,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		/// <summary>
-		/// This is the V2 callback, with the profile-first order.
-		/// </summary>
-		static Delegate cb_WriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 		static Delegate GetWriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
 			if (cb_WriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_ == null)
@@ -316,11 +281,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_, __args);
 		}
 
-		/// <summary>
-		/// Holds the callback for the global notification setter, the one without a profile
-		/// argument.
-		/// </summary>
-		static Delegate cb_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		static Delegate GetWriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
 			if (cb_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_ == null)
@@ -353,11 +313,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_, __args);
 		}
 
-		/// <summary>
-		/// This is the callback for the settings-then-profile overload. The V2 form is cached
-		/// separately.
-		/// </summary>
-		static Delegate cb_WriteNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetWriteNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_WriteNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -392,10 +347,6 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		/// <summary>
-		/// This is the V2 callback, with the profile-first order.
-		/// </summary>
-		static Delegate cb_WriteNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		static Delegate GetWriteNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
 			// An unsynchronized first-use check; a duplicate delegate built in a race wraps the

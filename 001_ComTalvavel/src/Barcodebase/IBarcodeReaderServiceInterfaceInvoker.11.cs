@@ -44,10 +44,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// This holds the only strong reference to the wrapped delegate for this callback.
-		/// </summary>
-		static Delegate cb_ReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Registration looks this handler up by name. The name must match the registration
@@ -101,7 +97,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUccCoupon_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
 #pragma warning disable 0169
 		static Delegate GetReadUccCoupon_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Handler ()
 		{
@@ -140,7 +135,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_Handler ()
 		{
@@ -173,7 +167,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -207,7 +200,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcA_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcA_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcA_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcA_Handler ()
 		{
@@ -242,7 +234,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_Handler ()
 		{
@@ -274,7 +265,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_Handler ()
 		{
@@ -306,7 +296,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -340,7 +329,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_Handler ()
 		{
@@ -362,12 +350,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Only the Java-to-managed path for ReadUpcE_Profile sits here: the handler, its cached
-		/// delegate and the marshaling method. Its outbound call through CallIntMethod is not among
-		/// these members.
-		/// </summary>
-		static Delegate cb_ReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 
 namespace Com.Talvavel.Barcodebase {
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		/// <summary>
 		/// The three strings tie this method to the Java interface: the Java name, its JNI
@@ -30,11 +29,6 @@ namespace Com.Talvavel.Barcodebase {
 			JNIEnv.CallVoidMethod (Handle, id_SetReaderActive_Profile_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		/// <summary>
-		/// Holding the delegate in a static field keeps it reachable for the garbage collector; if
-		/// it were collected, the native function pointer handed to Java would dangle.
-		/// </summary>
-		static Delegate cb_SetReaderActive_Profile_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetSetReaderActive_Profile_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			// The delegate is created lazily and only once; two threads arriving together may each
@@ -73,7 +67,6 @@ namespace Com.Talvavel.Barcodebase {
 			JNIEnv.CallVoidMethod (Handle, id_SetReaderCallback_Z, __args);
 		}
 
-		static Delegate cb_SetReaderCallback_Z;
 		static Delegate GetSetReaderCallback_ZHandler ()
 		{
 			if (cb_SetReaderCallback_Z == null)
@@ -100,7 +93,6 @@ namespace Com.Talvavel.Barcodebase {
 			JNIEnv.CallVoidMethod (Handle, id_SetSoftwareTriggerBool_Z, __args);
 		}
 
-		static Delegate cb_SetSoftwareTriggerBool_Z;
 		static Delegate GetSetSoftwareTriggerBool_ZHandler ()
 		{
 			if (cb_SetSoftwareTriggerBool_Z == null)
@@ -141,7 +133,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_TakePicture_Ljava_lang_String_ZZ;
 		static Delegate GetTakePicture_Ljava_lang_String_ZZHandler ()
 		{
 			if (cb_TakePicture_Ljava_lang_String_ZZ == null)
@@ -174,11 +165,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_UpdateDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_, __args);
 		}
 
-		/// <summary>
-		/// Each Java method has its own cached delegate; sharing one between methods with matching
-		/// shapes would route callbacks to the wrong implementation.
-		/// </summary>
-		static Delegate cb_UpdateDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_;
 		static Delegate GetUpdateDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_Handler ()
 		{
 			if (cb_UpdateDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRule_ == null)
@@ -210,7 +196,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_UpdateDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_, __args);
 		}
 
-		static Delegate cb_UpdateDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_;
 		static Delegate GetUpdateDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_Handler ()
 		{
 			if (cb_UpdateDataFormattingRule_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_DataFormattingRuleV2_ == null)
@@ -240,7 +225,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_UpdateProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_UpdateProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetUpdateProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_UpdateProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -269,7 +253,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_WriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_, __args);
 		}
 
-		static Delegate cb_WriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		static Delegate GetWriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
 			if (cb_WriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ == null)
@@ -300,7 +283,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_WriteAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_WriteAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetWriteAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_WriteAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -335,7 +317,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_WriteAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_, __args);
 		}
 
-		static Delegate cb_WriteAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		static Delegate GetWriteAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
 			if (cb_WriteAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ == null)
@@ -365,7 +346,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_WriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_, __args);
 		}
 
-		static Delegate cb_WriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 		static Delegate GetWriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 		{
 			if (cb_WriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_ == null)
@@ -396,7 +376,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_WriteAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_WriteAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetWriteAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_WriteAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)

@@ -4,7 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, IBarcodeReaderServiceInterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='WriteHanxin_Profile_V2' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.ReaderProfile'] and parameter[2][@type='com.talvavel.barcode.decoderparams.Hanxin']]"
@@ -30,13 +29,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		/// <summary>
-		/// Once created, the delegate is held in this static field. This keeps it reachable from
-		/// managed code for as long as the native side may call through it.
-		/// </summary>
-		static Delegate cb_WriteHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_;
-#pragma warning restore 0169
 
 		/// <summary>
 		/// The name of this method must equal the connector string in the Register attribute above,
@@ -84,9 +76,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_Handler ()
 		{
@@ -123,9 +112,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -162,9 +148,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteISBT128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ISBT128_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteISBT128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ISBT128_Handler ()
 		{
@@ -198,9 +181,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Handler ()
 		{
@@ -234,9 +214,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -271,9 +248,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Handler ()
 		{
@@ -307,9 +281,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Handler ()
 		{
@@ -343,9 +314,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __rm;
 		}
 
-#pragma warning disable 0169
-		static Delegate cb_WriteInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-#pragma warning restore 0169
 
 		static Delegate GetWriteInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -365,13 +333,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 
 
-#pragma warning disable 0169
-		/// <summary>
-		/// This field holds the delegate for the V2 form, whose Java signature has the
-		/// ReaderProfile first and Interleaved2Of5 second.
-		/// </summary>
-		static Delegate cb_WriteInterleaved2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
-#pragma warning restore 0169
 
 		/// <summary>
 		/// The method name has to match the connector name used when the V2 method is registered.

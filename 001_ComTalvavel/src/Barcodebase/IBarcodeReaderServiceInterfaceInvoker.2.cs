@@ -8,7 +8,6 @@ namespace Com.Talvavel.Barcodebase {
 
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
-		static IntPtr id_FirmwareUpdate_Ljava_lang_String_ZZ;
 		/// <summary>
 		/// Caller-side wrapper: passes a string and two flags to the Java "FirmwareUpdate" method
 		/// and returns its int result unchanged.
@@ -36,11 +35,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// The delegate is held in a static field so it stays alive while Java can still call
-		/// through it. A collected delegate would leave Java calling a dead pointer.
-		/// </summary>
-		static Delegate cb_GetDataFormattingRuleList_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the Java-to-managed callback delegate on first request and returns the cached one
@@ -67,7 +61,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetDataFormattingRuleList_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Calls the Java "GetDataFormattingRuleList_Profile" method for one reader profile and
 		/// returns the Java list it produces as an IList.
@@ -83,7 +76,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JavaList<global::Com.Talvavel.Barcode.DataFormattingRule>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_GetDataFormattingRuleList_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_GetDataFormattingRuleList_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetGetDataFormattingRuleList_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -104,7 +96,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetDataFormattingRuleList_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Same call as GetDataFormattingRuleList_Profile, but its list holds DataFormattingRuleV2
 		/// items. The Java method name and signature differ only in the name.
@@ -118,7 +109,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JavaList<global::Com.Talvavel.Barcode.DataFormattingRuleV2>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_GetDataFormattingRuleList_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_GetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetGetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -139,7 +129,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Asks the Java side whether the reader is active for the given profile. The "Z" return in
 		/// the signature maps to CallBooleanMethod.
@@ -153,7 +142,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallBooleanMethod  (Handle, id_GetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_GetSystemInformation_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetSystemInformation_ILjava_lang_String_Handler ()
 		{
@@ -174,7 +162,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetSystemInformation_ILjava_lang_String_;
 		/// <summary>
 		/// Passes an int selector and a string to "GetSystemInformation" and returns the Java
 		/// string result converted to a managed string.
@@ -194,7 +181,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_GetVideoFrame_arrayB;
 #pragma warning disable 0169
 		static Delegate GetGetVideoFrame_arrayBHandler ()
 		{
@@ -220,7 +206,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetVideoFrame_arrayB;
 		/// <summary>
 		/// Fills the caller's byte buffer from the Java "GetVideoFrame" method and returns its int
 		/// result. The buffer is copied to Java before the call and back after it.
@@ -246,7 +231,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		static Delegate cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		static Delegate GetReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
@@ -267,7 +251,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		/// <summary>
 		/// Sends an AustralianPostal settings object to the Java "ReadAustralianPostal" method and
 		/// returns its int result.
@@ -281,7 +264,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_, __args);
 		}
 
-		static Delegate cb_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -299,7 +281,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Profile variant in which the settings come first and the profile second. This order must
 		/// match both the argument block and the JNI signature.
@@ -314,7 +295,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_ReadAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		static Delegate GetReadAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
@@ -337,7 +317,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		/// <summary>
 		/// In V2 the profile comes first and the AustralianPostal settings second, the reverse of
 		/// ReadAustralianPostal_Profile. Callers must not swap these overloads by position.
@@ -354,7 +333,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_ReadAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_, __args);
 		}
 
-		static Delegate cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		static Delegate GetReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 		{
@@ -371,7 +349,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 		/// <summary>
 		/// Sends an Aztec settings object to the Java "ReadAztec" method and returns its int
 		/// result.
@@ -385,7 +362,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_, __args);
 		}
 
-		static Delegate cb_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -403,7 +379,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The Aztec settings come first and the profile second, in the same order as the signature
 		/// built in the lookup below.
@@ -418,7 +393,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate cb_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		static Delegate GetReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 		{
@@ -440,7 +414,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 		/// <summary>
 		/// In V2 the profile comes first and the Aztec settings second. The argument slots below
 		/// follow that order to match the "(…ReaderProfile;…Aztec;)I" signature.

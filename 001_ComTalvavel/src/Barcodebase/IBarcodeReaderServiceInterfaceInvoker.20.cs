@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
 
-	[global::Android.Runtime.RegisterAttribute ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		/// <summary>
 		/// Forwards the settings object to the Java side and hands back its int result unchanged;
@@ -22,12 +21,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_, new JValue (p0));
 		}
 
-		/// <summary>
-		/// Holds the delegate that lets Java call back into managed code for the two-argument form.
-		/// It is built once and shared by all instances, so every callback reuses the same delegate
-		/// object.
-		/// </summary>
-		static Delegate cb_WriteMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -60,11 +53,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Per-instance cache for the two-argument method ID. IntPtr.Zero means it has not been
-		/// resolved yet.
-		/// </summary>
-		IntPtr id_WriteMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public int WriteMRZ_Profile (global::Com.Talvavel.Barcode.Decoderparams.MRZ p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
 			// This descriptor lists the settings type first and ReaderProfile second. Its order
@@ -76,12 +64,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, new JValue (p0), new JValue (p1));
 		}
 
-		/// <summary>
-		/// The V2 variants take the same two types as the _Profile variants but in reverse order,
-		/// ReaderProfile first. That different signature is what keeps them distinct methods on the
-		/// Java side.
-		/// </summary>
-		static Delegate cb_WriteMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_;
 #pragma warning disable 0169
 		static Delegate GetWriteMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_Handler ()
 		{
@@ -106,7 +88,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_;
 		/// <summary>
 		/// Same effect as WriteMRZ_Profile with the parameters reversed. Callers must pass the
 		/// profile first.
@@ -120,11 +101,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_, new JValue (p0), new JValue (p1));
 		}
 
-		/// <summary>
-		/// The single-argument form's callback delegate takes one object handle, so its Func has
-		/// three IntPtr inputs instead of four.
-		/// </summary>
-		static Delegate cb_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 #pragma warning disable 0169
 		static Delegate GetWriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
@@ -146,7 +122,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		/// <summary>
 		/// Sends Matrix2Of5 settings on their own, without a reader profile.
 		/// </summary>
@@ -157,7 +132,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_, new JValue (p0));
 		}
 
-		static Delegate cb_WriteMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -176,7 +150,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Matrix2Of5 settings together with a profile, with the settings object first.
 		/// </summary>
@@ -187,7 +160,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, new JValue (p0), new JValue (p1));
 		}
 
-		static Delegate cb_WriteMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 #pragma warning disable 0169
 		static Delegate GetWriteMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
@@ -210,7 +182,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		/// <summary>
 		/// Reversed-order form: the profile comes first, then the Matrix2Of5 settings.
 		/// </summary>
@@ -223,11 +194,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_, new JValue (p0), new JValue (p1));
 		}
 
-		/// <summary>
-		/// The MaxiCode group follows the same pattern: one form with settings only, one with
-		/// settings then profile, and V2 with profile then settings.
-		/// </summary>
-		static Delegate cb_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 #pragma warning disable 0169
 		static Delegate GetWriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
@@ -245,7 +211,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		/// <summary>
 		/// Sends MaxiCode settings without a profile. The int comes straight from the Java method.
 		/// </summary>
@@ -256,7 +221,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_, new JValue (p0));
 		}
 
-		static Delegate cb_WriteMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -275,7 +239,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// MaxiCode settings followed by a profile, in the order given by the descriptor.
 		/// </summary>
@@ -286,7 +249,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, new JValue (p0), new JValue (p1));
 		}
 
-		static Delegate cb_WriteMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 #pragma warning disable 0169
 		static Delegate GetWriteMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
@@ -308,7 +270,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		/// <summary>
 		/// Reversed-order MaxiCode form, with the profile first.
 		/// </summary>
@@ -319,11 +280,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_, new JValue (p0), new JValue (p1));
 		}
 
-		/// <summary>
-		/// The MicroPDF417 group has only the settings-only form and the settings-then-profile form
-		/// in this file, with no V2 variant.
-		/// </summary>
-		static Delegate cb_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 		{
@@ -341,7 +297,6 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		/// <summary>
 		/// Sends MicroPDF417 settings without a profile.
 		/// </summary>
@@ -352,7 +307,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_, new JValue (p0));
 		}
 
-		static Delegate cb_WriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{

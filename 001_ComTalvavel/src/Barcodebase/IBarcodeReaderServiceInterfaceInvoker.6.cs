@@ -4,7 +4,6 @@ using System.Runtime.Versioning;
 using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		/// <summary>
 		/// Calls the Java ReadEan8_Profile with the Ean8 settings first and the profile second.
@@ -28,12 +27,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// The V2 entry points take the reader profile first and the symbology second, the reverse
-		/// of the _Profile forms; the cached callback and the Java signature string must keep that
-		/// order or arguments land in the wrong slot.
-		/// </summary>
-		static Delegate? cb_ReadEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 		static Delegate GetReadEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_Handler ()
 		{
@@ -80,11 +73,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Cached delegate for the one-argument French Pharmacode callback; it stays null until the
-		/// handler getter first runs.
-		/// </summary>
-		static Delegate? cb_ReadFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		static Delegate GetReadFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Handler ()
 		{
@@ -121,10 +109,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Callback cache for the _Profile form: the symbology comes first and the profile second.
-		/// </summary>
-		static Delegate? cb_ReadFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -162,10 +146,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Callback cache for the V2 form, with the profile first and the French Pharmacode second.
-		/// </summary>
-		static Delegate? cb_ReadFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
 		static Delegate GetReadFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Handler ()
 		{
@@ -202,10 +182,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Cached delegate for the one-argument GS1-128 callback.
-		/// </summary>
-		static Delegate? cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Handler ()
 		{
@@ -239,10 +215,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Callback cache for GS1-128 with the profile as the second argument.
-		/// </summary>
-		static Delegate? cb_ReadGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -278,10 +250,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Callback cache for the V2 GS1-128 form, with the profile first.
-		/// </summary>
-		static Delegate? cb_ReadGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_Handler ()
 		{
@@ -318,10 +286,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Cached delegate for the one-argument GS1 DataBar14 callback.
-		/// </summary>
-		static Delegate? cb_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler ()
 		{
@@ -355,10 +319,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Callback cache for DataBar14 with the profile second.
-		/// </summary>
-		static Delegate? cb_ReadGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -394,10 +354,6 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
-		/// <summary>
-		/// Callback cache for the V2 DataBar14 form, which takes the profile first.
-		/// </summary>
-		static Delegate? cb_ReadGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate for the V2 DataBar14 callback once; the Func type must keep four

@@ -22,13 +22,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 
 		/// <summary>
-		/// This method ID is cached in a static field, so one lookup serves every instance. The
-		/// sibling ID fields are per-instance, so each new wrapper looks its method up again.
-		/// GetMethodID returns the same ID for the same class and signature, so two threads racing
-		/// to fill the cache store equal values.
-		/// </summary>
-		static IntPtr id_ReadMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
-		/// <summary>
 		/// In the V2 variants the ReaderProfile comes first. In the plain _Profile variants it
 		/// comes second. The JValue order below must follow the Java parameter order in the
 		/// signature string, not the order in the name. Swapping them makes the call reach the Java
@@ -49,12 +42,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// The delegate is created once and cached so that every registration reuses the same
-		/// instance. JNINativeWrapper.CreateDelegate wraps the static callback so that managed
-		/// exceptions do not unwind straight across the native boundary.
-		/// </summary>
-		static Delegate cb_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Warning 0169 is silenced around these callback members because nothing in this class
@@ -81,7 +68,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		/// <summary>
 		/// Global read: there is no profile argument, unlike the _Profile and _Profile_V2 overloads
 		/// that follow.
@@ -96,7 +82,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -119,7 +104,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadMicroQR_Profile (global::Com.Talvavel.Barcode.Decoderparams.MicroQR p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
 			if (id_ReadMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -131,7 +115,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 #pragma warning disable 0169
 		static Delegate GetReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
@@ -154,7 +137,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		public unsafe int ReadMicroQR_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.MicroQR p1)
 		{
 			if (id_ReadMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_ == IntPtr.Zero)
@@ -166,7 +148,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 #pragma warning disable 0169
 		static Delegate GetReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
@@ -188,7 +169,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 		public unsafe int ReadMsi (global::Com.Talvavel.Barcode.Decoderparams.Msi p0)
 		{
 			if (id_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_ == IntPtr.Zero)
@@ -199,7 +179,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -222,7 +201,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadMsi_Profile (global::Com.Talvavel.Barcode.Decoderparams.Msi p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
 			if (id_ReadMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -234,7 +212,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 #pragma warning disable 0169
 		static Delegate GetReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
@@ -256,7 +233,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 		public unsafe int ReadMsi_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.Msi p1)
 		{
 			if (id_ReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_ == IntPtr.Zero)
@@ -268,7 +244,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 #pragma warning disable 0169
 		static Delegate GetReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
@@ -290,7 +265,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		public unsafe int ReadNotificationSettings (global::Com.Talvavel.Barcode.Decoderparams.NotificationParams p0)
 		{
 			if (id_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_ == IntPtr.Zero)
@@ -301,7 +275,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -323,7 +296,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadNotificationSettings_Profile (global::Com.Talvavel.Barcode.Decoderparams.NotificationParams p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
 			if (id_ReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -335,7 +307,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		static Delegate cb_ReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 #pragma warning disable 0169
 		static Delegate GetReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
@@ -357,7 +328,6 @@ namespace Com.Talvavel.Barcodebase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		public unsafe int ReadNotificationSettings_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.NotificationParams p1)
 		{
 			if (id_ReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_ == IntPtr.Zero)
@@ -369,11 +339,6 @@ namespace Com.Talvavel.Barcodebase
 			return __ret;
 		}
 
-		/// <summary>
-		/// The output-settings callback has the same single-argument shape as the other global
-		/// reads.
-		/// </summary>
-		static Delegate cb_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
 #pragma warning disable 0169
 		static Delegate GetReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Handler ()
 		{

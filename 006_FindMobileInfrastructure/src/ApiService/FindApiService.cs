@@ -13,6 +13,12 @@ using Find.Mobile.Core.ServiceResult.Statuses;
 using Find.Mobile.Infrastructure.ApiClient;
 using Find.Mobile.Infrastructure.ApiService.Factories;
 using Microsoft.Extensions.Logging;
+using AssetOwner = Find.Mobile.Core.Domain.Assets.AssetOwner;
+using InventoryAsset = Find.Mobile.Core.Domain.Assets.InventoryAsset;
+using InventoryAssetImage = Find.Mobile.Core.Domain.Assets.InventoryAssetImage;
+using InventoryCostCenter = Find.Mobile.Core.Domain.Inventories.InventoryCostCenter;
+using InventoryLocation = Find.Mobile.Core.Domain.Inventories.InventoryLocation;
+using Organization = Find.Mobile.Core.Domain.Organizations.Organization;
 
 namespace Find.Mobile.Infrastructure.ApiService;
 
@@ -135,11 +141,11 @@ public class FindApiService : FindApiServiceBase, IFindApiService
 
         var apiResult = await SendAsync(client =>
         client.InventoryAssetownerGetAsync(
-            id: inventoryId,
+            inventoryId: inventoryId,
             select: selectClause,
-            sort: "createdDate,code",
-            take: pageSize.ToString(),
-            skip: page.ToString()));
+            orderby: "createdDate,code",
+            pagesize: pageSize.ToString(),
+            page: page.ToString()));
 
         return HandleResponse(apiResult, FindApiServiceMapper.ToPaginatedResponse);
     }
@@ -153,8 +159,8 @@ public class FindApiService : FindApiServiceBase, IFindApiService
         var apiResult = await SendAsync(client =>
         client.OrganizationGetAsync(
             select: selectClause,
-            take: pageSize.ToString(),
-            skip: page.ToString()));
+            pagesize: pageSize.ToString(),
+            page: page.ToString()));
 
         return HandleResponse(apiResult, FindApiServiceMapper.ToPaginatedResponse);
     }
@@ -167,11 +173,11 @@ public class FindApiService : FindApiServiceBase, IFindApiService
 
         var apiResult = await SendAsync(client =>
             client.InventoryAssetGetAsync(
-                id: inventoryId,
+                inventoryId: inventoryId,
                 select: selectClause,
-                sort: "createdDate,code",
-                take: pageSize.ToString(),
-                skip: page.ToString()));
+                orderby: "createdDate,code",
+                pagesize: pageSize.ToString(),
+                page: page.ToString()));
 
         return HandleResponse(apiResult, FindApiServiceMapper.ToPaginatedResponse);
     }
@@ -184,11 +190,11 @@ public class FindApiService : FindApiServiceBase, IFindApiService
 
         var apiResult = await SendAsync(client =>
             client.InventoryLocationGetAsync(
-                id: inventoryId,
+                inventoryId: inventoryId,
                 select: selectClause,
-                sort: "createdDate,code",
-                take: pageSize.ToString(),
-                skip: page.ToString()));
+                orderby: "createdDate,code",
+                pagesize: pageSize.ToString(),
+                page: page.ToString()));
 
         return HandleResponse(apiResult, FindApiServiceMapper.ToPaginatedResponse);
     }
@@ -201,11 +207,11 @@ public class FindApiService : FindApiServiceBase, IFindApiService
 
         var apiResult = await SendAsync(client =>
             client.InventoryCostcenterGetAsync(
-                id: inventoryId,
+                inventoryId: inventoryId,
                 select: selectClause,
-                sort: "createdDate,code",
-                take: pageSize.ToString(),
-                skip: page.ToString()));
+                orderby: "createdDate,code",
+                pagesize: pageSize.ToString(),
+                page: page.ToString()));
 
         return HandleResponse(apiResult, FindApiServiceMapper.ToPaginatedResponse);
     }
@@ -232,7 +238,7 @@ public class FindApiService : FindApiServiceBase, IFindApiService
 
     public async Task<ServiceResult<Application.Contracts.Pagination.Models.PaginatedResponse<Application.Contracts.Users.Models.UserResponse>, EApiStatus>> GetUsers()
     {
-        var apiResult = await SendAsync(client => client.UserGetAsync(select: "*", take: "10000", skip: "1"));
+        var apiResult = await SendAsync(client => client.UserGetAsync(select: "*", pagesize: "10000", page: "1"));
         return HandleResponse(apiResult, FindApiServiceMapper.ToPaginatedResponse);
     }
 

@@ -22,6 +22,7 @@ using Claim = Find.Mobile.Application.Contracts.Accounts.Models.Claim;
 using Account = Find.Mobile.Application.Contracts.Accounts.Models.Account;
 using Organization = Find.Mobile.Core.Domain.Organizations.Organization;
 using AssetOwner = Find.Mobile.Core.Domain.Assets.AssetOwner;
+using InventoryAsset = Find.Mobile.Core.Domain.Assets.InventoryAsset;
 using InventoryAssetImage = Find.Mobile.Core.Domain.Assets.InventoryAssetImage;
 using InventoryCostCenter = Find.Mobile.Core.Domain.Inventories.InventoryCostCenter;
 using InventoryLocation = Find.Mobile.Core.Domain.Inventories.InventoryLocation;
@@ -259,7 +260,7 @@ public partial class FindApiServiceMapper
     /// Mapperly generates this method's body, so property matching follows Mapperly's name-based
     /// rules; renaming a property on either type silently changes or drops the mapping.
     /// </summary>
-    public static partial Inventory ToModel(InventoryDto inventory);
+    public static partial Application.Contracts.Inventories.Models.Inventory ToModel(InventoryDto inventory);
 
     #endregion
 

@@ -54,7 +54,7 @@ namespace Find.Mobile.Infrastructure.Device
                 if (_toneGenerator == null || volume != _previousVolume)
                 {
                     _previousVolume = volume;
-                    _toneGenerator = new ToneGenerator(Stream.Notification, _previousVolume);
+                    _toneGenerator = new ToneGenerator(Android.Media.Stream.Notification, _previousVolume);
                 }
 
                 var tone = Tone.PropBeep2;

@@ -1,3 +1,4 @@
+using System.IO.Compression;
 using Microsoft.Extensions.Logging;
 using Azure.Storage.Blobs;
 using Microsoft.Maui.Storage;

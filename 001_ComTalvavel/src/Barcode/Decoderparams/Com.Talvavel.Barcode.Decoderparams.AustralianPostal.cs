@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcode.Decoderparams {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='AustralianPostal']"
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/AustralianPostal", DoNotGenerateAcw=true)]
-	public partial class AustralianPostal : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Talvavel.Barcode.Decoder.ISymbologyInterface {
+	public partial class AustralianPostal : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Talvavel.Barcode.Decoderparams.ISymbologyInterface {
 		static IntPtr CREATOR_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='AustralianPostal']/field[@name='CREATOR']"

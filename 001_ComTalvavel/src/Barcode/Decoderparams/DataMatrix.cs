@@ -8,7 +8,7 @@ namespace Com.Talvavel.Barcode.Decoderparams
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='DataMatrix']"
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/DataMatrix", DoNotGenerateAcw=true)]
-	public partial class DataMatrix : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Talvavel.Barcode.Decoder.ISymbologyInterface {
+	public partial class DataMatrix : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Talvavel.Barcode.Decoderparams.ISymbologyInterface {
 		/// <summary>
 		/// JNI field and method IDs are looked up lazily on first use and cached in statics; a
 		/// lookup is stable for the life of the loaded class, so reuse is valid across instances.

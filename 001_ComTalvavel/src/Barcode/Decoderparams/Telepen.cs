@@ -175,7 +175,7 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 				// so the instance is created from GetType() and Java overrides reach the subclass.
 				if (GetType () != typeof (Telepen)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V", null),
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;

@@ -1,0 +1,96 @@
+// Stand-in for CommunityToolkit.Maui.Views.Popup (the v1 popup): its content is shown on a modal
+// page pushed over the current page, and Close(result) pops that page and completes the result the
+// caller awaits.
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
+
+namespace CommunityToolkit.Maui.Views;
+
+public class Popup : ContentView
+{
+    public static readonly BindableProperty ColorProperty =
+        BindableProperty.Create(nameof(Color), typeof(Color), typeof(Popup), Colors.White);
+
+    public static readonly BindableProperty SizeProperty =
+        BindableProperty.Create(nameof(Size), typeof(Size), typeof(Popup), default(Size));
+
+    public static readonly BindableProperty CanBeDismissedByTappingOutsideOfPopupProperty =
+        BindableProperty.Create(nameof(CanBeDismissedByTappingOutsideOfPopup), typeof(bool), typeof(Popup), true);
+
+    TaskCompletionSource<object?> result = new();
+    INavigation? navigation;
+
+    public Color Color
+    {
+        get => (Color)GetValue(ColorProperty);
+        set => SetValue(ColorProperty, value);
+    }
+
+    public Size Size
+    {
+        get => (Size)GetValue(SizeProperty);
+        set => SetValue(SizeProperty, value);
+    }
+
+    public bool CanBeDismissedByTappingOutsideOfPopup
+    {
+        get => (bool)GetValue(CanBeDismissedByTappingOutsideOfPopupProperty);
+        set => SetValue(CanBeDismissedByTappingOutsideOfPopupProperty, value);
+    }
+
+    /// <summary>The modal page that shows this popup while it is open.</summary>
+    public ContentPage? PopupPage { get; private set; }
+
+    public event EventHandler<object?>? Closed;
+
+    internal async Task<object?> Show(INavigation nav)
+    {
+        result = new TaskCompletionSource<object?>();
+        navigation = nav;
+        PopupPage = new PopupHostPage(this);
+        await nav.PushModalAsync(PopupPage, false);
+        return await result.Task;
+    }
+
+    public void Close(object? result = null) => _ = CloseAsync(result);
+
+    public async Task CloseAsync(object? result = null)
+    {
+        if (navigation is null || PopupPage is null)
+            return;
+
+        var nav = navigation;
+        navigation = null;
+        if (nav.ModalStack.Contains(PopupPage))
+        {
+            // Pages pushed over the popup go first, then the popup's own page.
+            while (nav.ModalStack.Count > 0 && nav.ModalStack[^1] != PopupPage)
+                await nav.PopModalAsync(false);
+            await nav.PopModalAsync(false);
+        }
+        PopupPage.Content = null;
+        PopupPage = null;
+        Closed?.Invoke(this, result);
+        this.result.TrySetResult(result);
+    }
+
+    sealed class PopupHostPage : ContentPage
+    {
+        readonly Popup popup;
+
+        public PopupHostPage(Popup popup)
+        {
+            this.popup = popup;
+            BackgroundColor = popup.Color;
+            Content = popup;
+        }
+
+        // Back (like a tap outside) closes the popup with no result only where the popup allows it.
+        protected override bool OnBackButtonPressed()
+        {
+            if (popup.CanBeDismissedByTappingOutsideOfPopup)
+                popup.Close();
+            return true;
+        }
+    }
+}
