@@ -2,6 +2,9 @@ using Microsoft.Extensions.Logging;
 using CommunityToolkit.Maui;
 using FactoryBrowser2025.Services;
 using FactoryBrowser2025.ViewModel;
+using FactoryBrowser2025.ViewModels;
+using FactoryBrowser2025.Views;
+using FactoryBrowser2025.Views.Popups;
 using System.Text.Json;
 using Microsoft.Extensions.Http;
 using CommunityToolkit.Maui.Camera;
@@ -125,6 +128,17 @@ namespace FactoryBrowser2025
             builder.Services.AddSingleton<MainViewModel>();
             builder.Services.AddScoped<OtaUpdateViewModel>();
             builder.Services.AddTransient<AboutViewModel>();
+
+            builder.Services.AddSingleton<AppShell>();
+            builder.Services.AddSingleton<MainPage>();
+            builder.Services.AddSingleton<AppItemsViewModel>();
+            builder.Services.AddSingleton<IRemoteSyncService, RemoteSyncService>();
+            builder.Services.AddSingleton<ILoggingService, LoggingService>();
+            builder.Services.AddSingleton<IPermissionService, PermissionService>();
+            builder.Services.AddSingleton<IFileDownloader, FileDownloader>();
+            builder.Services.AddTransientPopup<LogPopup, LogViewModel>();
+            builder.Services.AddTransientPopup<SettingsPopup, SettingsViewModel>();
+            builder.Services.AddTransientPopup<RemoteServiceSettingsPopup, RemoteServiceSettingsViewModel>();
 
             return builder.Build();
         }

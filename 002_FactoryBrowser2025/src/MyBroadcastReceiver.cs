@@ -2,6 +2,8 @@ using Android.Content;
 using System.Runtime.Versioning;
 using Android.Util;
 using Android.OS;
+using CommunityToolkit.Mvvm.Messaging;
+using CommunityToolkit.Mvvm.Messaging.Messages;
 
 namespace FactoryBrowser2025
 {
@@ -44,7 +46,7 @@ namespace FactoryBrowser2025
                 $"Action: {intent.Action}");
 
             MainThread.BeginInvokeOnMainThread(() =>
-                MessagingCenter.Send(this, "ReaderData", data));
+                WeakReferenceMessenger.Default.Send(new ValueChangedMessage<string>(data), "ReaderData"));
         }
 
         private static void LogAllExtras(Intent intent)

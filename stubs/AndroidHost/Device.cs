@@ -15,8 +15,8 @@ static class Device
 
     public static void Setup()
     {
-        Application.Context.UnregisterReceiver(Zebra);
-        Application.Context.UnregisterReceiver(Honeywell);
+        // A new phone: the receivers an app registered before are gone with its process.
+        Context.ResetReceivers();
         Zebra.Reset();
         Honeywell.DataAction = null;
         var zebraFilter = new IntentFilter(DataWedge.Action);
@@ -96,7 +96,7 @@ static class Device
         {
             SimulatedSled.PressTrigger();
             var end = Environment.TickCount64 + 2000;
-            while (!SimulatedSled.IsOperationRunning && Environment.TickCount64 < end)
+            while (SimulatedSled.IsConnected && !SimulatedSled.IsOperationRunning && Environment.TickCount64 < end)
                 Thread.Sleep(10);
         }
         else

@@ -1,10 +1,12 @@
 // Stands in for the Android part of MAUI Essentials (file system, preferences, app and device info, display,
-// clipboard, media picker, connectivity), which plain net10.0 MAUI leaves throwing.
+// clipboard, media picker, connectivity) and of MAUI's named font sizes, which plain net10.0 MAUI leaves throwing.
 using System.Globalization;
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Media;
 using Microsoft.Maui.Networking;
@@ -185,4 +187,21 @@ sealed class HostConnectivity : IConnectivity
     public NetworkAccess NetworkAccess => NetworkAccess.Internet;
     public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
     public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged { add { } remove { } }
+}
+
+/// <summary>Android's sizes (sp) for the named font sizes (FontSize="Medium" and the like).</summary>
+sealed class HostFontNamedSizeService : IFontNamedSizeService
+{
+    public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+    {
+        NamedSize.Micro => 10,
+        NamedSize.Small => 14,
+        NamedSize.Medium => 17,
+        NamedSize.Large => 22,
+        NamedSize.Body => 16,
+        NamedSize.Title => 24,
+        NamedSize.Subtitle => 16,
+        NamedSize.Caption => 12,
+        _ => 14,
+    };
 }

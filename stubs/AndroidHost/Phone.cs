@@ -79,6 +79,7 @@ public static class Phone
         Hook(typeof(Clipboard), "SetDefault", new HostClipboard());
         Hook(typeof(MediaPicker), "SetDefault", new HostMediaPicker());
         Hook(typeof(Connectivity), "SetCurrent", new HostConnectivity());
+        DependencyService.Register<IFontNamedSizeService, HostFontNamedSizeService>();
         Patches.Apply();
         Patches.Reset();
         Alert = null;

@@ -420,28 +420,51 @@ static class Screen
                 TapGestures(view);
                 return;
         }
-        switch (item.Owner)
+        if (item.Owner != null)
+        {
+            TapItem(item.Owner, item.Target);
+            return;
+        }
+        // A touch on what takes none goes to the element around it that does: a gesture, or the list item.
+        for (var e = (item.Target as Element)?.Parent; e != null; e = e.Parent)
+        {
+            if (e is View view && Tappable(view))
+            {
+                TapGestures(view);
+                return;
+            }
+            if (e.Parent is ItemsView or ListView && e.BindingContext != null)
+            {
+                TapItem(e.Parent, e.BindingContext);
+                return;
+            }
+        }
+        throw new InvalidOperationException($"element {n} takes no tap");
+    }
+
+    private static void TapItem(object owner, object item)
+    {
+        switch (owner)
         {
             case SelectableItemsView selectable:
                 if (selectable.SelectionMode == SelectionMode.Multiple)
                 {
-                    if (!selectable.SelectedItems.Remove(item.Target))
-                        selectable.SelectedItems.Add(item.Target);
+                    if (!selectable.SelectedItems.Remove(item))
+                        selectable.SelectedItems.Add(item);
                 }
                 else if (selectable.SelectionMode == SelectionMode.Single)
-                    selectable.SelectedItem = item.Target;
-                if (ItemViews.TryGetValue((selectable, item.Target), out var itemView) && Tappable(itemView))
+                    selectable.SelectedItem = item;
+                if (ItemViews.TryGetValue((selectable, item), out var itemView) && Tappable(itemView))
                     TapGestures(itemView);
                 return;
             case ListView list:
-                var index = list.ItemsSource.Cast<object>().ToList().IndexOf(item.Target);
-                list.NotifyRowTapped(index, Cells[(list, item.Target)]);
+                var index = list.ItemsSource.Cast<object>().ToList().IndexOf(item);
+                list.NotifyRowTapped(index, Cells[(list, item)]);
                 return;
-            case ItemsView items when ItemViews.TryGetValue((items, item.Target), out var view) && Tappable(view):
+            case ItemsView items when ItemViews.TryGetValue((items, item), out var view) && Tappable(view):
                 TapGestures(view);
                 return;
         }
-        throw new InvalidOperationException($"element {n} takes no tap");
     }
 
     private static void TapGestures(View view)

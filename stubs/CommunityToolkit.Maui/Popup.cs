@@ -43,11 +43,13 @@ public class Popup : ContentView
 
     public event EventHandler<object?>? Closed;
 
-    internal async Task<object?> Show(INavigation nav)
+    // The popup's parent is the page it is shown over (as the toolkit sets it), so it inherits that page's
+    // binding context and RelativeSource bindings find the page's view model.
+    internal async Task<object?> Show(INavigation nav, Page? shownOver = null)
     {
         result = new TaskCompletionSource<object?>();
         navigation = nav;
-        PopupPage = new PopupHostPage(this);
+        PopupPage = new PopupHostPage(this) { BindingContext = shownOver?.BindingContext };
         await nav.PushModalAsync(PopupPage, false);
         return await result.Task;
     }

@@ -57,6 +57,15 @@ public abstract class Context : Java.Lang.Object
     public virtual Intent? RegisterReceiver(BroadcastReceiver? receiver, IntentFilter? filter, ReceiverFlags flags) =>
         RegisterReceiver(receiver, filter);
 
+    // A new process (the host starting a phone anew) has no receivers registered.
+    public static void ResetReceivers()
+    {
+        lock (receivers)
+        {
+            receivers.Clear();
+        }
+    }
+
     public virtual void UnregisterReceiver(BroadcastReceiver? receiver)
     {
         lock (receivers)

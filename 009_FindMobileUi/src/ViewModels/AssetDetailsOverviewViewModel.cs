@@ -124,7 +124,7 @@ public partial class AssetDetailsOverviewViewModel : BaseViewModel
             AuditUser = asset.AuditUser.HasValue
                 ? await _accountService.GetAccountUserName(asset.AuditUser.Value)
                 : string.Empty,
-            AuditType = asset.AuditType.HasValue ? GetAuditTypeLabel(asset.AuditType.Value) : string.Empty,
+            AuditType = asset.AuditType.HasValue ? GetAuditTypeLabel((EAuditType)asset.AuditType.Value) : string.Empty,
             IsNew = asset.IsNew.HasValue
                 ? asset.IsNew.GetValueOrDefault() ? AppResources.btnYes : AppResources.btnNo
                 : string.Empty,

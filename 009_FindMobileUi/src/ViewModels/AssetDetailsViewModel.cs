@@ -5,7 +5,6 @@ using Find.Mobile.Core.Domain.Organizations;
 using Find.Mobile.Core.Enums;
 using Find.Mobile.Core.Navigation;
 using Find.Mobile.Core.PopUps;
-using Find.Mobile.Core.Utilities;
 using Find.Mobile.Ui.Controls;
 using Find.Mobile.Ui.Views;
 using Microsoft.Extensions.DependencyInjection;

@@ -24,6 +24,7 @@ using Find.Mobile.Application.Contracts.Sync;
 using Find.Mobile.Application.Contracts.Users;
 using Find.Mobile.Application.Utils;
 using Find.Mobile.Core.Constants;
+using Find.Mobile.Core.Domain.Base;
 using Find.Mobile.Core.Domain.Accounts;
 using Find.Mobile.Core.Domain.Assets;
 using Find.Mobile.Core.Domain.Inventories;
@@ -370,7 +371,7 @@ namespace Find.Mobile.Ui.ViewModels
 
             // Blocks until the reader is stopped. Running the teardown on a pool thread lets its
             // awaits complete without the blocked calling thread.
-            _ = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 if (IsRfidEnabled)
                 {

@@ -121,7 +121,7 @@ public partial class RfidTagManualSelectViewModel : BaseRfidViewModel, IQueryAtt
     {
         // This blocks the calling thread until reader cleanup finishes, so the reader is released
         // before the next page appears.
-        _ = Task.Run(async () =>
+        Task.Run(async () =>
         {
             try
             {
@@ -294,7 +294,7 @@ public partial class RfidTagManualSelectViewModel : BaseRfidViewModel, IQueryAtt
             // Pairing needs an asset. ApplyQueryAttributes sets this mode only together with
             // Asset.
             Asset!.NewRfidTag = item.RfidTag;
-            var result = await _inventoryAssetService.SaveOrUpdateAsset(Asset, update: true);
+            var result = await _inventoryAssetService.SaveOrUpdateAsset(Asset, trackChanges: true);
 
             // Only an Error result stops navigation. Any other result counts as saved and returns
             // the paired tag to the previous page.

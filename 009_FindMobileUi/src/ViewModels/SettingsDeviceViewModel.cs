@@ -437,7 +437,7 @@ public partial class SettingsDeviceViewModel : BaseViewModel
             try
             {
                 var response = await _popUpService.DisplayAlert(AppResources.titleDropDatabase,
-                    button1: AppResources.btnYes, button2: AppResources.btnNo);
+                    AppResources.lblAreYouSure, AppResources.btnYes, AppResources.btnNo);
                 if (response)
                 {
                     // Audited assets that are not yet synced would be lost, so the user is asked a
@@ -447,7 +447,7 @@ public partial class SettingsDeviceViewModel : BaseViewModel
                     {
                         var unsyncedResponse = await _popUpService.DisplayAlert(AppResources.titleNotification,
                             string.Format(AppResources.msgUnsyncedAssets, unsyncedAssets), 
-                            button1: AppResources.btnYes, button2: AppResources.btnNo);
+                            AppResources.btnYes, AppResources.btnNo);
                         // Returning here skips the flag reset at the end of the try. That is
                         // harmless because the running flags have not been set yet.
                         if (!unsyncedResponse) return;

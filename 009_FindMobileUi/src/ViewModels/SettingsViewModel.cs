@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Find.Mobile.Core.Navigation;
 using Find.Mobile.Core.PopUps;
-using Find.Mobile.Core.ViewModel;
 using Find.Mobile.Ui.Controls;
 using Find.Mobile.Ui.Localization.Resx;
 using System;

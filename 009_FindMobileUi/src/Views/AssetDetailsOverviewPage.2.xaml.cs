@@ -1,5 +1,4 @@
 using Find.Mobile.Ui.Models.Assets;
-using Find.Mobile.Ui.Resources.Languages;
 using Find.Mobile.Ui.ViewModels;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

@@ -8,6 +8,7 @@ public partial class AssetDetailsOverviewPage : ContentView
     public AssetDetailsOverviewPage(AssetDetailsOverviewViewModel viewModel)
     {
         InitializeComponent();
+        AdditionalDetailFields.Content = CreateAdditionalDetailFields();
         // Bindings in the loaded layout resolve against this injected view model.
         BindingContext = viewModel;
     }

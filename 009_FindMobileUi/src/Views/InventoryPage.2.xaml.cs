@@ -8,7 +8,6 @@ using Microsoft.Maui.Controls;
 
 namespace Find.Mobile.Ui.Views;
 
-[XamlFilePath("Views\\InventoryPage.xaml")]
 public partial class InventoryPage : ContentPage
 {
     #region Constructors / Destructor
@@ -32,9 +31,6 @@ public partial class InventoryPage : ContentPage
         // on InventoryViewModel, so renaming a view model property breaks the binding silently
         // unless nameof tracks it.
         ApplyBindings();
-
-        // Load images
-        viewModel.LoadImagesAsync();
     }
 
     #endregion
@@ -44,7 +40,7 @@ public partial class InventoryPage : ContentPage
     private void ApplyBindings()
     {
         // Page and toolbar
-        SetBinding(TitleProperty, nameof(InventoryViewModel.Title));
+        this.SetBinding(TitleProperty, nameof(InventoryViewModel.Title));
         SyncToolbarItem.SetBinding(MenuItem.CommandProperty, nameof(InventoryViewModel.OpenSyncCommand));
 
         // Camera barcode capture

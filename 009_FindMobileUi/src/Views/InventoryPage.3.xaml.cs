@@ -2,7 +2,6 @@ using Microsoft.Maui.Controls;
 
 namespace Find.Mobile.Ui.Views;
 
-[Microsoft.Maui.Controls.Xaml.XamlFilePath("Views\\InventoryPage.xaml")]
 public partial class InventoryPage : ContentPage
 {
     /// <summary>

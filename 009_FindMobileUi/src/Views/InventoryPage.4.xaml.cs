@@ -182,7 +182,7 @@ namespace Find.Mobile.Ui.Views
                     return pageValue;
                 }
 
-                if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out var appValue))
+                if (Microsoft.Maui.Controls.Application.Current != null && Microsoft.Maui.Controls.Application.Current.Resources.TryGetValue(key, out var appValue))
                 {
                     return appValue;
                 }

@@ -7,11 +7,10 @@ public partial class InventoryPage : ContentPage {
     private readonly InventoryViewModel _inventoryViewModel;
     private readonly ILogger<InventoryPage> _logger;
 
-    public InventoryPage( InventoryViewModel viewModel, ILogger<InventoryPage> logger ) {
-        InitializeComponent();
+    public InventoryPage( InventoryViewModel viewModel, ILogger<InventoryPage> logger ) : this( viewModel ) {
         _inventoryViewModel = viewModel;
         _logger = logger;
-        BindingContext = _inventoryViewModel;
+        AssetCollectionView.ItemTemplate = new DataTemplate( new bt { root = this }.LoadDataTemplate );
     }
 
     protected override void OnAppearing() {

@@ -13,16 +13,6 @@ namespace Find.Mobile.Ui.Views;
 
 public partial class SearchPage : ContentPage
 {
-    public SearchPage(SearchViewModel viewModel)
-    {
-        // The page is built in code here rather than from XAML, so this must run before the page
-        // is shown.
-        InitializeComponent();
-        // The bindings created above use string paths, and they resolve against this view model
-        // once it is assigned.
-        BindingContext = viewModel;
-    }
-
     /// <summary>
     /// Both result lists share row 1. Only their ShowSearchData and ShowGroupSearchData bindings
     /// decide which one is visible, so those two flags should not both be true.
@@ -197,7 +187,7 @@ public partial class SearchPage : ContentPage
         grid.Add(toggle, column, row);
     }
 
-    private static BoxView CreateSeparator()
+    private BoxView CreateSeparator()
     {
         var separator = new BoxView { HeightRequest = 1 };
         separator.SetValue(VisualElement.BackgroundColorProperty, FindResource("Gray88"));
@@ -220,14 +210,5 @@ public partial class SearchPage : ContentPage
         // A null service provider is passed, so TranslateExtension must produce its binding
         // without reading the provider.
         return ((IMarkupExtension<BindingBase>)extension).ProvideValue(null!);
-    }
-
-    private static object? FindResource(string key)
-    {
-        // Returns null when there is no current application or the key is missing. Setting that
-        // null clears the style or colour instead of throwing.
-        return Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value)
-            ? value
-            : null;
     }
 }

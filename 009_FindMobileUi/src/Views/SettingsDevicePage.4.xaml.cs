@@ -6,11 +6,6 @@ namespace Find.Mobile.Ui.Views;
 
 public partial class SettingsDevicePage : ContentView
 {
-    public SettingsDevicePage()
-    {
-        InitializeComponent();
-    }
-
     private DataTemplate CreateSendForAnalysisTemplate() => new DataTemplate(CreateSendForAnalysisContent);
 
     private object CreateSendForAnalysisContent()
@@ -89,7 +84,7 @@ public partial class SettingsDevicePage : ContentView
         if (Resources.TryGetValue(key, out var value))
             return value;
 
-        if (Application.Current?.Resources.TryGetValue(key, out var appValue) == true)
+        if (Microsoft.Maui.Controls.Application.Current?.Resources.TryGetValue(key, out var appValue) == true)
             return appValue;
 
         return null;

@@ -314,16 +314,6 @@ namespace Find.Mobile.Ui.Views
         }
 
         /// <summary>
-        /// Wraps the localization markup extension as a binding so label and button text follow the
-        /// current language; no service provider is passed, so the extension must not depend on
-        /// one.
-        /// </summary>
-        private static BindingBase Translate(string name)
-        {
-            return ((IMarkupExtension<BindingBase>)new TranslateExtension { Name = name }).ProvideValue(null);
-        }
-
-        /// <summary>
         /// Looks up the page's own resources first, then application resources; a missing key
         /// throws rather than returning null.
         /// </summary>
@@ -331,7 +321,7 @@ namespace Find.Mobile.Ui.Views
         {
             if (Resources != null && Resources.TryGetValue(key, out var value))
                 return value;
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
+            if (Microsoft.Maui.Controls.Application.Current != null && Microsoft.Maui.Controls.Application.Current.Resources.TryGetValue(key, out value))
                 return value;
             throw new KeyNotFoundException($"StaticResource not found for key {key}");
         }

@@ -1,0 +1,13 @@
+namespace Find.Mobile.Ui.Views;
+
+public partial class InventoryPage
+{
+    /// <summary>
+    /// The asset card of the list (InventoryPage.4.xaml.cs); root is the page whose resources it
+    /// looks up first.
+    /// </summary>
+    private sealed partial class bt
+    {
+        internal object? root;
+    }
+}
