@@ -22,12 +22,13 @@ public partial class App : Microsoft.Maui.Controls.Application
 
     /// <summary>
     /// The screens that hold a scanner release it while the app sleeps and set it up again on
-    /// resume.
+    /// resume. They are pushed pages, so the top of the shell's navigation stack is the screen,
+    /// also under an open popup (a modal page).
     /// </summary>
     protected override void OnSleep()
     {
         base.OnSleep();
-        switch (Shell.Current?.CurrentPage)
+        switch (Shell.Current?.Navigation.NavigationStack.LastOrDefault())
         {
             case InventoryPage inventoryPage:
                 inventoryPage.OnAppSleep();
@@ -44,7 +45,7 @@ public partial class App : Microsoft.Maui.Controls.Application
     protected override void OnResume()
     {
         base.OnResume();
-        switch (Shell.Current?.CurrentPage)
+        switch (Shell.Current?.Navigation.NavigationStack.LastOrDefault())
         {
             case InventoryPage inventoryPage:
                 inventoryPage.OnAppResume();

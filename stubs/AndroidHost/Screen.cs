@@ -18,6 +18,7 @@ static class Screen
     private static readonly Dictionary<(ItemsView, object), View> ItemViews = new();
     private static readonly Dictionary<(ListView, object), Cell> Cells = new();
     private static StringBuilder _text = new();
+    private static View? _titleView;
 
     /// <summary>Drops the list items drawn for the app before (a new start).</summary>
     public static void Forget()
@@ -82,8 +83,13 @@ static class Screen
             if (behavior?.IsVisible != false && (section.Stack.Count > 1 || behavior?.Command != null))
                 Add(new BackArrow(section, behavior), $"toolbar [<-]{(behavior?.IsEnabled == false ? " (disabled)" : "")}", 0);
         }
+        // The shell's title bar: drawn here, above the page, and not again with the page.
+        _titleView = null;
         if (Shell.GetTitleView(page) is View titleView)
+        {
             Walk(titleView, 1);
+            _titleView = titleView;
+        }
         var toolbar = page.ToolbarItems.ToList();
         foreach (var item in toolbar)
             Add(item, $"toolbar [{item.Text}]{(item.IsEnabled ? "" : " (disabled)")}", 0);
@@ -143,20 +149,24 @@ static class Screen
     private record BackArrow(ShellSection Section, BackButtonBehavior? Behavior);
 
     private static void Line(string? text, int depth) =>
-        _text.Append(' ', 4 + depth * 2).AppendLine(text);
+        _text.Append(' ', 4 + depth * 2).AppendLine(Readable(text ?? ""));
 
     private static void Add(object target, string text, int depth, object? owner = null)
     {
         Items.Add(new Item(target, owner));
-        _text.Append($"{Items.Count,3} ").Append(' ', depth * 2).AppendLine(text);
+        _text.Append($"{Items.Count,3} ").Append(' ', depth * 2).AppendLine(Readable(text));
     }
+
+    // An icon font's glyph (a private-use character) is written as its code, \uf00c.
+    private static string Readable(string text) =>
+        string.Concat(text.Select(c => c is >= '\ue000' and <= '\uf8ff' ? $"\\u{(int)c:x4}" : c.ToString()));
 
     private static bool Tappable(Element e) =>
         e is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
 
     private static void Walk(Element element, int depth)
     {
-        if (element is VisualElement { IsVisible: false })
+        if (element is VisualElement { IsVisible: false } || element == _titleView)
             return;
         var disabled = element is VisualElement { IsEnabled: false } ? " (disabled)" : "";
         switch (element)
@@ -194,10 +204,10 @@ static class Screen
                 Add(time, $"time: {time.Time}{disabled}", depth);
                 return;
             case Button button:
-                Add(button, $"[{button.Text}]{disabled}", depth);
+                Add(button, $"[{(string.IsNullOrEmpty(button.Text) ? Describe(button.ImageSource) : button.Text)}]{disabled}", depth);
                 return;
             case ImageButton imageButton:
-                Add(imageButton, $"[image {imageButton.Source}]{disabled}", depth);
+                Add(imageButton, $"[{Describe(imageButton.Source)}]{disabled}", depth);
                 return;
             case WebView web:
                 var url = (web.Handler?.PlatformView as Android.Webkit.WebView)?.Url ?? (web.Source as UrlWebViewSource)?.Url;
@@ -242,6 +252,15 @@ static class Screen
         foreach (var child in ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>())
             Walk(child, depth);
     }
+
+    // An icon as the screen shows it: its file's name or its font glyph.
+    private static string Describe(ImageSource? source) => source switch
+    {
+        FileImageSource file => $"image {file.File}",
+        FontImageSource font => $"icon {font.Glyph}",
+        null => "",
+        _ => "image",
+    };
 
     private static View? ItemView(ItemsView owner, object item, DataTemplate? template)
     {

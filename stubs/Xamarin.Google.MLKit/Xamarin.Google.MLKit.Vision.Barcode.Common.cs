@@ -3,19 +3,12 @@ namespace Xamarin.Google.MLKit.Vision.Barcode.Common;
 
 public class Barcode : Java.Lang.Object
 {
-    public const int FormatUnknown = -1;
     public const int FormatAllFormats = 0;
 
-    public Barcode(string rawValue, int format = FormatUnknown)
+    public Barcode(string rawValue)
     {
         RawValue = rawValue;
-        DisplayValue = rawValue;
-        Format = format;
     }
 
     public string? RawValue { get; }
-
-    public string? DisplayValue { get; }
-
-    public int Format { get; }
 }

@@ -15,34 +15,14 @@ public interface IGmsBarcodeScanner : IJavaObject
 
 public class GmsBarcodeScannerOptions : Java.Lang.Object
 {
-    GmsBarcodeScannerOptions(bool autoZoom, int[] formats)
-    {
-        AutoZoom = autoZoom;
-        Formats = formats;
-    }
-
-    public bool AutoZoom { get; }
-
-    public int[] Formats { get; }
-
+    // The host's camera reads any code at any distance, so the options change nothing here.
     public class Builder : Java.Lang.Object
     {
-        bool autoZoom;
-        int[] formats = [Barcode.FormatAllFormats];
+        public Builder EnableAutoZoom() => this;
 
-        public Builder EnableAutoZoom()
-        {
-            autoZoom = true;
-            return this;
-        }
+        public Builder SetBarcodeFormats(int format, params int[] moreFormats) => this;
 
-        public Builder SetBarcodeFormats(int format, params int[] moreFormats)
-        {
-            formats = [format, .. moreFormats];
-            return this;
-        }
-
-        public GmsBarcodeScannerOptions Build() => new(autoZoom, formats);
+        public GmsBarcodeScannerOptions Build() => new();
     }
 }
 

@@ -80,7 +80,7 @@ public class AndroidBridgeService : IWebViewBridgeService
 
             object? result = action switch
             {
-                "enableScan" => EnableScan(data.ValueKind == JsonValueKind.False ? false : true),
+                "enableScan" => EnableScan(data.ValueKind != JsonValueKind.False),
                 "cameraScan" => await CameraScanAsync(),
                 "getDiagnostics" => DiagnosticsHelper.GetFullReport(),
                 "getNetworkInfo" => NetworkInfoHelper.GetNetworkDetails(),

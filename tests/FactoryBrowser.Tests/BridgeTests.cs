@@ -1,0 +1,46 @@
+using AndroidHost;
+using FactoryBrowser2025.Views;
+using Xunit;
+
+namespace FactoryBrowser.Tests;
+
+public class BridgeTests
+{
+    [Fact]
+    public void CameraScanRequestedByThePageIsAnswered()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("vyroba"));
+
+        Phone.Js("{\"action\":\"cameraScan\",\"requestId\":\"7\"}");
+        phone.WaitUntil(() => Xamarin.Google.MLKit.Vision.CodeScanner.GmsBarcodeScanning.IsScanning, "the camera scanner");
+        Phone.Camera("QR-42");
+
+        phone.WaitForPageMessage("{\"action\":\"cameraScan\",\"requestId\":\"7\",\"success\":true,\"data\":\"QR-42\"}");
+    }
+
+    [Fact]
+    public void DiagnosticsReportIsAnsweredToThePage()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("vyroba"));
+
+        Phone.Js("{\"action\":\"getDiagnostics\",\"requestId\":\"d1\"}");
+
+        phone.WaitForPageMessage("{\"action\":\"getDiagnostics\",\"requestId\":\"d1\",\"success\":true,\"data\":{");
+        Assert.Contains(phone.PageMessages, m => m.Contains("\"Manufacturer\":\"Zebra Technologies TC52\"") && m.Contains("\"StartCount\":1"));
+    }
+
+    [Fact]
+    public void DownloadedPdfOpensInTheViewer()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("vyroba"));
+
+        Phone.Js($"{{\"action\":\"downloadFile\",\"data\":{{\"url\":\"{phone.BaseUrl}doc.pdf\",\"fileName\":\"doc.pdf\"}}}}");
+
+        phone.WaitUntil(() => Phone.Page is PdfViewerPage, "the PDF viewer");
+        Assert.Contains("doc.pdf: 2 page(s)", phone.Screen());
+        phone.WaitForPageMessage("\"action\":\"downloadFile\",\"requestId\":null,\"success\":true,\"data\":true");
+    }
+}

@@ -1,0 +1,31 @@
+using Xunit;
+
+namespace FactoryBrowser.Tests;
+
+public class StartTests
+{
+    [Fact]
+    public void StartsWithTheMdmAppOpenedAndItsPageLoaded()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("vyroba"));
+
+        phone.WaitUntil(() => phone.Requests.Contains("/vyroba"), "the MDM app's page to be requested");
+        var screen = phone.Screen();
+        Assert.Contains("== Výroba ==", screen);
+        Assert.Contains($"web: {phone.BaseUrl}vyroba", screen);
+    }
+
+    [Fact]
+    public void HttpErrorIsShownInItsPopupAndRefreshReloadsWithATimestamp()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("error"));
+
+        phone.WaitUntil(() => phone.Screen().Contains("HTTP 500 (InternalServerError)"), "the HTTP error popup");
+        Assert.Contains("Stránku se nepodařilo načíst.", phone.Screen());
+
+        phone.Tap("Refresh");
+        phone.WaitUntil(() => phone.Requests.Any(r => r.StartsWith("/error?timestamp=")), "the page reloaded with a timestamp");
+    }
+}
