@@ -364,7 +364,7 @@ namespace Albelix.ScannerLib.Barcode.Zebra
         {
             var registrationBundle = new Bundle();
             registrationBundle.PutString("com.symbol.datawedge.api.APPLICATION_NAME", ApplicationPackage);
-            registrationBundle.PutString("com.symbol.datawedge.api.NOTIFICATION_TYPE", Enum.GetName(notificationType));
+            registrationBundle.PutString("com.symbol.datawedge.api.NOTIFICATION_TYPE", System.Text.RegularExpressions.Regex.Replace(notificationType.ToString(), "(?<!^)([A-Z])", "_$1").ToUpperInvariant());
             SendIntent(DatawedgeAction, extra, registrationBundle, true);
         }
 

@@ -16,9 +16,6 @@ public static class SimulatedSled
     /// <summary>Whether an inventory or a locate started by the app is running.</summary>
     public static bool IsOperationRunning => Reader.IsOperationRunning;
 
-    /// <summary>The EPC that the running locate looks for, null when none.</summary>
-    public static string? LocatedTag => Reader.LocatedTag;
-
     /// <summary>The RFID trigger: the connected app is told through its handheld event.</summary>
     public static void PressTrigger() => Reader.Events.RaiseTrigger(HANDHELD_TRIGGER_EVENT_TYPE.HandheldTriggerPressed);
 

@@ -29,6 +29,9 @@ public class BarcodeScannerTests
             .Single(p => p.GetString("PLUGIN_NAME") == "INTENT").GetBundle("PARAM_LIST")!;
         Assert.Equal("true", intentOutput.GetString("intent_output_enabled"));
         Assert.Equal(Device.PackageName + ".SCAN", intentOutput.GetString("intent_action"));
+        // Registered under the type name that the receiver reads back from DataWedge's notifications.
+        Assert.Contains(commands, c => c.GetBundleExtra("com.symbol.datawedge.api.REGISTER_FOR_NOTIFICATION")
+            ?.GetString("com.symbol.datawedge.api.NOTIFICATION_TYPE") == "SCANNER_STATUS");
 
         BarcodeArgs? scanned = null;
         device.GetBarcodeScanner().RegisterBarcodeScanHandler((_, args) => scanned = args);
