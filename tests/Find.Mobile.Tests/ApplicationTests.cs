@@ -49,20 +49,6 @@ public class ApplicationTests : IDisposable
     }
 
     [Fact]
-    public async Task Role_permissions_are_read_back_as_the_role_gave_them()
-    {
-        await _app.SignIn();
-        await SaveRole(costCenterMove: EPermission.Denied, locationMove: EPermission.AllowForEveryone,
-            withoutCostCenter: EPermission.PromptForConfirmation);
-
-        var accounts = _app.Get<IAccountService>();
-        Assert.Equal(EPermission.Denied, await accounts.GetAccountPermission(ESettingKey.AssetCostCenterMove));
-        Assert.Equal(EPermission.AllowForEveryone, await accounts.GetAccountPermission(ESettingKey.AssetLocationMove));
-        Assert.Equal(EPermission.PromptForConfirmation, await accounts.GetAccountPermission(ESettingKey.AllowAuditWhenNoCostCenterIsSelected));
-        Assert.Equal(EPermission.None, await accounts.GetAccountPermission(ESettingKey.AuditAssetWithoutLocChange));
-    }
-
-    [Fact]
     public async Task An_audit_at_the_expected_place_passes_every_rule()
     {
         await _app.SignIn();

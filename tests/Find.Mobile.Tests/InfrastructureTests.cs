@@ -1,10 +1,13 @@
+using Find.Mobile.Application.Contracts.Accounts;
 using Find.Mobile.Application.Contracts.Accounts.Models;
 using Find.Mobile.Application.Contracts.Authentication;
 using Find.Mobile.Application.Contracts.Authentication.Models;
 using Find.Mobile.Application.Contracts.CodeExceptions;
 using Find.Mobile.Application.Contracts.FindApi;
 using Find.Mobile.Application.Contracts.Inventories;
+using Find.Mobile.Application.Contracts.InventoryAssetImages;
 using Find.Mobile.Application.Contracts.InventoryAssets;
+using Find.Mobile.Application.Contracts.Organizations;
 using Find.Mobile.Application.Contracts.Pagination.Models;
 using Find.Mobile.Application.Contracts.Reports;
 using Find.Mobile.Application.Contracts.Settings;
@@ -72,8 +75,30 @@ public class InfrastructureTests : IDisposable
         var changedOnServer = Ok(await sync.SyncGetInventoryAssets(inventory.Id.Value, before, 1)).Data;
 
         Assert.Equal(5, await assetService.GetNumberOfTotalAssets());
+        // The role's permission claims become the profile's add permission: a create claim asks first.
+        Assert.Equal(EPermission.OnlyAsk, await _app.Get<IAccountService>().GetAccountPermission(ESettingKey.AllowAddAsset));
         var audited = Assert.Single(changedOnServer);
         Assert.Equal(("A0001", "L002"), (audited.Code, audited.ActualLocation));
+    }
+
+    [Fact]
+    public async Task A_sync_uploads_an_asset_image_that_is_then_read_online()
+    {
+        await _app.UseServer();
+        var sync = _app.Get<ISyncService>();
+        var images = _app.Get<IInventoryAssetImageService>();
+        Ok(await _app.Get<IAuthenticationService>().Login("admin", "admin123"));
+        var inventoryId = Ok(await _app.Get<IInventoryService>().GetServersActiveInventory()).Id!.Value;
+        foreach (var organization in Ok(await sync.SyncGetOrganizations(null, 1)).Data)
+            await _app.Get<IOrganizationService>().SaveOrUpdateOrganization(organization, true);
+        var asset = Ok(await sync.SyncGetInventoryAssets(inventoryId, null, 1)).Data.First(a => a.Code == "A0001");
+        await _app.Get<IInventoryAssetService>().BatchAddAssets([asset]);
+        await images.AddOrUpdateAssetImage(new InventoryAssetImage { AssetCode = "A0001", OrganizationCode = "HQ", Image = "AQID", Thumbnail = "AQ==" });
+
+        Assert.True(Ok(await sync.SyncImageToServer(inventoryId, Assert.Single(await images.GetAllLocalAssetImages()), CancellationToken.None)));
+
+        Assert.Empty(await images.GetAllLocalAssetImages());
+        Assert.Equal("AQID", Assert.Single((await images.GetOnlineAssetImages(inventoryId, asset.Id!.Value))!.Data).Image);
     }
 
     [Fact]
