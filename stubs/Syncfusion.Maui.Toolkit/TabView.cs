@@ -1,6 +1,6 @@
 // Stand-in for Syncfusion.Maui.Toolkit.TabView: SfTabView shows a row of header buttons over the
 // selected tab's content. Tapping a header raises SelectionChanging (which may cancel), then moves
-// SelectedIndex and raises SelectionChanged.
+// SelectedIndex; every change of SelectedIndex raises SelectionChanged.
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using Microsoft.Maui.Controls;
@@ -45,7 +45,7 @@ public class SfTabView : ContentView
 
     public static readonly BindableProperty SelectedIndexProperty =
         BindableProperty.Create(nameof(SelectedIndex), typeof(int), typeof(SfTabView), 0, BindingMode.TwoWay,
-            propertyChanged: (b, o, n) => ((SfTabView)b).ShowSelected());
+            propertyChanged: (b, o, n) => ((SfTabView)b).OnSelectedIndexChanged((int)o, (int)n));
 
     readonly HorizontalStackLayout headers = new();
     readonly ContentView selected = new();
@@ -85,9 +85,15 @@ public class SfTabView : ContentView
         if (changing.Cancel)
             return;
 
-        var oldIndex = SelectedIndex;
         SelectedIndex = index;
-        SelectionChanged?.Invoke(this, new TabSelectionChangedEventArgs { NewIndex = index, OldIndex = oldIndex });
+    }
+
+    // As Syncfusion's, SelectionChanged follows every change of SelectedIndex, a tap's or one set
+    // in code or through a binding.
+    void OnSelectedIndexChanged(int oldIndex, int newIndex)
+    {
+        ShowSelected();
+        SelectionChanged?.Invoke(this, new TabSelectionChangedEventArgs { NewIndex = newIndex, OldIndex = oldIndex });
     }
 
     void OnItemsChanged(TabItemCollection? oldItems, TabItemCollection? newItems)

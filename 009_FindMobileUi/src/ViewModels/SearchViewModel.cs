@@ -289,15 +289,15 @@ public partial class SearchViewModel : BaseViewModel, IQueryAttributable
 
                         items.Add(item);
                     }
-                    AddGroup(groups, types, AppResources.lblAssetShort, ESearchType.Asset, items);
+                    AddGroup(groups, types, AppResources.lblSearchAssets, ESearchType.Asset, items);
                 }
 
                 if (LocationSearchActive)
-                    AddGroup(groups, types, AppResources.lblLocationShort, ESearchType.Location,
+                    AddGroup(groups, types, AppResources.lblSearchLocations, ESearchType.Location,
                         (await _inventoryLocationService.GetLocationsForFilter(filter)).Select(ToItem).ToList());
 
                 if (CostCenterSearchActive)
-                    AddGroup(groups, types, AppResources.lblCostCenterShort, ESearchType.CostCenter,
+                    AddGroup(groups, types, AppResources.lblSearchCostCenters, ESearchType.CostCenter,
                         (await _inventoryCostCenterService.GetCostCentersForFilter(filter)).Select(ToItem).ToList());
 
                 if (AssetOwnerSearchActive)

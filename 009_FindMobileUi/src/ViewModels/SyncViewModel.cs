@@ -6,6 +6,7 @@ using Find.Mobile.Application.Contracts.InventoryAssetOwners;
 using Find.Mobile.Application.Contracts.InventoryAssets;
 using Find.Mobile.Application.Contracts.InventoryCostCenters;
 using Find.Mobile.Application.Contracts.InventoryLocations;
+using Find.Mobile.Application.Contracts.Languages;
 using Find.Mobile.Application.Contracts.Organizations;
 using Find.Mobile.Application.Contracts.Pagination.Models;
 using Find.Mobile.Application.Contracts.Sync;
@@ -13,6 +14,7 @@ using Find.Mobile.Application.Contracts.Sync.Models;
 using Find.Mobile.Application.Contracts.Users.Models;
 using Find.Mobile.Application.Contracts.Users;
 using Find.Mobile.Core.DeviceDetails;
+using Find.Mobile.Core.Domain.Accounts;
 using Find.Mobile.Core.Domain.Inventories;
 using Find.Mobile.Core.Domain.Sync;
 using Find.Mobile.Core.Enums;
@@ -31,6 +33,7 @@ public partial class SyncViewModel : BaseViewModel, IQueryAttributable
 {
     private readonly ISyncService _syncService;
     private readonly IUserService _userService;
+    private readonly ILanguageService _languageService;
     private readonly IAuthenticationService _authenticationService;
     private readonly IInventoryService _inventoryService;
     private readonly IInventoryAssetService _inventoryAssetService;
@@ -61,6 +64,7 @@ public partial class SyncViewModel : BaseViewModel, IQueryAttributable
     public SyncViewModel(
         ISyncService syncService,
         IUserService userService,
+        ILanguageService languageService,
         IAuthenticationService authenticationService,
         IInventoryService inventoryService,
         IInventoryAssetService inventoryAssetService,
@@ -77,6 +81,7 @@ public partial class SyncViewModel : BaseViewModel, IQueryAttributable
     {
         _syncService = syncService;
         _userService = userService;
+        _languageService = languageService;
         _authenticationService = authenticationService;
         _inventoryService = inventoryService;
         _inventoryAssetService = inventoryAssetService;
@@ -131,6 +136,15 @@ public partial class SyncViewModel : BaseViewModel, IQueryAttributable
                 return;
             }
 
+            // Without a valid licence the user goes back to the login.
+            if (result == ESyncStatus.InvalidLicense)
+            {
+                await _authenticationService.Logout();
+                await _popUpService.DisplayAlert(AppResources.titleError, AppResources.msgInvalidLicense, AppResources.btnOk);
+                await Navigate("//LoginPage", null);
+                return;
+            }
+
             await _popUpService.DisplayAlert(AppResources.titleError, string.Format(AppResources.msgSyncFailed, result), AppResources.btnOk);
             await Navigate("//DashboardPage", null);
         }
@@ -162,14 +176,25 @@ public partial class SyncViewModel : BaseViewModel, IQueryAttributable
     private async Task<ESyncStatus?> Synchronize()
     {
         await Step(0, AppResources.lblSyncUser);
-        var user = await _userService.CheckUserSession();
-        if (user is null)
-            return ESyncStatus.AuthorizationExpired;
-
-        if (await _syncService.SyncCurrentUser() is Error<CurrentUserResult, ESyncStatus> userError)
+        var current = await _syncService.SyncCurrentUser();
+        if (current is Error<CurrentUserResult, ESyncStatus> userError)
             return userError.ErrorValue;
         if (await _syncService.SyncUsers() is Error<VoidResult, ESyncStatus> usersError)
             return usersError.ErrorValue;
+
+        var user = await _userService.CheckUserSession();
+        if (user is null)
+        {
+            // The demo login opens the first sync without a session: the login's account checks
+            // apply here before one is made.
+            var check = await _authenticationService.CheckLoggedinAccount(((Success<CurrentUserResult, ESyncStatus>)current).Data.AccountUser.Username);
+            if (check is not Success<AccountUser, ELoginStatus> passed)
+                return ((Error<AccountUser, ELoginStatus>)check).ErrorValue == ELoginStatus.InvalidLicense ? ESyncStatus.InvalidLicense : ESyncStatus.AuthorizationExpired;
+
+            user = passed.Data;
+            var language = await _languageService.GetLanguage(user.SupportedLanguage);
+            await _userService.CreateUserSession(user.Username, language?.LanguageCulture!);
+        }
 
         await Step(0.1, AppResources.lblSyncStart);
         var start = await _syncService.StartNewSynchronization(_deviceDetailsService.GetDeviceId());
