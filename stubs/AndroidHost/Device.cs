@@ -117,7 +117,8 @@ static class Device
     /// <summary>The page in the web view on the screen calls the app's JavaScript bridge (invokeAction).</summary>
     public static void Js(string json)
     {
-        var web = Screen.Find<WebView>(Phone.Window).FirstOrDefault(w => w.Handler != null)
+        // A popup leaves the page under it open: the window's page tree holds that page's web view.
+        var web = Screen.Find<WebView>(Phone.Window).Concat(Screen.FindIn<WebView>(Phone.Window?.Page)).FirstOrDefault(w => w.Handler != null)
                   ?? throw new InvalidOperationException("no web page is open");
         if (!((Android.Webkit.WebView)web.Handler!.PlatformView!).CallJavascriptInterface("invokeAction", json))
             Say("page: the app has no JavaScript bridge with invokeAction here");

@@ -1,6 +1,6 @@
-// Stands in for Android's permission dialogs and MAUI's Android alert dialogs: plain net10.0 MAUI has no hook for
-// either, so Harmony prefixes answer them (permissions as the user allowing, or denying with --deny-permissions)
-// and hand alerts, action sheets and prompts to the host's screen.
+// Stands in for Android's permission dialogs, MAUI's Android alert dialogs and the opening of a picked file: plain
+// net10.0 MAUI has no hook for them, so Harmony prefixes answer them (permissions as the user allowing, or denying
+// with --deny-permissions), hand alerts, action sheets and prompts to the host's screen, and open the file.
 using HarmonyLib;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
@@ -32,6 +32,9 @@ static class Patches
         harmony.Patch(AccessTools.Method(alerts, "RequestActionSheet"), prefix: new HarmonyMethod(typeof(Patches), nameof(ActionSheet)));
         harmony.Patch(AccessTools.Method(alerts, "RequestPrompt"), prefix: new HarmonyMethod(typeof(Patches), nameof(Prompt)));
         harmony.Patch(AccessTools.Method(alerts, "RequestPageBusy"), prefix: new HarmonyMethod(typeof(Patches), nameof(PageBusy)));
+        // A FileResult (the media picker's photo) is read through FileBase's internal platform method.
+        harmony.Patch(AccessTools.Method(typeof(Microsoft.Maui.Storage.FileBase), "PlatformOpenReadAsync"),
+            prefix: new HarmonyMethod(typeof(Patches), nameof(OpenRead)));
     }
 
     /// <summary>Forgets the permissions granted (a new install).</summary>
@@ -90,4 +93,10 @@ static class Patches
     }
 
     private static bool PageBusy() => false;
+
+    private static bool OpenRead(Microsoft.Maui.Storage.FileBase __instance, ref Task<Stream> __result)
+    {
+        __result = Task.FromResult<Stream>(File.OpenRead(__instance.FullPath));
+        return false;
+    }
 }

@@ -167,12 +167,15 @@ public static class Phone
         }
     }
 
-    // Waits until the app is idle, then brings the screen up to date (the web views shown get their handler).
+    // Waits until the app is idle, then brings the screen up to date (the web views shown get their handler,
+    // and the page they load is waited for).
     private static void Settle()
     {
         Looper.WaitIdle();
-        Looper.Invoke(() => HostWebViewHandler.Attach(Window));
-        Looper.WaitIdle();
+        var attached = false;
+        Looper.Invoke(() => attached = HostWebViewHandler.Attach(Window));
+        if (attached)
+            Looper.WaitIdle();
     }
 
     public static T Run<T>(Func<T> func)

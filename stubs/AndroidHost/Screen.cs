@@ -369,7 +369,10 @@ static class Screen
     }
 
     /// <summary>The visible elements of type T on the page on top.</summary>
-    public static IEnumerable<T> Find<T>(Window? window) where T : Element
+    public static IEnumerable<T> Find<T>(Window? window) where T : Element => FindIn<T>(TopPage(window));
+
+    /// <summary>The visible elements of type T in the element's tree.</summary>
+    public static IEnumerable<T> FindIn<T>(Element? root) where T : Element
     {
         IEnumerable<T> In(Element element)
         {
@@ -378,7 +381,7 @@ static class Screen
             var children = ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>().SelectMany(In);
             return element is T found ? children.Prepend(found) : children;
         }
-        return TopPage(window) is { } page ? In(page) : [];
+        return root is { } page ? In(page) : [];
     }
 
     private static Item Get(int n)

@@ -19,16 +19,20 @@ sealed class HostWebViewHandler() : Microsoft.Maui.Handlers.WebViewHandler(HostM
 
     protected override object CreatePlatformView() => new Android.Webkit.WebView(Android.App.Application.Context);
 
-    /// <summary>Gives the web views on the screen their handler, as the renderer does when it shows them.</summary>
-    public static void Attach(Microsoft.Maui.Controls.Window? window)
+    /// <summary>Gives the web views on the screen their handler, as the renderer does when it shows them;
+    /// true when one got it.</summary>
+    public static bool Attach(Microsoft.Maui.Controls.Window? window)
     {
         if (window?.Handler?.MauiContext is not { } context)
-            return;
+            return false;
+        var attached = false;
         foreach (var web in Screen.Find<WebView>(window).Where(w => w.Handler == null))
         {
             var handler = new HostWebViewHandler();
             handler.SetMauiContext(context);
             web.Handler = handler;
+            attached = true;
         }
+        return attached;
     }
 }

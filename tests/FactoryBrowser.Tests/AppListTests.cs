@@ -51,6 +51,7 @@ public class AppListTests
         phone.Tap("toolbar [Nastavení aplikace]");
         phone.Type("entry", "Sklad 2");
         phone.Tap("[Uložit]");
+        Assert.Contains("== Sklad 2 ==", phone.Screen());
 
         phone.Tap("toolbar [Seznam aplikací]");
         phone.TapItem("Kvalita");

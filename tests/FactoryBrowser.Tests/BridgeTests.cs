@@ -1,5 +1,7 @@
+using System.Text.Json;
 using AndroidHost;
 using FactoryBrowser2025.Views;
+using SkiaSharp;
 using Xunit;
 
 namespace FactoryBrowser.Tests;
@@ -29,6 +31,25 @@ public class BridgeTests
 
         phone.WaitForPageMessage("{\"action\":\"getDiagnostics\",\"requestId\":\"d1\",\"success\":true,\"data\":{");
         Assert.Contains(phone.PageMessages, m => m.Contains("\"Manufacturer\":\"Zebra Technologies TC52\"") && m.Contains("\"StartCount\":1"));
+    }
+
+    [Fact]
+    public void PhotoTakenIsSentToThePageAsJpeg()
+    {
+        using var phone = new TestPhone();
+        var photo = Path.Combine(Directory.CreateDirectory(phone.DataFolder).FullName, "camera.png");
+        using (var bitmap = new SKBitmap(40, 30))
+        using (var file = File.Create(photo))
+            bitmap.Encode(file, SKEncodedImageFormat.Png, 100);
+        phone.Start(restrictions: phone.MdmApp("vyroba"), photo: photo);
+
+        Phone.Js("{\"action\":\"takePhoto\",\"requestId\":\"p1\"}");
+
+        phone.WaitForPageMessage("\"action\":\"takePhoto\",\"requestId\":\"p1\",\"success\":true");
+        var message = phone.PageMessages.Single(m => m.Contains("takePhoto"));
+        var answer = JsonDocument.Parse(message[(message.IndexOf('(') + 1)..message.LastIndexOf(')')]).RootElement;
+        using var jpeg = SKCodec.Create(new MemoryStream(Convert.FromBase64String(answer.GetProperty("data").GetProperty("Base64").GetString()!)));
+        Assert.Equal(SKEncodedImageFormat.Jpeg, jpeg.EncodedFormat);
     }
 
     [Fact]

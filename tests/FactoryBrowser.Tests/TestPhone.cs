@@ -39,13 +39,14 @@ public sealed class TestPhone : IDisposable
         get { lock (_scripts) return _scripts.ToList(); }
     }
 
-    public void Start(string manufacturer = "Zebra Technologies", Dictionary<string, object>? restrictions = null)
+    public void Start(string manufacturer = "Zebra Technologies", Dictionary<string, object>? restrictions = null, string? photo = null)
     {
         Phone.Setup(new PhoneOptions
         {
             DataFolder = DataFolder,
             Manufacturer = manufacturer,
             Restrictions = restrictions ?? new(),
+            Photo = photo,
             Output = TextWriter.Null,
             Logcat = null,
         });

@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Net;
 using Android.Webkit;
 using CommunityToolkit.Maui.Core;
@@ -31,6 +32,12 @@ public partial class WebPageViewModel : ObservableObject
         _appItems = appItems;
         _logger = logger;
         _popupService = popupService;
+        // An edited item replaces the one in the list: the app shown is then the edited one.
+        _appItems.Items.CollectionChanged += (_, e) =>
+        {
+            if (e.Action == NotifyCollectionChangedAction.Replace && e.OldItems?[0] == CurrentItem)
+                CurrentItem = (ApplicationItem?)e.NewItems?[0];
+        };
     }
 
     [ObservableProperty]
