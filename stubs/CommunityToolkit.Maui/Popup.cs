@@ -50,10 +50,22 @@ public class Popup : ContentView
         result = new TaskCompletionSource<object?>();
         navigation = nav;
         PopupPage = new PopupHostPage(this) { BindingContext = shownOver?.BindingContext };
+        // The toolkit's popup is a dialog over the page, which stays shown: unlike a modal page, it
+        // gives the page under it no Disappearing now and no Appearing when it closes.
+        var below = nav.ModalStack.LastOrDefault() ?? shownOver?.Window?.Page ?? shownOver;
+        if (below is Shell shell)
+            below = shell.CurrentPage;
+        var appeared = below is null ? null : HasAppeared?.GetValue(below);
+        if (appeared is not null)
+            HasAppeared!.SetValue(below, false);
         await nav.PushModalAsync(PopupPage, false);
+        if (appeared is not null)
+            HasAppeared!.SetValue(below, appeared);
         return await result.Task;
     }
 
+    static readonly System.Reflection.FieldInfo? HasAppeared =
+        typeof(Page).GetField("_hasAppeared", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
     public void Close(object? result = null) => _ = CloseAsync(result);
 
     public async Task CloseAsync(object? result = null)

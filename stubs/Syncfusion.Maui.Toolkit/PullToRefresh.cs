@@ -1,7 +1,8 @@
 // Stand-in for Syncfusion.Maui.Toolkit.PullToRefresh.SfPullToRefresh, on the plain MAUI
-// RefreshView: PullableContent is its content, RefreshCommand its command, ProgressColor its
-// refresh colour.
+// RefreshView: PullableContent is its content, ProgressColor its refresh colour; RefreshCommand
+// runs when a pull starts the refresh.
 using System.Windows.Input;
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 
@@ -13,15 +14,14 @@ public enum PullToRefreshTransitionType
     Push,
 }
 
-public class SfPullToRefresh : RefreshView
+public class SfPullToRefresh : RefreshView, IRefreshView
 {
     public static readonly BindableProperty PullableContentProperty =
         BindableProperty.Create(nameof(PullableContent), typeof(View), typeof(SfPullToRefresh),
             propertyChanged: (b, o, n) => ((SfPullToRefresh)b).Content = (View?)n);
 
     public static readonly BindableProperty RefreshCommandProperty =
-        BindableProperty.Create(nameof(RefreshCommand), typeof(ICommand), typeof(SfPullToRefresh),
-            propertyChanged: (b, o, n) => ((SfPullToRefresh)b).Command = (ICommand?)n);
+        BindableProperty.Create(nameof(RefreshCommand), typeof(ICommand), typeof(SfPullToRefresh));
 
     public static readonly BindableProperty ProgressColorProperty =
         BindableProperty.Create(nameof(ProgressColor), typeof(Color), typeof(SfPullToRefresh),
@@ -88,5 +88,18 @@ public class SfPullToRefresh : RefreshView
     {
         get => (double)GetValue(RefreshViewWidthProperty);
         set => SetValue(RefreshViewWidthProperty, value);
+    }
+
+    // Syncfusion runs RefreshCommand when a pull is released, not when IsRefreshing is set in code
+    // (RefreshView runs its Command on both): the pull is the platform setting IsRefreshing.
+    bool IRefreshView.IsRefreshing
+    {
+        get => IsRefreshing;
+        set
+        {
+            IsRefreshing = value;
+            if (value)
+                RefreshCommand?.Execute(null);
+        }
     }
 }

@@ -40,6 +40,8 @@ public class ScreenTests
         var alert = app.Popup<AlertPopupViewModel>();
         Assert.Equal(AppResources.msgInvalidUsernameOrPassword, alert.Message);
         Do(() => alert.CancelCommand.Execute(null));
+        // The alert is a popup over the login page, which keeps what was typed.
+        Assert.Equal("wrong", Phone.Run(() => login.Password));
 
         // The server accepts the password, but it never makes a licence valid.
         Do(() => { login.Password = "admin123"; login.LoginCommand.Execute(null); });
@@ -208,6 +210,22 @@ public class ScreenTests
         Do(() => { device.BeepVolume = 30; settings.SaveSettingsCommand.Execute(null); });
 
         await UntilStored(async () => (await app.Get<ISettingsService>().GetSetting(ESettingKey.BeepIntensity))?.SettingValue == "30");
+    }
+
+    [Fact]
+    public async Task The_rfid_settings_tab_lists_the_sled_once()
+    {
+        using var app = new FindApp();
+        await app.Synced();
+        await app.Get<IRfidReaderService>().SetSelectedRfidImplementation(ERfidImplementation.RfidSled);
+
+        Do(() => app.Vm<DashboardViewModel>().OpenSettingsCommand.Execute(null));
+        var settings = app.Page<SettingsPage>();
+        var rfid = Until(() => ((settings.BindingContext as SettingsViewModel)?.Items.ElementAtOrDefault(2) as CustomTabItem)?.View.BindingContext as SettingsRfidViewModel);
+        // The tab is tapped; the list shows refreshing while it loads, which starts no second load.
+        Do(() => ((Syncfusion.Maui.Toolkit.TabView.SfTabView)settings.Content).SelectTab(2));
+        Until(() => !rfid.IsListRefreshing && rfid.AvailableRfidReaderList.Count > 0);
+        Assert.Single(Phone.Run(() => rfid.AvailableRfidReaderList));
     }
 
     [Fact]
