@@ -109,7 +109,7 @@ sealed class HostAppInfo : IAppInfo
 {
     private static Assembly App => Phone.AppAssembly ?? Assembly.GetEntryAssembly()!;
 
-    public string PackageName => Phone.Options.PackageName ?? App.GetName().Name!.ToLowerInvariant();
+    public string PackageName => App.GetName().Name!.ToLowerInvariant();
     public string Name => App.GetCustomAttribute<AssemblyTitleAttribute>()?.Title ?? App.GetName().Name!;
     public string VersionString => Version.ToString(3);
     public Version Version => App.GetName().Version ?? new Version(1, 0, 0, 0);
@@ -123,9 +123,9 @@ sealed class HostAppInfo : IAppInfo
 
 sealed class HostDeviceInfo : IDeviceInfo
 {
-    public string Model => Phone.Options.Model;
+    public string Model => "TC52";
     public string Manufacturer => Phone.Options.Manufacturer;
-    public string Name => Phone.Options.Model;
+    public string Name => Model;
     public string VersionString => "14";
     public Version Version => new(14, 0);
     public DevicePlatform Platform => DevicePlatform.Android;

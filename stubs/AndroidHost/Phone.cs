@@ -24,11 +24,8 @@ public sealed class PhoneOptions
     public string DataFolder { get; set; } = Path.Combine(Path.GetTempPath(), "androidhost-" + Guid.NewGuid().ToString("N"));
     /// <summary>Build.Manufacturer and DeviceInfo.Manufacturer: it picks the hardware scanner.</summary>
     public string Manufacturer { get; set; } = "Zebra Technologies";
-    public string Model { get; set; } = "TC52";
     /// <summary>Settings.Secure.AndroidId; none: the one kept in the data folder, made on first start.</summary>
     public string? AndroidId { get; set; }
-    /// <summary>AppInfo.PackageName; none: the app assembly's name.</summary>
-    public string? PackageName { get; set; }
     /// <summary>The photo the camera takes or the gallery gives (none: the user cancels).</summary>
     public string? Photo { get; set; }
     /// <summary>The user denies permission requests.</summary>

@@ -1,8 +1,8 @@
 // The phone's console: starts the app named on the command line and takes one input a line from stdin.
 using AndroidHost;
 
-var usage = "usage: AndroidHost <findmobile|factorybrowser> [--data DIR] [--manufacturer NAME] [--model NAME] [--android-id ID]\n" +
-            "  [--package NAME] [--photo FILE] [--deny-permissions] [--base-app-name NAME] [--base-app-url URL] [--base-app-autostart true|false]";
+var usage = "usage: AndroidHost <findmobile|factorybrowser> [--data DIR] [--manufacturer NAME] [--android-id ID]\n" +
+            "  [--photo FILE] [--deny-permissions] [--base-app-name NAME] [--base-app-url URL] [--base-app-autostart true|false]";
 if (args.Length == 0)
 {
     Console.Error.WriteLine(usage);
@@ -16,9 +16,7 @@ for (var i = 1; i < args.Length; i++)
     {
         case "--data": options.DataFolder = Value(); break;
         case "--manufacturer": options.Manufacturer = Value(); break;
-        case "--model": options.Model = Value(); break;
         case "--android-id": options.AndroidId = Value(); break;
-        case "--package": options.PackageName = Value(); break;
         case "--photo": options.Photo = Path.GetFullPath(Value()); break;
         case "--deny-permissions": options.DenyPermissions = true; break;
         case "--base-app-name": options.Restrictions["base_app_name"] = Value(); break;

@@ -28,7 +28,7 @@ static class Screen
         Cells.Clear();
     }
 
-    /// <summary>The page on top: a modal page, else the shell's or navigation page's current page.</summary>
+    /// <summary>The page on top: a modal page, else the shell's current page.</summary>
     public static Page? TopPage(Window? window)
     {
         if (window?.Page == null)
@@ -42,9 +42,6 @@ static class Screen
         // A shell's page is made when it is first shown, as the shell's renderer does.
         Shell { CurrentItem.CurrentItem.CurrentItem: IShellContentController content } shell =>
             Current(shell.CurrentPage ?? content.GetOrCreateContent()),
-        NavigationPage nav when nav.CurrentPage != null => Current(nav.CurrentPage),
-        FlyoutPage flyout => Current(flyout.Detail),
-        TabbedPage tabs when tabs.CurrentPage != null => Current(tabs.CurrentPage),
         _ => page,
     };
 
@@ -190,24 +187,12 @@ static class Screen
             case CheckBox box:
                 Add(box, $"[{(box.IsChecked ? "x" : " ")}] check box{disabled}", depth);
                 return;
-            case RadioButton radio:
-                Add(radio, $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}{disabled}", depth);
-                return;
             case Picker picker:
                 var selected = picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : "";
                 Add(picker, $"picker \"{picker.Title}\": {selected} ({picker.Items.Count} choices){disabled}", depth);
                 return;
-            case DatePicker date:
-                Add(date, $"date: {date.Date:yyyy-MM-dd}{disabled}", depth);
-                return;
-            case TimePicker time:
-                Add(time, $"time: {time.Time}{disabled}", depth);
-                return;
             case Button button:
                 Add(button, $"[{(string.IsNullOrEmpty(button.Text) ? Describe(button.ImageSource) : button.Text)}]{disabled}", depth);
-                return;
-            case ImageButton imageButton:
-                Add(imageButton, $"[{Describe(imageButton.Source)}]{disabled}", depth);
                 return;
             case WebView web:
                 var url = (web.Handler?.PlatformView as Android.Webkit.WebView)?.Url ?? (web.Source as UrlWebViewSource)?.Url;
@@ -222,9 +207,6 @@ static class Screen
                 return;
             case Slider slider:
                 Add(slider, $"slider: {slider.Value}{disabled}", depth);
-                return;
-            case Stepper stepper:
-                Add(stepper, $"stepper: {stepper.Value}{disabled}", depth);
                 return;
             case IndicatorView:
                 return;
@@ -292,8 +274,6 @@ static class Screen
 
     private static void DrawItems(ItemsView items, int depth)
     {
-        if (items is StructuredItemsView { Header: { } header } structured)
-            DrawContent(items, header, structured.HeaderTemplate, depth);
         var source = items.ItemsSource?.Cast<object>().ToList() ?? [];
         if (source.Count == 0 && items.EmptyView != null)
             DrawContent(items, items.EmptyView, items.EmptyViewTemplate, depth);
@@ -310,8 +290,6 @@ static class Screen
             else
                 DrawItem(items, item, items.ItemTemplate, depth);
         }
-        if (items is StructuredItemsView { Footer: { } footer } withFooter)
-            DrawContent(items, footer, withFooter.FooterTemplate, depth);
     }
 
     private static void DrawContent(ItemsView owner, object content, DataTemplate? template, int depth)
@@ -409,16 +387,8 @@ static class Screen
                 ((IButtonController)button).SendReleased();
                 ((IButtonController)button).SendClicked();
                 return;
-            case ImageButton imageButton:
-                ((IButtonController)imageButton).SendPressed();
-                ((IButtonController)imageButton).SendReleased();
-                ((IButtonController)imageButton).SendClicked();
-                return;
             case CheckBox or Switch:
                 Toggle(n);
-                return;
-            case RadioButton radio:
-                radio.IsChecked = true;
                 return;
             case BackArrow { Behavior.IsEnabled: false }:
                 throw new InvalidOperationException($"element {n} is disabled");
@@ -505,9 +475,6 @@ static class Screen
             case Slider slider:
                 slider.Value = double.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
                 return;
-            case Stepper stepper:
-                stepper.Value = double.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
-                return;
         }
         throw new InvalidOperationException($"element {n} takes no text");
     }
@@ -521,9 +488,6 @@ static class Screen
                 return;
             case CheckBox box:
                 box.IsChecked = !box.IsChecked;
-                return;
-            case RadioButton radio:
-                radio.IsChecked = !radio.IsChecked;
                 return;
         }
         throw new InvalidOperationException($"element {n} is no switch or check box");

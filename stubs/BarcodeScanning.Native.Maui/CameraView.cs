@@ -71,8 +71,6 @@ public class CameraView : View
         set => SetValue(OnDetectionFinishedCommandProperty, value);
     }
 
-    public event EventHandler<IReadOnlySet<BarcodeResult>>? OnDetectionFinished;
-
     /// <summary>
     /// Reports <paramref name="codes"/> as one detection; returns false when the camera is off and
     /// nothing is reported.
@@ -83,7 +81,6 @@ public class CameraView : View
             return false;
 
         IReadOnlySet<BarcodeResult> results = codes.Select(code => new BarcodeResult(code)).ToHashSet();
-        OnDetectionFinished?.Invoke(this, results);
         if (OnDetectionFinishedCommand is { } command && command.CanExecute(results))
             command.Execute(results);
         return true;

@@ -38,10 +38,8 @@ public class Popup : ContentView
         set => SetValue(CanBeDismissedByTappingOutsideOfPopupProperty, value);
     }
 
-    /// <summary>The modal page that shows this popup while it is open.</summary>
-    public ContentPage? PopupPage { get; private set; }
-
-    public event EventHandler<object?>? Closed;
+    // The modal page that shows this popup while it is open.
+    ContentPage? popupPage;
 
     // The popup's parent is the page it is shown over (as the toolkit sets it), so it inherits that page's
     // binding context and RelativeSource bindings find the page's view model.
@@ -49,7 +47,7 @@ public class Popup : ContentView
     {
         result = new TaskCompletionSource<object?>();
         navigation = nav;
-        PopupPage = new PopupHostPage(this) { BindingContext = shownOver?.BindingContext };
+        popupPage = new PopupHostPage(this) { BindingContext = shownOver?.BindingContext };
         // The toolkit's popup is a dialog over the page, which stays shown: unlike a modal page, it
         // gives the page under it no Disappearing now and no Appearing when it closes.
         var below = nav.ModalStack.LastOrDefault() ?? shownOver?.Window?.Page ?? shownOver;
@@ -58,7 +56,7 @@ public class Popup : ContentView
         var appeared = below is null ? null : HasAppeared?.GetValue(below);
         if (appeared is not null)
             HasAppeared!.SetValue(below, false);
-        await nav.PushModalAsync(PopupPage, false);
+        await nav.PushModalAsync(popupPage, false);
         if (appeared is not null)
             HasAppeared!.SetValue(below, appeared);
         return await result.Task;
@@ -70,21 +68,20 @@ public class Popup : ContentView
 
     public async Task CloseAsync(object? result = null)
     {
-        if (navigation is null || PopupPage is null)
+        if (navigation is null || popupPage is null)
             return;
 
         var nav = navigation;
         navigation = null;
-        if (nav.ModalStack.Contains(PopupPage))
+        if (nav.ModalStack.Contains(popupPage))
         {
             // Pages pushed over the popup go first, then the popup's own page.
-            while (nav.ModalStack.Count > 0 && nav.ModalStack[^1] != PopupPage)
+            while (nav.ModalStack.Count > 0 && nav.ModalStack[^1] != popupPage)
                 await nav.PopModalAsync(false);
             await nav.PopModalAsync(false);
         }
-        PopupPage.Content = null;
-        PopupPage = null;
-        Closed?.Invoke(this, result);
+        popupPage.Content = null;
+        popupPage = null;
         this.result.TrySetResult(result);
     }
 

@@ -10,7 +10,7 @@ namespace CommunityToolkit.Maui.Core
 {
     public interface IPopupService
     {
-        Task<object?> ShowPopupAsync<TViewModel>(Action<TViewModel>? onPresenting = null, CancellationToken token = default)
+        Task<object?> ShowPopupAsync<TViewModel>(Action<TViewModel>? onPresenting = null)
             where TViewModel : class;
 
         void ClosePopup(object? result = null);
@@ -36,7 +36,7 @@ namespace CommunityToolkit.Maui
 
         internal static void AddPopup(Type popup, Type viewModel) => viewModelToPopup[viewModel] = popup;
 
-        public async Task<object?> ShowPopupAsync<TViewModel>(Action<TViewModel>? onPresenting = null, CancellationToken token = default)
+        public async Task<object?> ShowPopupAsync<TViewModel>(Action<TViewModel>? onPresenting = null)
             where TViewModel : class
         {
             if (!viewModelToPopup.TryGetValue(typeof(TViewModel), out var popupType))
@@ -55,7 +55,6 @@ namespace CommunityToolkit.Maui
 
             lock (shown)
                 shown.Add(popup);
-            using var registration = token.Register(() => popup.Close());
             try
             {
                 return await page.ShowPopupAsync(popup);

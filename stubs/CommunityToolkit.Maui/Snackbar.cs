@@ -16,7 +16,7 @@ public class Snackbar
     public static Snackbar Make(string message, TimeSpan? duration = null) =>
         new() { Text = message, Duration = duration ?? TimeSpan.FromSeconds(3) };
 
-    public Task Show(CancellationToken token = default)
+    public Task Show()
     {
         lock (gate)
             Current = this;
@@ -24,13 +24,12 @@ public class Snackbar
         return Task.CompletedTask;
     }
 
-    public Task Dismiss(CancellationToken token = default)
+    void Dismiss()
     {
         lock (gate)
         {
             if (Current == this)
                 Current = null;
         }
-        return Task.CompletedTask;
     }
 }

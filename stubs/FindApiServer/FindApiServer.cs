@@ -441,25 +441,17 @@ public static class FindApiServer
             }
         });
 
-        app.MapPost("/synchronization/{id:guid}/asset", (Guid id, List<SyncAsset> body) => Upload(data, id, s => s.Assets.AddRange(body)));
-        app.MapPost("/synchronization/{id:guid}/location", (Guid id, List<SyncLocation> body) => Upload(data, id, s => s.Locations.AddRange(body)));
-        app.MapPost("/synchronization/{id:guid}/costcenter", (Guid id, List<SyncCostCenter> body) => Upload(data, id, s => s.CostCenters.AddRange(body)));
+        app.MapPost("/synchronization/{id:guid}/asset", (Guid id, List<SyncAsset> body) => Upload(data, id, s => { s.Assets.AddRange(body); return Results.Ok(); }));
+        app.MapPost("/synchronization/{id:guid}/location", (Guid id, List<SyncLocation> body) => Upload(data, id, s => { s.Locations.AddRange(body); return Results.Ok(); }));
+        app.MapPost("/synchronization/{id:guid}/costcenter", (Guid id, List<SyncCostCenter> body) => Upload(data, id, s => { s.CostCenters.AddRange(body); return Results.Ok(); }));
 
-        app.MapPut("/synchronization/{id:guid}/transfered", (Guid id) =>
+        app.MapPut("/synchronization/{id:guid}/transfered", (Guid id) => Upload(data, id, sync =>
         {
-            lock (data.Lock)
-            {
-                var sync = data.Syncs.FirstOrDefault(s => s.Dto.SynchronizationId == id);
-                if (sync == null)
-                    return Problem(404, "SynchronizationNotFound", "Synchronization not found");
-                if (sync.Dto.Status != ESyncStatus.New)
-                    return Problem(400, "ErrorInvalidSyncStatus", $"The synchronization is {sync.Dto.Status}");
-                SetStatus(sync, ESyncStatus.DataTransfered);
-                var answer = FindApiData.Convert<SynchronizationDto>(sync.Dto);
-                _ = Task.Run(() => Process(data, sync));
-                return Results.Ok(answer);
-            }
-        });
+            SetStatus(sync, ESyncStatus.DataTransfered);
+            var answer = FindApiData.Convert<SynchronizationDto>(sync.Dto);
+            _ = Task.Run(() => Process(data, sync));
+            return Results.Ok(answer);
+        }));
 
         app.MapGet("/synchronization/{id:guid}/status", (Guid id) =>
         {
@@ -486,7 +478,8 @@ public static class FindApiServer
         });
     }
 
-    private static IResult Upload(FindApiData data, Guid id, Action<Sync> add)
+    // Runs next on a synchronization that is still New (uploads and the transfered mark), under the data lock.
+    private static IResult Upload(FindApiData data, Guid id, Func<Sync, IResult> next)
     {
         lock (data.Lock)
         {
@@ -495,8 +488,7 @@ public static class FindApiServer
                 return Problem(404, "SynchronizationNotFound", "Synchronization not found");
             if (sync.Dto.Status != ESyncStatus.New)
                 return Problem(400, "ErrorInvalidSyncStatus", $"The synchronization is {sync.Dto.Status}");
-            add(sync);
-            return Results.Ok();
+            return next(sync);
         }
     }
 

@@ -4,20 +4,16 @@ namespace MauiNativePdfView.Abstractions;
 public enum FitPolicy
 {
     Width,
-    Height,
-    Both,
 }
 
 public enum PdfDisplayMode
 {
-    SinglePage,
     Continuous,
 }
 
 public enum PdfScrollOrientation
 {
     Vertical,
-    Horizontal,
 }
 
 public abstract class PdfSource
@@ -34,9 +30,7 @@ public sealed class FilePdfSource(string path) : PdfSource
     public override Stream Open() => File.OpenRead(Path);
 }
 
-public class PdfErrorEventArgs(string message, Exception? exception = null) : EventArgs
+public class PdfErrorEventArgs(string message) : EventArgs
 {
     public string Message { get; } = message;
-
-    public Exception? Exception { get; } = exception;
 }

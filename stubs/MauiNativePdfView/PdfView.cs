@@ -30,14 +30,10 @@ public class PdfView : ContentView
         set => SetValue(SourceProperty, value);
     }
 
-    /// <summary>Pages of the open document (0 when none is open).</summary>
-    public int PageCount { get; private set; }
-
     public event EventHandler<PdfErrorEventArgs>? Error;
 
     void Load()
     {
-        PageCount = 0;
         Content = null;
         if (Source == null)
             return;
@@ -49,13 +45,13 @@ public class PdfView : ContentView
             var text = Encoding.Latin1.GetString(memory.ToArray());
             if (!text.StartsWith("%PDF-"))
                 throw new InvalidDataException("The file is not a PDF document.");
-            PageCount = Regex.Matches(text, @"/Type\s*/Page(?![a-zA-Z])").Count;
+            var pageCount = Regex.Matches(text, @"/Type\s*/Page(?![a-zA-Z])").Count;
             var name = Source is FilePdfSource file ? Path.GetFileName(file.Path) : "PDF";
-            Content = new Label { Text = $"{name}: {PageCount} page(s)" };
+            Content = new Label { Text = $"{name}: {pageCount} page(s)" };
         }
         catch (Exception e)
         {
-            Error?.Invoke(this, new PdfErrorEventArgs(e.Message, e));
+            Error?.Invoke(this, new PdfErrorEventArgs(e.Message));
         }
     }
 }

@@ -79,7 +79,6 @@ public class Activity : Context
 public enum Result
 {
     Canceled = 0,
-    FirstUser = 1,
     Ok = -1,
 }
 

@@ -17,7 +17,6 @@ public enum ParcelableWriteFlags
 public enum TransactionFlags
 {
     None = 0,
-    Oneway = 1,
 }
 
 [Register("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]

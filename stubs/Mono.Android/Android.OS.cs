@@ -38,8 +38,6 @@ public sealed class Bundle : Java.Lang.Object, IParcelable
 
     public bool GetBoolean(string? key) => Get(key) is true;
 
-    public int GetInt(string? key) => GetInt(key, 0);
-
     public int GetInt(string? key, int defaultValue) => Get(key) is int value ? value : defaultValue;
 
     public Bundle? GetBundle(string? key) => Get(key) as Bundle;
@@ -61,10 +59,8 @@ public class Build : Java.Lang.Object
 
 public enum BuildVersionCodes
 {
-    P = 28,
     R = 30,
     S = 31,
-    Tiramisu = 33,
     UpsideDownCake = 34,
 }
 

@@ -15,8 +15,6 @@ public enum JniHandleOwnership
 {
     DoNotTransfer = 0,
     TransferLocalRef = 1,
-    TransferGlobalRef = 2,
-    DoNotRegister = 16,
 }
 
 public interface IJavaObject : IDisposable
@@ -76,23 +74,11 @@ public static class Extensions
 public struct JValue
 {
     [FieldOffset(0)] readonly bool z;
-    [FieldOffset(0)] readonly sbyte b;
-    [FieldOffset(0)] readonly char c;
-    [FieldOffset(0)] readonly short s;
     [FieldOffset(0)] readonly int i;
-    [FieldOffset(0)] readonly long j;
-    [FieldOffset(0)] readonly float f;
-    [FieldOffset(0)] readonly double d;
     [FieldOffset(0)] readonly IntPtr l;
 
     public JValue(bool value) : this() { z = value; }
-    public JValue(sbyte value) : this() { b = value; }
-    public JValue(char value) : this() { c = value; }
-    public JValue(short value) : this() { s = value; }
     public JValue(int value) : this() { i = value; }
-    public JValue(long value) : this() { j = value; }
-    public JValue(float value) : this() { f = value; }
-    public JValue(double value) : this() { d = value; }
     public JValue(IntPtr value) : this() { l = value; }
     public JValue(IJavaObject? value) : this() { l = value?.Handle ?? IntPtr.Zero; }
 }
@@ -243,20 +229,16 @@ public static class JNIEnv
     public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call(jmethod); return IntPtr.Zero; }
     public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jmethod);
     public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jmethod);
-    public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Call(jmethod);
 
     public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call(jmethod); return false; }
     public static unsafe bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call(jmethod); return false; }
-    public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call(jmethod); return false; }
     public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call(jmethod); return 0; }
     public static unsafe int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call(jmethod); return 0; }
-    public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call(jmethod); return 0; }
     public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call(jmethod); return IntPtr.Zero; }
     public static unsafe IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call(jmethod); return IntPtr.Zero; }
     public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { Call(jmethod); return IntPtr.Zero; }
     public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call(jmethod);
     public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jmethod);
-    public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call(jmethod);
 
     public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) { Call(jmethod); return IntPtr.Zero; }
     public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { Call(jmethod); return IntPtr.Zero; }
@@ -335,8 +317,6 @@ public class JavaList : Java.Lang.Object, IEnumerable
         : base(JNIEnv.NewList("java/util/ArrayList", items), JniHandleOwnership.TransferLocalRef)
     {
     }
-
-    public int Count => (JNIEnv.GetValue(Handle) as ArrayList)?.Count ?? 0;
 
     public IEnumerator GetEnumerator() => ((JNIEnv.GetValue(Handle) as ArrayList) ?? new ArrayList()).GetEnumerator();
 

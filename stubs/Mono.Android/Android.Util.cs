@@ -16,8 +16,6 @@ public static class Log
 {
     public static TextWriter? Logcat { get; set; }
 
-    public static int Verbose(string tag, string msg) => WriteLine(LogPriority.Verbose, tag, msg);
-
     public static int Debug(string tag, string msg) => WriteLine(LogPriority.Debug, tag, msg);
 
     public static int Info(string tag, string msg) => WriteLine(LogPriority.Info, tag, msg);

@@ -61,8 +61,5 @@ public enum LayoutInDisplayCutoutMode
 [Flags]
 public enum SoftInput
 {
-    AdjustUnspecified = 0,
     AdjustResize = 16,
-    AdjustPan = 32,
-    AdjustNothing = 48,
 }

@@ -41,28 +41,22 @@ public enum ClientError
 
 public class WebResourceError : Java.Lang.Object
 {
-    internal WebResourceError(ClientError errorCode, string description)
+    internal WebResourceError(ClientError errorCode)
     {
         ErrorCode = errorCode;
-        Description = description;
     }
 
     public ClientError ErrorCode { get; }
-
-    public string? Description { get; }
 }
 
 public class WebResourceResponse : Java.Lang.Object
 {
-    internal WebResourceResponse(int statusCode, string? reasonPhrase)
+    internal WebResourceResponse(int statusCode)
     {
         StatusCode = statusCode;
-        ReasonPhrase = reasonPhrase;
     }
 
     public int StatusCode { get; }
-
-    public string? ReasonPhrase { get; }
 }
 
 // Proceed loads the page despite the certificate error; Cancel leaves it unloaded.
@@ -156,8 +150,6 @@ public class WebView : Android.Views.View
 
     public WebChromeClient? WebChromeClient { get; private set; }
 
-    public WebViewClient WebViewClient => client;
-
     public virtual void SetWebViewClient(WebViewClient client) => this.client = client;
 
     public virtual void SetWebChromeClient(WebChromeClient? client) => WebChromeClient = client;
@@ -216,7 +208,7 @@ public class WebView : Android.Views.View
                 Post(() =>
                 {
                     if ((int)response.StatusCode >= 400)
-                        this.client.OnReceivedHttpError(this, request, new WebResourceResponse((int)response.StatusCode, response.ReasonPhrase));
+                        this.client.OnReceivedHttpError(this, request, new WebResourceResponse((int)response.StatusCode));
                     this.client.OnPageFinished(this, url);
                 });
             }
@@ -240,7 +232,7 @@ public class WebView : Android.Views.View
                 };
                 Post(() =>
                 {
-                    this.client.OnReceivedError(this, request, new WebResourceError(code, e.Message));
+                    this.client.OnReceivedError(this, request, new WebResourceError(code));
                     this.client.OnPageFinished(this, url);
                 });
             }

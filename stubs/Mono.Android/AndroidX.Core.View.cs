@@ -63,8 +63,6 @@ public class WindowInsetsCompat : Java.Lang.Object
     readonly Dictionary<int, Insets> insets = [];
     readonly Dictionary<int, Insets> insetsIgnoringVisibility = [];
 
-    public Insets GetInsets(int typeMask) => insets.TryGetValue(typeMask, out var value) ? value : Insets.None;
-
     public static class Type
     {
         public static int SystemBars() => 1 | 2 | 4;

@@ -11,24 +11,14 @@ public interface IJavaPeerable : IDisposable
     JniObjectReference PeerReference { get; }
 }
 
-public enum JniObjectReferenceType
-{
-    Invalid = 0,
-    Local = 1,
-    Global = 2,
-    WeakGlobal = 3,
-}
-
 public struct JniObjectReference
 {
-    public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+    public JniObjectReference(IntPtr handle)
     {
         Handle = handle;
-        Type = type;
     }
 
     public IntPtr Handle { get; }
-    public JniObjectReferenceType Type { get; }
 }
 
 [StructLayout(LayoutKind.Explicit)]
@@ -36,7 +26,6 @@ public struct JniArgumentValue
 {
     [FieldOffset(0)] readonly bool z;
     [FieldOffset(0)] readonly sbyte b;
-    [FieldOffset(0)] readonly char c;
     [FieldOffset(0)] readonly short s;
     [FieldOffset(0)] readonly int i;
     [FieldOffset(0)] readonly long j;
@@ -46,7 +35,6 @@ public struct JniArgumentValue
 
     public JniArgumentValue(bool value) : this() { z = value; }
     public JniArgumentValue(sbyte value) : this() { b = value; }
-    public JniArgumentValue(char value) : this() { c = value; }
     public JniArgumentValue(short value) : this() { s = value; }
     public JniArgumentValue(int value) : this() { i = value; }
     public JniArgumentValue(long value) : this() { j = value; }
@@ -60,11 +48,9 @@ public sealed class JniType
 {
     public JniType(string classname)
     {
-        Name = classname;
-        PeerReference = new JniObjectReference(JNIEnv.FindClass(classname), JniObjectReferenceType.Global);
+        PeerReference = new JniObjectReference(JNIEnv.FindClass(classname));
     }
 
-    public string Name { get; }
     public JniObjectReference PeerReference { get; }
 }
 
@@ -97,10 +83,12 @@ public class JniPeerMembers
         return (encodedMember[..dot], encodedMember[(dot + 1)..]);
     }
 
-    IntPtr Method(string encodedMember)
+    // A method call: no Java code runs here, so it is noted and returns the default of its type.
+    T Invoke<T>(string encodedMember)
     {
         var (name, signature) = Split(encodedMember);
-        return JNIEnv.GetMethodID(JniPeerType.PeerReference.Handle, name, signature);
+        JNIEnv.Call(JNIEnv.GetMethodID(JniPeerType.PeerReference.Handle, name, signature));
+        return default!;
     }
 
     IntPtr Field(string encodedMember)
@@ -117,40 +105,34 @@ public class JniPeerMembers
 
         internal JniInstanceMethods(JniPeerMembers members) => this.members = members;
 
-        T Invoke<T>(string encodedMember)
-        {
-            JNIEnv.Call(members.Method(encodedMember));
-            return default!;
-        }
-
         // A type registered under its own Java name (a managed subclass, an implementor) is created
         // as that class; otherwise as the class of these members.
         public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
         {
             var className = declaringType == members.ManagedPeerType ? members.JniPeerTypeName : JNIEnv.GetJniName(declaringType);
-            return new JniObjectReference(JNIEnv.NewObject(className), JniObjectReferenceType.Local);
+            return new JniObjectReference(JNIEnv.NewObject(className));
         }
 
         public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) =>
             JNIEnv.Call(JNIEnv.GetObjectClassName(HandleOf(self)), "<init>", constructorSignature);
 
-        public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<bool>(encodedMember);
-        public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<int>(encodedMember);
-        public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<JniObjectReference>(encodedMember);
-        public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<object>(encodedMember);
-        public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<bool>(encodedMember);
-        public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<int>(encodedMember);
-        public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<long>(encodedMember);
-        public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<JniObjectReference>(encodedMember);
-        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<float>(encodedMember);
-        public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<object>(encodedMember);
-        public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<bool>(encodedMember);
-        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<short>(encodedMember);
-        public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<int>(encodedMember);
-        public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<long>(encodedMember);
-        public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<JniObjectReference>(encodedMember);
-        public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<float>(encodedMember);
-        public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke<object>(encodedMember);
+        public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<bool>(encodedMember);
+        public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<int>(encodedMember);
+        public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<JniObjectReference>(encodedMember);
+        public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<object>(encodedMember);
+        public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<bool>(encodedMember);
+        public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<int>(encodedMember);
+        public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<long>(encodedMember);
+        public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<JniObjectReference>(encodedMember);
+        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<float>(encodedMember);
+        public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<object>(encodedMember);
+        public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<bool>(encodedMember);
+        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<short>(encodedMember);
+        public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<int>(encodedMember);
+        public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<long>(encodedMember);
+        public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<JniObjectReference>(encodedMember);
+        public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<float>(encodedMember);
+        public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke<object>(encodedMember);
     }
 
     public sealed unsafe class JniStaticMethods
@@ -159,15 +141,9 @@ public class JniPeerMembers
 
         internal JniStaticMethods(JniPeerMembers members) => this.members = members;
 
-        T Invoke<T>(string encodedMember)
-        {
-            JNIEnv.Call(members.Method(encodedMember));
-            return default!;
-        }
-
-        public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => Invoke<bool>(encodedMember);
-        public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => Invoke<int>(encodedMember);
-        public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => Invoke<JniObjectReference>(encodedMember);
+        public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => members.Invoke<bool>(encodedMember);
+        public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => members.Invoke<int>(encodedMember);
+        public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => members.Invoke<JniObjectReference>(encodedMember);
     }
 
     public sealed class JniInstanceFields

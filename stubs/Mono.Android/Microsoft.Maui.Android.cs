@@ -16,11 +16,8 @@ public abstract class MauiApplication : Android.App.Application, IPlatformApplic
 {
     protected MauiApplication(IntPtr handle, JniHandleOwnership ownership) : base(handle, ownership)
     {
-        Current = this;
         IPlatformApplication.Current = this;
     }
-
-    public static MauiApplication Current { get; private set; } = null!;
 
     public IServiceProvider Services { get; protected set; } = null!;
 

@@ -12,11 +12,9 @@ public static class LoggerConfigurationXamarinExtensions
 {
     const string DefaultOutputTemplate = "[{Level:u3}] {Message:lj}{NewLine}{Exception}";
 
-    public static LoggerConfiguration AndroidLog(this LoggerSinkConfiguration sinkConfiguration,
-        LogEventLevel restrictedToMinimumLevel = LevelAlias.Minimum,
-        string outputTemplate = DefaultOutputTemplate)
+    public static LoggerConfiguration AndroidLog(this LoggerSinkConfiguration sinkConfiguration)
     {
-        return sinkConfiguration.Sink(new AndroidLogSink(new MessageTemplateTextFormatter(outputTemplate)), restrictedToMinimumLevel);
+        return sinkConfiguration.Sink(new AndroidLogSink(new MessageTemplateTextFormatter(DefaultOutputTemplate)));
     }
 
     sealed class AndroidLogSink(MessageTemplateTextFormatter formatter) : ILogEventSink

@@ -8,10 +8,6 @@ namespace Syncfusion.Maui.Toolkit.Buttons;
 public enum Alignment
 {
     Default,
-    Start,
-    Top,
-    End,
-    Bottom,
 }
 
 public class SfButton : ButtonBase

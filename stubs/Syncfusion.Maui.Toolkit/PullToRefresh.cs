@@ -11,7 +11,6 @@ namespace Syncfusion.Maui.Toolkit.PullToRefresh;
 public enum PullToRefreshTransitionType
 {
     SlideOnTop,
-    Push,
 }
 
 public class SfPullToRefresh : RefreshView, IRefreshView

@@ -36,8 +36,6 @@ public class Task : Java.Lang.Object
 
     internal void SetCanceled() => Complete(() => IsCanceled = true);
 
-    internal void SetException(Java.Lang.Exception exception) => Complete(() => Exception = exception);
-
     void Complete(Action set)
     {
         if (IsComplete)
