@@ -28,7 +28,7 @@ namespace Find.Mobile.Ui.Tests;
 /// that scans with it runs first (tests run in name order).
 /// </summary>
 [TestCaseOrderer("Find.Mobile.Ui.Tests.ByName", "Find.Mobile.Ui.Tests")]
-public class ScreenTests
+public partial class ScreenTests
 {
     [Fact]
     public async Task Login_shows_a_wrong_password_and_ends_at_the_licence_refusal()
