@@ -645,6 +645,9 @@ namespace Find.Mobile.Infrastructure.ApiClient
 
         [System.Runtime.Serialization.EnumMember(Value = @"Scan")]
         Scan = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"RFID")]
+        RFID = 2,
     }
 
     public enum EMobileSettingValue

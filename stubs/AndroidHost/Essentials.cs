@@ -1,5 +1,6 @@
 // Stands in for the Android part of MAUI Essentials (file system, preferences, app and device info, display,
-// clipboard, media picker, connectivity) and of MAUI's named font sizes, which plain net10.0 MAUI leaves throwing.
+// clipboard, media picker, connectivity, launcher, vibration) and of MAUI's named font sizes, which plain net10.0
+// MAUI leaves throwing.
 using System.Globalization;
 using System.Reflection;
 using System.Text.Json;
@@ -187,6 +188,30 @@ sealed class HostConnectivity : IConnectivity
     public NetworkAccess NetworkAccess => NetworkAccess.Internet;
     public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
     public event EventHandler<ConnectivityChangedEventArgs>? ConnectivityChanged { add { } remove { } }
+}
+
+/// <summary>Android hands a file (with its type) or a URI to the app that opens it; the phone says which it handed on.</summary>
+sealed class HostLauncher : ILauncher
+{
+    private static Task<bool> HandOn(string what)
+    {
+        Phone.Options.Output.WriteLine($"(system: {what} handed to the app that opens it)");
+        return Task.FromResult(true);
+    }
+
+    public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
+    public Task<bool> OpenAsync(Uri uri) => HandOn(uri.ToString());
+    public Task<bool> OpenAsync(OpenFileRequest request) => HandOn($"{request.File.FullPath} ({request.File.ContentType})");
+    public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
+}
+
+/// <summary>The vibrator: each vibration is written to logcat.</summary>
+sealed class HostVibration : IVibration
+{
+    public bool IsSupported => true;
+    public void Vibrate() => Vibrate(TimeSpan.FromMilliseconds(500));
+    public void Vibrate(TimeSpan duration) => Android.Util.Log.Info("Vibrator", $"vibrate {duration.TotalMilliseconds:0} ms");
+    public void Cancel() => Android.Util.Log.Info("Vibrator", "cancel");
 }
 
 /// <summary>Android's sizes (sp) for the named font sizes (FontSize="Medium" and the like).</summary>

@@ -1,6 +1,7 @@
-// Stands in for Android's permission dialogs, MAUI's Android alert dialogs and the opening of a picked file: plain
-// net10.0 MAUI has no hook for them, so Harmony prefixes answer them (permissions as the user allowing, or denying
-// with --deny-permissions), hand alerts, action sheets and prompts to the host's screen, and open the file.
+// Stands in for Android's permission dialogs, MAUI's Android alert dialogs and the opening of a picked file and its
+// type: plain net10.0 MAUI has no hook for them, so Harmony prefixes answer them (permissions as the user allowing,
+// or denying with --deny-permissions), hand alerts, action sheets and prompts to the host's screen, open the file
+// and give its type from its extension (Android's MimeTypeMap; here ASP.NET Core's table of types).
 using HarmonyLib;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
@@ -12,6 +13,7 @@ static class Patches
 {
     private static bool _applied;
     private static readonly HashSet<Type> Granted = new();
+    private static readonly Microsoft.AspNetCore.StaticFiles.FileExtensionContentTypeProvider Types = new();
 
     public static void Apply()
     {
@@ -32,9 +34,12 @@ static class Patches
         harmony.Patch(AccessTools.Method(alerts, "RequestActionSheet"), prefix: new HarmonyMethod(typeof(Patches), nameof(ActionSheet)));
         harmony.Patch(AccessTools.Method(alerts, "RequestPrompt"), prefix: new HarmonyMethod(typeof(Patches), nameof(Prompt)));
         harmony.Patch(AccessTools.Method(alerts, "RequestPageBusy"), prefix: new HarmonyMethod(typeof(Patches), nameof(PageBusy)));
-        // A FileResult (the media picker's photo) is read through FileBase's internal platform method.
+        // A file (the media picker's photo, a file handed to the launcher) is read, and its type found, through
+        // FileBase's internal platform methods.
         harmony.Patch(AccessTools.Method(typeof(Microsoft.Maui.Storage.FileBase), "PlatformOpenReadAsync"),
             prefix: new HarmonyMethod(typeof(Patches), nameof(OpenRead)));
+        harmony.Patch(AccessTools.Method(typeof(Microsoft.Maui.Storage.FileBase), "PlatformGetContentType"),
+            prefix: new HarmonyMethod(typeof(Patches), nameof(ContentType)));
     }
 
     /// <summary>Forgets the permissions granted (a new install).</summary>
@@ -97,6 +102,13 @@ static class Patches
     private static bool OpenRead(Microsoft.Maui.Storage.FileBase __instance, ref Task<Stream> __result)
     {
         __result = Task.FromResult<Stream>(File.OpenRead(__instance.FullPath));
+        return false;
+    }
+
+    // An unknown extension has no type (FileBase then says application/octet-stream).
+    private static bool ContentType(string extension, ref string? __result)
+    {
+        __result = Types.TryGetContentType(extension, out var type) ? type : null;
         return false;
     }
 }

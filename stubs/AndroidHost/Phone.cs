@@ -1,5 +1,6 @@
 // Stands in for the phone that runs the app: its settings, the start of the app as Android does it (the app's
-// MainApplication, then its launcher activity through OnCreate/OnPostCreate/OnStart/OnResume), and the user's input.
+// MainApplication, then its launcher activity through OnCreate/OnPostCreate/OnStart/OnResume), leaving it for the home
+// screen and returning to it, and the user's input.
 using System.Reflection;
 using Android.App;
 using Android.OS;
@@ -59,6 +60,7 @@ public static class Phone
     public static object? Alert { get; internal set; }
     internal static Entry PromptText { get; } = new();
     private static bool _scriptsShown;
+    private static bool _inBackground;
 
     /// <summary>Makes the phone: Essentials' platform part, the main thread, permissions, device settings.</summary>
     public static void Setup(PhoneOptions options)
@@ -76,6 +78,8 @@ public static class Phone
         Hook(typeof(Clipboard), "SetDefault", new HostClipboard());
         Hook(typeof(MediaPicker), "SetDefault", new HostMediaPicker());
         Hook(typeof(Connectivity), "SetCurrent", new HostConnectivity());
+        Hook(typeof(Launcher), "SetDefault", new HostLauncher());
+        Hook(typeof(Vibration), "SetDefault", new HostVibration());
         DependencyService.Register<IFontNamedSizeService, HostFontNamedSizeService>();
         Patches.Apply();
         Patches.Reset();
@@ -114,6 +118,7 @@ public static class Phone
     {
         AppAssembly = app;
         AndroidHost.Screen.Forget();
+        _inBackground = false;
         Run(() =>
         {
             var types = app.GetTypes();
@@ -132,19 +137,45 @@ public static class Phone
         });
     }
 
-    /// <summary>The user leaves the app and Android ends its activity: pause, stop, destroy.</summary>
+    /// <summary>The user leaves the app and Android ends its activity: pause, stop (unless it is in the background
+    /// already), destroy.</summary>
     public static void Quit()
     {
         if (Activity == null)
+            return;
+        if (!_inBackground)
+            Home();
+        Run(() => Lifecycle("OnDestroy"));
+        Activity = null;
+    }
+
+    /// <summary>The home button: the app goes to the background, its activity paused and stopped.</summary>
+    public static void Home()
+    {
+        if (Activity == null || _inBackground)
             return;
         Run(() =>
         {
             Lifecycle("OnWindowFocusChanged", false);
             Lifecycle("OnPause");
             Lifecycle("OnStop");
-            Lifecycle("OnDestroy");
         });
-        Activity = null;
+        _inBackground = true;
+    }
+
+    /// <summary>Back to the app from the background: its activity restarted, started and resumed, with window focus.</summary>
+    public static void Return()
+    {
+        if (Activity == null || !_inBackground)
+            return;
+        _inBackground = false;
+        Run(() =>
+        {
+            Lifecycle("OnRestart");
+            Lifecycle("OnStart");
+            Lifecycle("OnResume");
+            Lifecycle("OnWindowFocusChanged", true);
+        });
     }
 
     private static void Lifecycle(string name, params object?[] args) =>
@@ -191,7 +222,7 @@ public static class Phone
     public static void Toggle(int n) => Run(() => AndroidHost.Screen.Toggle(n));
     public static void Pick(int n, int index) => Run(() => AndroidHost.Screen.Pick(n, index));
 
-    /// <summary>Android's back button: closes an alert, else the page on top handles it or pops it.</summary>
+    /// <summary>Android's back button: closes an alert, else the popup or page on top handles it or the page is popped.</summary>
     public static void Back() => Run(() =>
     {
         if (Alert != null)
@@ -202,7 +233,7 @@ public static class Phone
         if (Xamarin.Google.MLKit.Vision.CodeScanner.GmsBarcodeScanning.Cancel())
             return;
         var window = Window!;
-        var modal = window.Navigation.ModalStack.LastOrDefault();
+        var modal = CommunityToolkit.Maui.Views.Popup.Showing(window).LastOrDefault() ?? window.Navigation.ModalStack.LastOrDefault();
         if (modal != null)
         {
             if (!modal.SendBackButtonPressed())
@@ -245,7 +276,7 @@ public static class Phone
         Settle();
     }
 
-    /// <summary>Runs one input line (tap N, type N TEXT, toggle N, pick N INDEX, back, scan DATA [SYMBOLOGY],
+    /// <summary>Runs one input line (tap N, type N TEXT, toggle N, pick N INDEX, back, home, return, scan DATA [SYMBOLOGY],
     /// camera DATA, tag EPC [RSSI], trigger press|release, js JSON, wait MS, screen) and returns the screen after it.</summary>
     public static string Do(string line)
     {
@@ -259,6 +290,8 @@ public static class Phone
             case "toggle": Toggle(int.Parse(args[0])); break;
             case "pick": Pick(int.Parse(args[0]), int.Parse(args[1])); break;
             case "back": Back(); break;
+            case "home": Home(); break;
+            case "return": Return(); break;
             case "scan": Scan(args[0], args.ElementAtOrDefault(1)); break;
             case "camera": Camera(rest); break;
             case "tag": Tag(args[0], args.Length > 1 ? int.Parse(args[1]) : -50); break;

@@ -28,13 +28,13 @@ static class Screen
         Cells.Clear();
     }
 
-    /// <summary>The page on top: a modal page, else the shell's current page.</summary>
+    /// <summary>The page on top: an open popup's, else a modal page, else the shell's current page.</summary>
     public static Page? TopPage(Window? window)
     {
         if (window?.Page == null)
             return null;
         Shown(window.Page);
-        return Current(window.Navigation.ModalStack.LastOrDefault() ?? window.Page);
+        return Current(CommunityToolkit.Maui.Views.Popup.Showing(window).LastOrDefault() ?? window.Navigation.ModalStack.LastOrDefault() ?? window.Page);
     }
 
     private static Page Current(Page page) => Shown(page) switch
@@ -45,10 +45,15 @@ static class Screen
         _ => page,
     };
 
-    // A page on the screen is the platform's: the alerts it held until then go to the screen.
+    // A page on the screen is the platform's: the alerts it held until then go to the screen, as they do once a
+    // device has drawn it.
     private static Page Shown(Page page)
     {
-        IsPlatformEnabled.SetValue(page, true);
+        if (!(bool)IsPlatformEnabled.GetValue(page)!)
+        {
+            IsPlatformEnabled.SetValue(page, true);
+            FlushPendingActions.Invoke(page, [page, EventArgs.Empty]);
+        }
         return page;
     }
 
@@ -62,7 +67,7 @@ static class Screen
             Line("(no window)", 0);
             return _text.ToString();
         }
-        var modal = window!.Navigation.ModalStack.Count > 0;
+        var modal = window!.Navigation.ModalStack.Count > 0 || CommunityToolkit.Maui.Views.Popup.Showing(window).Count > 0;
         Line($"== {page.Title}{(modal ? " (on top)" : "")} ==", 0);
         if (Phone.Alert != null)
         {
@@ -233,6 +238,9 @@ static class Screen
         }
         foreach (var child in ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>())
             Walk(child, depth);
+        // A text input layout's trailing view (a lookup or copy icon) is drawn after its input.
+        if (element is Syncfusion.Maui.Toolkit.TextInputLayout.SfTextInputLayout { TrailingView: { } trailing })
+            Walk(trailing, depth);
     }
 
     // An icon as the screen shows it: its file's name or its font glyph.
@@ -370,6 +378,7 @@ static class Screen
     }
 
     private static readonly PropertyInfo IsPlatformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)!;
+    private static readonly MethodInfo FlushPendingActions = typeof(Page).GetMethod("FlushPendingActions", BindingFlags.Instance | BindingFlags.NonPublic)!;
     private static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
     public static void Tap(int n)

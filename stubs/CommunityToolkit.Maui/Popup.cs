@@ -1,6 +1,7 @@
-// Stand-in for CommunityToolkit.Maui.Views.Popup (the v1 popup): its content is shown on a modal
-// page pushed over the current page, and Close(result) pops that page and completes the result the
-// caller awaits.
+// Stand-in for CommunityToolkit.Maui.Views.Popup (the v1 popup): like the toolkit's dialog, it is
+// shown over the window's pages and navigates nothing; its content is on a page of its own that the
+// host draws on top (Showing), and Close(result) takes it away and completes the result the caller
+// awaits.
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 
@@ -18,7 +19,10 @@ public class Popup : ContentView
         BindableProperty.Create(nameof(CanBeDismissedByTappingOutsideOfPopup), typeof(bool), typeof(Popup), true);
 
     TaskCompletionSource<object?> result = new();
-    INavigation? navigation;
+    Window? window;
+
+    // The popups on show, the last on top.
+    static readonly List<Popup> shown = new();
 
     public Color Color
     {
@@ -38,51 +42,43 @@ public class Popup : ContentView
         set => SetValue(CanBeDismissedByTappingOutsideOfPopupProperty, value);
     }
 
-    // The modal page that shows this popup while it is open.
+    // The page that shows this popup while it is open.
     ContentPage? popupPage;
 
-    // The popup's parent is the page it is shown over (as the toolkit sets it), so it inherits that page's
-    // binding context and RelativeSource bindings find the page's view model.
-    internal async Task<object?> Show(INavigation nav, Page? shownOver = null)
+    /// <summary>The pages of the popups on show in the window, the last on top: the host draws them over
+    /// the window's pages, as Android draws a dialog over the activity.</summary>
+    public static IReadOnlyList<Page> Showing(Window? window)
     {
-        result = new TaskCompletionSource<object?>();
-        navigation = nav;
-        popupPage = new PopupHostPage(this) { BindingContext = shownOver?.BindingContext };
-        // The toolkit's popup is a dialog over the page, which stays shown: unlike a modal page, it
-        // gives the page under it no Disappearing now and no Appearing when it closes.
-        var below = nav.ModalStack.LastOrDefault() ?? shownOver?.Window?.Page ?? shownOver;
-        if (below is Shell shell)
-            below = shell.CurrentPage;
-        var appeared = below is null ? null : HasAppeared?.GetValue(below);
-        if (appeared is not null)
-            HasAppeared!.SetValue(below, false);
-        await nav.PushModalAsync(popupPage, false);
-        if (appeared is not null)
-            HasAppeared!.SetValue(below, appeared);
-        return await result.Task;
+        lock (shown)
+            return shown.Where(p => p.window == window && p.popupPage is not null).Select(p => (Page)p.popupPage!).ToList();
     }
 
-    static readonly System.Reflection.FieldInfo? HasAppeared =
-        typeof(Page).GetField("_hasAppeared", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+    // The popup's parent is the page it is shown over (as the toolkit sets it), so it inherits that page's
+    // binding context and RelativeSource bindings find the page's view model. A dialog over the page is
+    // no navigation: the page under it gets no Disappearing, Appearing or query.
+    internal Task<object?> Show(Page shownOver)
+    {
+        result = new TaskCompletionSource<object?>();
+        window = shownOver.Window;
+        popupPage = new PopupHostPage(this) { BindingContext = shownOver.BindingContext };
+        lock (shown)
+            shown.Add(this);
+        return result.Task;
+    }
+
     public void Close(object? result = null) => _ = CloseAsync(result);
 
-    public async Task CloseAsync(object? result = null)
+    public Task CloseAsync(object? result = null)
     {
-        if (navigation is null || popupPage is null)
-            return;
+        if (popupPage is null)
+            return Task.CompletedTask;
 
-        var nav = navigation;
-        navigation = null;
-        if (nav.ModalStack.Contains(popupPage))
-        {
-            // Pages pushed over the popup go first, then the popup's own page.
-            while (nav.ModalStack.Count > 0 && nav.ModalStack[^1] != popupPage)
-                await nav.PopModalAsync(false);
-            await nav.PopModalAsync(false);
-        }
+        lock (shown)
+            shown.Remove(this);
         popupPage.Content = null;
         popupPage = null;
         this.result.TrySetResult(result);
+        return Task.CompletedTask;
     }
 
     sealed class PopupHostPage : ContentPage

@@ -8,5 +8,5 @@ namespace CommunityToolkit.Maui.Extensions;
 public static class PopupExtensions
 {
     public static Task<object?> ShowPopupAsync(this Page page, Popup popup) =>
-        page.Dispatcher.DispatchAsync(() => popup.Show(page.Navigation, page));
+        page.Dispatcher.DispatchAsync(() => popup.Show(page));
 }

@@ -55,6 +55,10 @@ public class Activity : Context
     {
     }
 
+    protected virtual void OnRestart()
+    {
+    }
+
     protected virtual void OnStart()
     {
     }

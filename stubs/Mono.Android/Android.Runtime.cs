@@ -183,13 +183,16 @@ public static class JNIEnv
     public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => MemberId(GetClassName(kls), name, signature);
     public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => MemberId(GetClassName(kls), name, signature);
 
-    // References: a new reference is a new handle to the same object.
+    // References: a new reference is a new handle to the same object (or class).
     public static IntPtr NewGlobalRef(IntPtr jobject)
     {
         if (jobject == IntPtr.Zero)
             return IntPtr.Zero;
         var handle = NewHandle();
-        objects[handle] = GetOrAdd(jobject);
+        if (classNames.TryGetValue(jobject, out var className))
+            classNames[handle] = className;
+        else
+            objects[handle] = GetOrAdd(jobject);
         return handle;
     }
 

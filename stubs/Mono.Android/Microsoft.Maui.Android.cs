@@ -1,6 +1,8 @@
 // Stand-in for MAUI's Android entry classes (Microsoft.Maui on net-android): MauiApplication builds the app's
 // MauiApp and gives the application its handler; MauiAppCompatActivity opens the app's window, moves it through
-// the activity's lifecycle and raises the AddAndroid lifecycle events the app registered.
+// the activity's lifecycle as MAUI's own AddAndroid handlers do (Created on OnPostCreate, Resumed on OnRestart,
+// Activated on OnResume, Deactivated on OnPause, Stopped on OnStop, Destroying on OnDestroy; MAUI registers them
+// first, so they come before the app's) and raises the AddAndroid lifecycle events the app registered.
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -54,6 +56,13 @@ public class MauiAppCompatActivity : Activity
 
     protected virtual void OnPostCreate(Bundle? savedInstanceState) => window?.Created();
 
+    // Only an activity that was stopped restarts: its window comes back (Resumed), before OnStart and OnResume.
+    protected override void OnRestart()
+    {
+        base.OnRestart();
+        window?.Resumed();
+    }
+
     protected override void OnStart()
     {
         base.OnStart();
@@ -64,9 +73,8 @@ public class MauiAppCompatActivity : Activity
     {
         base.OnResume();
         Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = this;
-        Services.InvokeLifecycleEvents<AndroidLifecycle.OnResume>(del => del(this));
-        window?.Resumed();
         window?.Activated();
+        Services.InvokeLifecycleEvents<AndroidLifecycle.OnResume>(del => del(this));
     }
 
     public virtual void OnWindowFocusChanged(bool hasFocus)
@@ -76,22 +84,22 @@ public class MauiAppCompatActivity : Activity
     protected override void OnPause()
     {
         base.OnPause();
-        Services.InvokeLifecycleEvents<AndroidLifecycle.OnPause>(del => del(this));
         window?.Deactivated();
+        Services.InvokeLifecycleEvents<AndroidLifecycle.OnPause>(del => del(this));
     }
 
     protected override void OnStop()
     {
         base.OnStop();
-        Services.InvokeLifecycleEvents<AndroidLifecycle.OnStop>(del => del(this));
         window?.Stopped();
+        Services.InvokeLifecycleEvents<AndroidLifecycle.OnStop>(del => del(this));
     }
 
     protected override void OnDestroy()
     {
         base.OnDestroy();
-        Services.InvokeLifecycleEvents<AndroidLifecycle.OnDestroy>(del => del(this));
         window?.Destroying();
+        Services.InvokeLifecycleEvents<AndroidLifecycle.OnDestroy>(del => del(this));
     }
 
     protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent? data)

@@ -1,6 +1,8 @@
 // Stand-in for Sentry.Serilog's WriteTo.Sentry(options => ...): hands Serilog events on to the
-// served Sentry SDK, started with the options given there. Events at MinimumEventLevel and above
-// are captured as Sentry events, those at MinimumBreadcrumbLevel and above become breadcrumbs.
+// served Sentry SDK, started with the options given there (in global scope mode, the default of the
+// SDK's Android build, so a scope set on one thread holds for the whole app). Events at
+// MinimumEventLevel and above are captured as Sentry events, those at MinimumBreadcrumbLevel and
+// above become breadcrumbs.
 using Sentry;
 using Sentry.Serilog;
 using Serilog.Configuration;
@@ -11,6 +13,8 @@ namespace Sentry.Serilog
 {
     public class SentrySerilogOptions : SentryOptions
     {
+        public SentrySerilogOptions() => IsGlobalModeEnabled = true;
+
         public LogEventLevel MinimumEventLevel { get; set; } = LogEventLevel.Error;
 
         public LogEventLevel MinimumBreadcrumbLevel { get; set; } = LogEventLevel.Information;

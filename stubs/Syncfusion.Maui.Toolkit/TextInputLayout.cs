@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion.Maui.Toolkit.TextInputLayout.SfTextInputLayout: a content view around an
-// input, with its hint and a trailing view shown beside it when ShowTrailingView is set.
+// input, with its hint and a trailing view shown beside it unless ShowTrailingView is turned off.
 using Microsoft.Maui.Controls;
 
 namespace Syncfusion.Maui.Toolkit.TextInputLayout;
@@ -20,7 +20,7 @@ public class SfTextInputLayout : SfContentView
             propertyChanged: (b, o, n) => ((SfTextInputLayout)b).OnTrailingViewChanged((View?)o, (View?)n));
 
     public static readonly BindableProperty ShowTrailingViewProperty =
-        BindableProperty.Create(nameof(ShowTrailingView), typeof(bool), typeof(SfTextInputLayout), false,
+        BindableProperty.Create(nameof(ShowTrailingView), typeof(bool), typeof(SfTextInputLayout), true,
             propertyChanged: (b, o, n) => ((SfTextInputLayout)b).UpdateTrailingViewVisibility());
 
     public string Hint
@@ -55,12 +55,20 @@ public class SfTextInputLayout : SfContentView
 
     void OnTrailingViewChanged(View? oldView, View? newView)
     {
-        // The trailing view is a logical child, so it takes the layout's binding context.
+        // The trailing view sits beside the content, not among the logical children (setting the
+        // content clears those): its parent is the layout, and it takes the layout's binding context.
         if (oldView is not null)
-            RemoveLogicalChild(oldView);
+            oldView.Parent = null;
         if (newView is not null)
-            AddLogicalChild(newView);
+            newView.Parent = this;
         UpdateTrailingViewVisibility();
+    }
+
+    protected override void OnBindingContextChanged()
+    {
+        base.OnBindingContextChanged();
+        if (TrailingView is { } view)
+            SetInheritedBindingContext(view, BindingContext);
     }
 
     void UpdateTrailingViewVisibility()

@@ -1,3 +1,4 @@
+using System.Net.NetworkInformation;
 using System.Text.Json;
 using AndroidHost;
 using FactoryBrowser2025.Views;
@@ -46,10 +47,23 @@ public class BridgeTests
         Phone.Js("{\"action\":\"takePhoto\",\"requestId\":\"p1\"}");
 
         phone.WaitForPageMessage("\"action\":\"takePhoto\",\"requestId\":\"p1\",\"success\":true");
-        var message = phone.PageMessages.Single(m => m.Contains("takePhoto"));
-        var answer = JsonDocument.Parse(message[(message.IndexOf('(') + 1)..message.LastIndexOf(')')]).RootElement;
-        using var jpeg = SKCodec.Create(new MemoryStream(Convert.FromBase64String(answer.GetProperty("data").GetProperty("Base64").GetString()!)));
+        using var jpeg = SKCodec.Create(new MemoryStream(Convert.FromBase64String(Data(phone, "takePhoto").GetProperty("Base64").GetString()!)));
         Assert.Equal(SKEncodedImageFormat.Jpeg, jpeg.EncodedFormat);
+    }
+
+    [Fact]
+    public void NetworkInfoOfTheActiveNetworkIsAnsweredToThePage()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("vyroba"));
+
+        Phone.Js("{\"action\":\"getNetworkInfo\",\"requestId\":\"n1\"}");
+
+        phone.WaitForPageMessage("\"action\":\"getNetworkInfo\",\"requestId\":\"n1\",\"success\":true");
+        var data = Data(phone, "getNetworkInfo");
+        var network = NetworkInterface.GetAllNetworkInterfaces().Single(n => n.Name == data.GetProperty("InterfaceName").GetString()).GetIPProperties();
+        Assert.Equal(network.UnicastAddresses.Select(a => a.Address.ToString()), data.GetProperty("IpV4Addresses").EnumerateArray().Select(a => a.GetString()));
+        Assert.Equal(network.GatewayAddresses.FirstOrDefault()?.Address.ToString(), data.GetProperty("DefaultGateway").GetString());
     }
 
     [Fact]
@@ -63,5 +77,12 @@ public class BridgeTests
         phone.WaitUntil(() => Phone.Page is PdfViewerPage, "the PDF viewer");
         Assert.Contains("doc.pdf: 2 page(s)", phone.Screen());
         phone.WaitForPageMessage("\"action\":\"downloadFile\",\"requestId\":null,\"success\":true,\"data\":true");
+    }
+
+    // The data of the app's answer to the page's request for the action.
+    private static JsonElement Data(TestPhone phone, string action)
+    {
+        var message = phone.PageMessages.Single(m => m.Contains($"\"action\":\"{action}\""));
+        return JsonDocument.Parse(message[(message.IndexOf('(') + 1)..message.LastIndexOf(')')]).RootElement.GetProperty("data");
     }
 }

@@ -1,4 +1,3 @@
-using System.Reflection;
 using AndroidHost;
 using Xunit;
 
@@ -26,15 +25,28 @@ public class ScanTests
         using var phone = new TestPhone();
         phone.Start(restrictions: phone.MdmApp("vyroba"));
 
-        Lifecycle("OnPause");
+        Phone.Home();
         Phone.Scan("IN-BACKGROUND");
-        Lifecycle("OnResume");
+        Phone.Return();
         Phone.Scan("IN-FOREGROUND");
 
         phone.WaitForPageMessage("IN-FOREGROUND");
         Assert.DoesNotContain(phone.PageMessages, m => m.Contains("IN-BACKGROUND"));
     }
 
-    private static void Lifecycle(string name) => Phone.Run(() =>
-        Phone.Activity!.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, Type.EmptyTypes)!.Invoke(Phone.Activity, null));
+    [Fact]
+    public void ThePageSwitchesScanningOffAndOn()
+    {
+        using var phone = new TestPhone();
+        phone.Start(restrictions: phone.MdmApp("vyroba"));
+
+        Phone.Js("{\"action\":\"enableScan\",\"requestId\":\"off\",\"data\":false}");
+        Phone.Scan("WHILE-OFF");
+        Phone.Js("{\"action\":\"enableScan\",\"requestId\":\"on\",\"data\":true}");
+        Phone.Scan("WHILE-ON");
+
+        phone.WaitForPageMessage("WHILE-ON");
+        Assert.DoesNotContain(phone.PageMessages, m => m.Contains("WHILE-OFF"));
+        Assert.Contains(phone.PageMessages, m => m.Contains("\"requestId\":\"off\",\"success\":true,\"data\":false"));
+    }
 }

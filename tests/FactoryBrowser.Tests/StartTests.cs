@@ -17,15 +17,18 @@ public class StartTests
     }
 
     [Fact]
-    public void HttpErrorIsShownInItsPopupAndRefreshReloadsWithATimestamp()
+    public void HttpErrorIsShownInItsPopupWhichRefreshesWithATimestampOrGoesHome()
     {
         using var phone = new TestPhone();
-        phone.Start(restrictions: phone.MdmApp("error"));
+        phone.Start(restrictions: phone.MdmApp("missing"));
 
-        phone.WaitUntil(() => phone.Screen().Contains("HTTP 500 (InternalServerError)"), "the HTTP error popup");
+        phone.WaitUntil(() => phone.Screen().Contains("HTTP 404 (NotFound)"), "the HTTP error popup");
         Assert.Contains("Stránku se nepodařilo načíst.", phone.Screen());
 
         phone.Tap("Refresh");
-        phone.WaitUntil(() => phone.Requests.Any(r => r.StartsWith("/error?timestamp=")), "the page reloaded with a timestamp");
+        phone.WaitUntil(() => phone.Requests.Any(r => r.StartsWith("/missing?timestamp=")), "the page reloaded with a timestamp");
+        phone.WaitUntil(() => phone.Screen().Contains("HTTP 404"), "the HTTP error popup again");
+        phone.Tap("Home");
+        phone.WaitUntil(() => phone.Requests.Count(r => r == "/missing") == 2, "the home app's page");
     }
 }

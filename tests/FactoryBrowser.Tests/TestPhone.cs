@@ -122,7 +122,7 @@ public sealed class TestPhone : IDisposable
             lock (Requests) Requests.Add(path);
             var (status, type, body) = context.Request.Url.AbsolutePath switch
             {
-                "/error" => (500, "text/html", "<html>chyba</html>"),
+                "/missing" => (404, "text/html", "<html>nenalezeno</html>"),
                 "/doc.pdf" => (200, "application/pdf",
                     "%PDF-1.4\n1 0 obj<</Type /Catalog /Pages 2 0 R>>endobj\n2 0 obj<</Type /Pages /Kids [3 0 R 4 0 R] /Count 2>>endobj\n" +
                     "3 0 obj<</Type /Page /Parent 2 0 R>>endobj\n4 0 obj<</Type /Page /Parent 2 0 R>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF"),

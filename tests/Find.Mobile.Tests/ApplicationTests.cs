@@ -1,9 +1,7 @@
-using Find.Mobile.Application.Authentication;
 using Find.Mobile.Application.Contracts.Accounts;
 using Find.Mobile.Application.Contracts.Accounts.Models;
-using Find.Mobile.Application.Contracts.Users;
+using Find.Mobile.Application.Contracts.Authentication;
 using Find.Mobile.Application.Contracts.CodeExceptions;
-using Find.Mobile.Application.Contracts.Cache;
 using Find.Mobile.Application.Contracts.Rules;
 using Find.Mobile.Application.Contracts.Rules.Models;
 using Find.Mobile.Application.Contracts.Settings;
@@ -14,7 +12,6 @@ using Find.Mobile.Core.Domain.Inventories;
 using Find.Mobile.Core.Enums;
 using Find.Mobile.Core.ServiceResult;
 using Find.Mobile.Core.ServiceResult.Statuses;
-using Microsoft.Extensions.Logging;
 using Xunit;
 
 namespace Find.Mobile.Tests;
@@ -145,8 +142,7 @@ public class ApplicationTests : IDisposable
     {
         await _app.SignIn(licenseValid: false);
         // The account check reads the local database only: it needs neither the server nor tokens.
-        var authentication = new AuthenticationService(null!, null!, _app.Get<IUserService>(), _app.Get<ISettingsService>(),
-            _app.Database, _app.Get<ICacheService>(), _app.Get<ILogger<AuthenticationService>>());
+        var authentication = _app.Get<IAuthenticationService>();
 
         var refused = await authentication.CheckLoggedinAccount(AppServices.Username);
         var unknown = await authentication.CheckLoggedinAccount("nobody");

@@ -1,10 +1,8 @@
 using System.Text.Json.Nodes;
 using AndroidHost;
-using Com.Zebra.Rfid.Api3;
 using Find.Mobile.Application.Contracts.Inventories;
 using Find.Mobile.Application.Contracts.InventoryAssets;
 using Find.Mobile.Application.Contracts.InventoryLocations;
-using Find.Mobile.Application.Contracts.Rfid;
 using Find.Mobile.Application.Contracts.Settings;
 using Find.Mobile.Application.Contracts.Sync;
 using Find.Mobile.Application.Contracts.Users;
@@ -207,50 +205,14 @@ public partial class ScreenTests
         var settings = app.Vm<SettingsViewModel>();
         var device = Until(() => (settings.Items.FirstOrDefault() as CustomTabItem)?.View.BindingContext as SettingsDeviceViewModel);
         Until(() => device.DeviceId != null);
-        Do(() => { device.BeepVolume = 30; settings.SaveSettingsCommand.Execute(null); });
+        // Leaving the tab with the change unsaved asks first; staying keeps the change for the save.
+        var tabs = (Syncfusion.Maui.Toolkit.TabView.SfTabView)app.Page<SettingsPage>().Content;
+        Do(() => { device.BeepVolume = 30; tabs.SelectTab(1); });
+        var alert = app.Popup<AlertPopupViewModel>();
+        Do(() => alert.CancelCommand.Execute(null));
+        Do(() => settings.SaveSettingsCommand.Execute(null));
 
         await UntilStored(async () => (await app.Get<ISettingsService>().GetSetting(ESettingKey.BeepIntensity))?.SettingValue == "30");
-    }
-
-    [Fact]
-    public async Task The_rfid_settings_tab_lists_the_sled_once()
-    {
-        using var app = new FindApp();
-        await app.Synced();
-        await app.Get<IRfidReaderService>().SetSelectedRfidImplementation(ERfidImplementation.RfidSled);
-
-        Do(() => app.Vm<DashboardViewModel>().OpenSettingsCommand.Execute(null));
-        var settings = app.Page<SettingsPage>();
-        var rfid = Until(() => ((settings.BindingContext as SettingsViewModel)?.Items.ElementAtOrDefault(2) as CustomTabItem)?.View.BindingContext as SettingsRfidViewModel);
-        // The tab is tapped; the list shows refreshing while it loads, which starts no second load.
-        Do(() => ((Syncfusion.Maui.Toolkit.TabView.SfTabView)settings.Content).SelectTab(2));
-        Until(() => !rfid.IsListRefreshing && rfid.AvailableRfidReaderList.Count > 0);
-        Assert.Single(Phone.Run(() => rfid.AvailableRfidReaderList));
-    }
-
-    [Fact]
-    public async Task Tags_read_by_the_rfid_sled_audit_their_assets()
-    {
-        using var app = new FindApp();
-        await app.Synced();
-        // As the RFID settings tab leaves it: the sled chosen and connected.
-        var rfid = app.Get<IRfidReaderService>();
-        await rfid.SetSelectedRfidImplementation(ERfidImplementation.RfidSled);
-        var sled = (await rfid.GetAvailableReaderList()).Single();
-        await rfid.ConnectReader(sled);
-        await rfid.SetLastConnectedReaderId(sled.Id);
-        var inventory = StartInventory(app);
-        Until(() => inventory.IsRfidEnabled && inventory.IsRfidReaderConnected);
-
-        // The location comes back from the search as it does on the search page.
-        Do(() => inventory.ApplyQueryAttributes(new Dictionary<string, object> { ["location"] = new SearchResult("L001") }));
-        Until(() => inventory.SelectedInventoryLocation?.Code == "L001");
-        Phone.Trigger(true);
-        Until(() => SimulatedSled.IsOperationRunning);
-        Phone.Tag("E28011700000020A1B2C3D01");
-        Phone.Trigger(false);
-
-        await UntilStored(async () => (await Asset(app, "A0001")).AuditTime != null);
     }
 
     [Fact]

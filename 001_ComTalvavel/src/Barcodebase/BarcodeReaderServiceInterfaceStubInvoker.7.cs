@@ -12,7 +12,7 @@ namespace Com.Talvavel.Barcodebase {
 			// in, a Java int ("I") out. If the parameter type or return type changes on the Java
 			// side, this string and the Register attribute above must change with it, or the
 			// method lookup fails at runtime.
-			const string __id = "ReadIndustrial2Of5.(Lcom/talvavel/barcode/decoderparams/Industrial2Of5;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Industrial2Of5;)I";
 			// The method ID is looked up only once, on the first call, and reused after that. If
 			// two threads race here, both fetch the same ID and the second write is harmless. If
 			// the Java class has no method with exactly this name and signature, the lookup fails
@@ -45,7 +45,7 @@ namespace Com.Talvavel.Barcodebase {
 		{
 			// This is the profile form: the decoder parameters come first and the ReaderProfile
 			// second, which is the reverse of the V2 form below.
-			const string __id = "ReadIndustrial2Of5_Profile.(Lcom/talvavel/barcode/decoderparams/Industrial2Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Industrial2Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
 			if (id_ReadIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
 				id_ReadIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "ReadIndustrial2Of5_Profile", __id);
 			try {
@@ -74,7 +74,7 @@ namespace Com.Talvavel.Barcodebase {
 			// The V2 signature takes the reader profile first and the decoder parameters second.
 			// This is the reverse of ReadIndustrial2Of5_Profile, so the two overloads cannot share
 			// argument-building code without swapping the order.
-			const string __id = "ReadIndustrial2Of5_Profile_V2.(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Industrial2Of5;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Industrial2Of5;)I";
 			if (id_ReadIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_ == IntPtr.Zero)
 				id_ReadIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_ = JNIEnv.GetMethodID (class_ref, "ReadIndustrial2Of5_Profile_V2", __id);
 			try {
@@ -102,7 +102,7 @@ namespace Com.Talvavel.Barcodebase {
 		{
 			// This uses the same pattern as ReadIndustrial2Of5, with Interleaved2Of5 as the only
 			// parameter. The signature string must keep matching the Java method.
-			const string __id = "ReadInterleaved2Of5.(Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;)I";
 			if (id_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_ == IntPtr.Zero)
 				id_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_ = JNIEnv.GetMethodID (class_ref, "ReadInterleaved2Of5", __id);
 			try {
@@ -120,7 +120,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadInterleaved2Of5_Profile (global::Com.Talvavel.Barcode.Decoderparams.Interleaved2Of5? p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p1)
 		{
 			// The profile form takes the decoder parameters first and the ReaderProfile second.
-			const string __id = "ReadInterleaved2Of5_Profile.(Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
 			if (id_ReadInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
 				id_ReadInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "ReadInterleaved2Of5_Profile", __id);
 			try {
@@ -140,7 +140,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadInterleaved2Of5_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p0, global::Com.Talvavel.Barcode.Decoderparams.Interleaved2Of5? p1)
 		{
 			// The V2 form takes the profile first, the reverse of ReadInterleaved2Of5_Profile.
-			const string __id = "ReadInterleaved2Of5_Profile_V2.(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;)I";
 			if (id_ReadInterleaved2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_ == IntPtr.Zero)
 				id_ReadInterleaved2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_ = JNIEnv.GetMethodID (class_ref, "ReadInterleaved2Of5_Profile_V2", __id);
 			try {
@@ -161,7 +161,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadJapanPostal (global::Com.Talvavel.Barcode.Decoderparams.JapanPostal? p0)
 		{
 			// This is the single-argument form for JapanPostal parameters, with an int result.
-			const string __id = "ReadJapanPostal.(Lcom/talvavel/barcode/decoderparams/JapanPostal;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/JapanPostal;)I";
 			if (id_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_ == IntPtr.Zero)
 				id_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_ = JNIEnv.GetMethodID (class_ref, "ReadJapanPostal", __id);
 			try {
@@ -179,7 +179,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadJapanPostal_Profile (global::Com.Talvavel.Barcode.Decoderparams.JapanPostal? p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p1)
 		{
 			// The profile form takes the decoder parameters first and the ReaderProfile second.
-			const string __id = "ReadJapanPostal_Profile.(Lcom/talvavel/barcode/decoderparams/JapanPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/JapanPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
 			if (id_ReadJapanPostal_Profile_Lcom_talvavel_barcode_decoderparams_JapanPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
 				id_ReadJapanPostal_Profile_Lcom_talvavel_barcode_decoderparams_JapanPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "ReadJapanPostal_Profile", __id);
 			try {
@@ -199,7 +199,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadJapanPostal_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p0, global::Com.Talvavel.Barcode.Decoderparams.JapanPostal? p1)
 		{
 			// The V2 form takes the profile first and the JapanPostal parameters second.
-			const string __id = "ReadJapanPostal_Profile_V2.(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/JapanPostal;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/JapanPostal;)I";
 			if (id_ReadJapanPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_JapanPostal_ == IntPtr.Zero)
 				id_ReadJapanPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_JapanPostal_ = JNIEnv.GetMethodID (class_ref, "ReadJapanPostal_Profile_V2", __id);
 			try {
@@ -220,7 +220,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadKorean3Of5 (global::Com.Talvavel.Barcode.Decoderparams.Korean3Of5? p0)
 		{
 			// This is the single-argument form for Korean3Of5 parameters, with an int result.
-			const string __id = "ReadKorean3Of5.(Lcom/talvavel/barcode/decoderparams/Korean3Of5;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Korean3Of5;)I";
 			if (id_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_ == IntPtr.Zero)
 				id_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_ = JNIEnv.GetMethodID (class_ref, "ReadKorean3Of5", __id);
 			try {
@@ -238,7 +238,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadKorean3Of5_Profile (global::Com.Talvavel.Barcode.Decoderparams.Korean3Of5? p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p1)
 		{
 			// The profile form takes the decoder parameters first and the ReaderProfile second.
-			const string __id = "ReadKorean3Of5_Profile.(Lcom/talvavel/barcode/decoderparams/Korean3Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Korean3Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
 			if (id_ReadKorean3Of5_Profile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
 				id_ReadKorean3Of5_Profile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "ReadKorean3Of5_Profile", __id);
 			try {
@@ -258,7 +258,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadKorean3Of5_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p0, global::Com.Talvavel.Barcode.Decoderparams.Korean3Of5? p1)
 		{
 			// The V2 form takes the profile first and the Korean3Of5 parameters second.
-			const string __id = "ReadKorean3Of5_Profile_V2.(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Korean3Of5;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Korean3Of5;)I";
 			if (id_ReadKorean3Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_ == IntPtr.Zero)
 				id_ReadKorean3Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_ = JNIEnv.GetMethodID (class_ref, "ReadKorean3Of5_Profile_V2", __id);
 			try {
@@ -279,7 +279,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadLaetus (global::Com.Talvavel.Barcode.Decoderparams.Laetus? p0)
 		{
 			// This is the single-argument form for Laetus parameters, with an int result.
-			const string __id = "ReadLaetus.(Lcom/talvavel/barcode/decoderparams/Laetus;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Laetus;)I";
 			if (id_ReadLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_ == IntPtr.Zero)
 				id_ReadLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_ = JNIEnv.GetMethodID (class_ref, "ReadLaetus", __id);
 			try {
@@ -297,7 +297,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadLaetus_Profile (global::Com.Talvavel.Barcode.Decoderparams.Laetus? p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p1)
 		{
 			// The profile form takes the decoder parameters first and the ReaderProfile second.
-			const string __id = "ReadLaetus_Profile.(Lcom/talvavel/barcode/decoderparams/Laetus;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/Laetus;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
 			if (id_ReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
 				id_ReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "ReadLaetus_Profile", __id);
 			try {
@@ -317,7 +317,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadLaetus_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile? p0, global::Com.Talvavel.Barcode.Decoderparams.Laetus? p1)
 		{
 			// The V2 form takes the profile first and the Laetus parameters second.
-			const string __id = "ReadLaetus_Profile_V2.(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Laetus;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Laetus;)I";
 			if (id_ReadLaetus_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Laetus_ == IntPtr.Zero)
 				id_ReadLaetus_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Laetus_ = JNIEnv.GetMethodID (class_ref, "ReadLaetus_Profile_V2", __id);
 			try {
@@ -338,7 +338,7 @@ namespace Com.Talvavel.Barcodebase {
 		public override unsafe int ReadMRZ (global::Com.Talvavel.Barcode.Decoderparams.MRZ? p0)
 		{
 			// This is the single-argument form for MRZ parameters, with an int result.
-			const string __id = "ReadMRZ.(Lcom/talvavel/barcode/decoderparams/MRZ;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/MRZ;)I";
 			if (id_ReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_ == IntPtr.Zero)
 				id_ReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_ = JNIEnv.GetMethodID (class_ref, "ReadMRZ", __id);
 			try {
@@ -358,7 +358,7 @@ namespace Com.Talvavel.Barcodebase {
 		{
 			// The profile form takes the MRZ parameters first and the ReaderProfile second. Unlike
 			// the other barcode types, MRZ has no V2 form in this class.
-			const string __id = "ReadMRZ_Profile.(Lcom/talvavel/barcode/decoderparams/MRZ;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
+			const string __id = "(Lcom/talvavel/barcode/decoderparams/MRZ;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I";
 			if (id_ReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
 				id_ReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID (class_ref, "ReadMRZ_Profile", __id);
 			try {

@@ -474,8 +474,8 @@ public partial class FindApiServiceMapper
     public static partial ELicenseType ELicenseTypeToModel(Find.Mobile.Infrastructure.ApiClient.ELicenseType esyncStatus);
     public static partial EUserLoginType EUserLoginTypeToModel(Find.Mobile.Infrastructure.ApiClient.EUserLoginType esyncStatus);
     /// <summary>
-    /// A null audit type falls back to Full, and any value other than Full, including values added
-    /// to EMobileAuditType later, is treated as Scan.
+    /// A null audit type falls back to Full, RFID stays RFID (the profile's AuditType "2"), and any
+    /// other value, including values added to EMobileAuditType later, is treated as Scan.
     /// </summary>
     public static EAuditType EAuditTypeToModel(EMobileAuditType? auditType)
     {
@@ -483,6 +483,7 @@ public partial class FindApiServiceMapper
         {
             null => EAuditType.Full,
             EMobileAuditType.Full => EAuditType.Full,
+            EMobileAuditType.RFID => EAuditType.RFID,
             _ => EAuditType.Scan
         };
     }

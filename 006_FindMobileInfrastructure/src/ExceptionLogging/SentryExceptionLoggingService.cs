@@ -8,6 +8,10 @@ namespace Find.Mobile.Infrastructure.ExceptionLogging
     {
         public void SetExceptionUser(Guid? userId, string username)
         {
+            SentrySdk.ConfigureScope(scope =>
+            {
+                scope.User = new SentryUser { Id = userId?.ToString(), Username = username };
+            });
         }
 
         /// <summary>

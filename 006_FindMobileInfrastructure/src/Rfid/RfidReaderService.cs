@@ -12,8 +12,9 @@ namespace Find.Mobile.Infrastructure.Rfid;
 /// <summary>
 /// The app's side of the RFID sled: the chosen implementation, antenna power and last reader are
 /// device settings, and the reader itself is the one ZebraRfidSledManager holds. RFID counts as
-/// enabled once an implementation is chosen. Reading and locating with no connected reader does
-/// nothing.
+/// enabled when the user's role audits by RFID (the profile setting AuditType "2"). A reader is
+/// connected with the stored antenna power unless other options are given. Reading and locating
+/// with no connected reader does nothing.
 /// </summary>
 public class RfidReaderService(ISettingsService settingsService, ILogger<RfidReaderService> logger) : IRfidReaderService
 {
@@ -26,7 +27,7 @@ public class RfidReaderService(ISettingsService settingsService, ILogger<RfidRea
 
     public async Task<bool> IsRfidEnabled()
     {
-        return await GetSelectedRfidImplementation() is not null;
+        return (await settingsService.GetSetting(ESettingKey.AuditType))?.SettingValue == "2";
     }
 
     public Task<bool> CheckBluetoothPermissions()
@@ -86,8 +87,9 @@ public class RfidReaderService(ISettingsService settingsService, ILogger<RfidRea
         return Task.FromResult(ZebraRfidSledManager.GetConnectedReader() is not null);
     }
 
-    public Task<bool> ConnectReader(FindRfidSledDevice device, RfidReaderConfOptions? options = null)
+    public async Task<bool> ConnectReader(FindRfidSledDevice device, RfidReaderConfOptions? options = null)
     {
+        options ??= new RfidReaderConfOptions { AntennaPower = await GetAntennaPowerSetting() };
         if (!_listensForConnectionLoss)
         {
             ZebraRfidSledManager.ConnectionLost += (sender, args) => ConnectionLost?.Invoke(this, args);
@@ -95,9 +97,9 @@ public class RfidReaderService(ISettingsService settingsService, ILogger<RfidRea
         }
 
         var sled = new BluetoothSledDevice { Id = device.Id, DisplayName = device.DisplayName };
-        var reader = ZebraRfidSledManager.ConnectReader(sled, options is null ? null : ToRfidOptions(options));
+        var reader = ZebraRfidSledManager.ConnectReader(sled, ToRfidOptions(options));
         _connectedReaderId = reader is null ? null : device.Id;
-        return Task.FromResult(reader is not null);
+        return reader is not null;
     }
 
     public Task DisconnectCurrentReader()

@@ -379,6 +379,8 @@ public partial class AssetDetailsEditViewModel : BaseViewModel {
             }
         }
 
+        Asset.AssetCount = _assetCount;
+
         // A new asset cannot be saved without a name, whether it came from the entry above or
         // already existed.
         if (Asset.IsNew == true && string.IsNullOrEmpty(Asset.Name)) {

@@ -38,6 +38,9 @@ namespace Find.Mobile.Ui.ViewModels
 
         private AssetImageListItem _assetImageItem;
 
+        /// A new image, not stored until SaveImage has it with its photo.
+        private InventoryAssetImage? _newImage;
+
         // -------- Observable properties --------
         [ObservableProperty]
         private InventoryAssetImage _assetImage;
@@ -84,6 +87,12 @@ namespace Find.Mobile.Ui.ViewModels
                 _assetImageItem = imageItem;
                 LoadImage();
             }
+            else if (imageObj is InventoryAssetImage newImage)
+            {
+                _newImage = newImage;
+                _assetImageItem = new AssetImageListItem { Id = newImage.Id!.Value, AssetId = newImage.InventoryAssetId, InventoryId = newImage.InventoryId };
+                LoadImage();
+            }
         }
 
         // -------- Commands --------
@@ -94,7 +103,8 @@ namespace Find.Mobile.Ui.ViewModels
         [RelayCommand]
         private async Task SaveImage()
         {
-            if (AssetImage == null)
+            // An image without its photo is not stored.
+            if (string.IsNullOrEmpty(AssetImage?.Image))
                 return;
 
             try
@@ -294,7 +304,7 @@ namespace Find.Mobile.Ui.ViewModels
                         await _dispatcher.DispatchAsync(() => { IsBusy = false; });
                         return;
                     }
-                    var loadedImage = await _inventoryAssetImageService.GetAssetImage(_assetImageItem.InventoryId, _assetImageItem.AssetId, _assetImageItem.Id, _assetImageItem.IsOnline);
+                    var loadedImage = _newImage ?? await _inventoryAssetImageService.GetAssetImage(_assetImageItem.InventoryId, _assetImageItem.AssetId, _assetImageItem.Id, _assetImageItem.IsOnline);
 
                     if (loadedImage != null)
                     {

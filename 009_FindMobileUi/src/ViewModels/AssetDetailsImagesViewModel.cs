@@ -115,14 +115,14 @@ public partial class AssetDetailsImagesViewModel : BaseViewModel
     }
 
     /// <summary>
-    /// A new image starts as an empty record on the device; the image page takes the photo and
-    /// saves it.
+    /// A new image opens on the image page, which takes the photo; it is stored only by that page's
+    /// save, once it has its photo.
     /// </summary>
     [RelayCommand]
-    private async Task AddImage()
+    private Task AddImage()
     {
         if (_asset?.Id is not Guid assetId)
-            return;
+            return Task.CompletedTask;
 
         var image = new InventoryAssetImage
         {
@@ -133,9 +133,6 @@ public partial class AssetDetailsImagesViewModel : BaseViewModel
             InventoryAssetId = assetId,
             CapturedDate = DateTimeOffset.UtcNow
         };
-        if (!await _inventoryAssetImageService.AddOrUpdateAssetImage(image))
-            return;
-
-        await OpenImage(ToItem(image, false));
+        return _navigationService.NavigateToAsync("AssetDetailsImageEditPage", new Dictionary<string, object> { { NavigationQueryParameters.Image, image } });
     }
 }

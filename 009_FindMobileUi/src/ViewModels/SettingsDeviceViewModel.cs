@@ -580,7 +580,7 @@ public partial class SettingsDeviceViewModel : BaseViewModel
             var availableOrgs = await _organizationService.GetOrganizationList();
             // The saved organization is preselected only if it is still in the available list.
             // Otherwise the "/" item below is used.
-            if (availableOrgs.Contains(savedOrg))
+            if (availableOrgs.Any(x => x.Id == savedOrg.Id))
             {
                 _dispatcher.Dispatch(() =>
                 {

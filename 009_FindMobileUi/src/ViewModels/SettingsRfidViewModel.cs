@@ -312,6 +312,8 @@ namespace Find.Mobile.Ui.ViewModels
                 if (await _rfidService.SetAntennaPowerSetting(AntennaPower))
                 {
                     _antennaPowerOld = AntennaPower;
+                    // A connected reader takes the new power at once (no reader: nothing to do).
+                    await _rfidService.ConfigureConnectedReader(new RfidReaderConfOptions { AntennaPower = AntennaPower });
                 }
             }
 

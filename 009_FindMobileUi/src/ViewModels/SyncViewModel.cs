@@ -219,8 +219,9 @@ public partial class SyncViewModel : BaseViewModel, IQueryAttributable
         if (await _syncService.WaitForServerToProcessSyncData(syncId) is Error<VoidResult, ESyncStatus> processError)
             return processError.ErrorValue;
 
-        // Images go up once the server knows the assets they belong to; an image that fails stays
-        // on the device for the next sync.
+        // Images go up once the server knows the assets they belong to; an uploaded image is
+        // deleted from the device, and one that fails is lost too: the download below clears the
+        // image table with the rest of the inventory (ClearInventoryEntities).
         if (localInventory?.Id is Guid localInventoryId)
         {
             foreach (var image in await _inventoryAssetImageService.GetAllLocalAssetImages())

@@ -54,8 +54,9 @@ public partial class LookupPopupViewModel(
     private async Task LoadItems()
     {
         var filter = Filter ?? string.Empty;
+        var lookupType = _lookupType;
         List<LookupItem> items;
-        if (_lookupType == ELookupType.AssetOwner)
+        if (lookupType == ELookupType.AssetOwner)
         {
             var owners = await assetOwnerService.GetAssetOwnersForFilter(filter);
             items = owners.Select(x => new LookupItem { Code = x.Code, Name = x.Name }).ToList();
@@ -66,6 +67,11 @@ public partial class LookupPopupViewModel(
             items = [new LookupItem { Code = "/", Name = string.Empty }];
             items.AddRange(organizations.Select(x => new LookupItem { Code = x.Code, Name = x.Name }));
         }
+
+        // A load started before the lookup type was set (the filter entry's first text change) or
+        // for an older filter is dropped, so it can't replace the newer list.
+        if (lookupType != _lookupType || filter != (Filter ?? string.Empty))
+            return;
 
         LookupItems = new ObservableCollection<LookupItem>(items);
     }
