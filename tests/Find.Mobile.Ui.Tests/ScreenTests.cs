@@ -152,17 +152,24 @@ public partial class ScreenTests
     [Fact]
     public async Task An_asset_renamed_in_its_details_is_saved_as_audited()
     {
-        using var app = new FindApp();
+        using var app = new FindApp(seed => seed["accountSettings"]!.AsArray().Add(new JsonObject { ["key"] = "AssetOwnerCodeLength", ["settingValue"] = "4" }));
         await app.Synced();
 
         app.Go("AssetDetailsPage", ("asset", await Asset(app, "A0001")), ("assetDetailsMode", EAssetDetailsMode.Edit), ("auditMode", EAuditMode.TagOnly));
         var details = app.Vm<AssetDetailsViewModel>();
         var edit = Until(() => (details.Items.FirstOrDefault() as CustomTabItem)?.View.BindingContext as AssetDetailsEditViewModel);
-        Until(() => edit.Asset != null);
-        Do(() => { edit.NewAssetName = "Laptop 2"; details.SaveAssetCommand.Execute(null); });
+        Until(() => edit.AssetCountText == "1");
+        // The new owner is picked in the owner lookup.
+        Do(() => edit.OpenLookupCommand.Execute(ELookupType.AssetOwner));
+        var lookup = Until(() => ShownPopup<LookupPopupViewModel>() is { LookupCount: 2 } shown ? shown : null);
+        Do(() => lookup.SelectActionCommand.Execute(lookup.LookupItems[1].Code));
+        Until(() => edit.NewAssetOwner == "O002");
+        Do(() => { edit.NewAssetName = "Laptop 2"; edit.AssetCountText = "2"; details.SaveAssetCommand.Execute(null); });
 
         await UntilStored(async () => (await Asset(app, "A0001")).NewName == "Laptop 2");
-        Assert.NotNull((await Asset(app, "A0001")).AuditTime);
+        var asset = await Asset(app, "A0001");
+        Assert.Equal((2, "O002"), (asset.AssetCount, asset.NewAssetOwner));
+        Assert.NotNull(asset.AuditTime);
     }
 
     [Fact]
