@@ -1,5 +1,6 @@
-// Stands in for the phone's devices: the scanner services (Zebra DataWedge, Honeywell's scanner service, and the
-// intents of the scanners FactoryBrowser2025 listens to), the camera scanner, the RFID sled and the WebView's page.
+// Stands in for the phone's devices: the scanner services (Zebra DataWedge, Honeywell's scanner service, Unitech's
+// and Chainway's scanner switch, and the intents of the scanners FactoryBrowser2025 listens to), the camera scanner,
+// the RFID sled and the WebView's page.
 using Android.Content;
 using Com.Zebra.Rfid.Api3;
 using Xamarin.Google.MLKit.Vision.CodeScanner;
@@ -12,6 +13,7 @@ static class Device
 {
     private static readonly DataWedge Zebra = new();
     private static readonly HoneywellService Honeywell = new();
+    private static readonly ScanService Service = new();
 
     public static void Setup()
     {
@@ -19,10 +21,15 @@ static class Device
         Context.ResetReceivers();
         Zebra.Reset();
         Honeywell.DataAction = null;
+        Service.Enabled = true;
         var zebraFilter = new IntentFilter(DataWedge.Action);
         zebraFilter.AddAction(DataWedge.LegacyPluginAction);
         Application.Context.RegisterReceiver(Zebra, zebraFilter);
         Application.Context.RegisterReceiver(Honeywell, new IntentFilter(HoneywellService.ClaimAction));
+        var serviceFilter = new IntentFilter(ScanService.UnitechStart);
+        foreach (var action in new[] { ScanService.UnitechClose, ScanService.ChainwayEnable, ScanService.ChainwayDisable })
+            serviceFilter.AddAction(action);
+        Application.Context.RegisterReceiver(Service, serviceFilter);
     }
 
     private static void Say(string text) => Phone.Options.Output.WriteLine($"({text})");
@@ -57,12 +64,17 @@ static class Device
         }
         else if (maker.Contains("unitech") || maker.Contains("ubx"))
         {
+            if (!Service.Enabled)
+            {
+                Say("scanner: the app has closed the scan service; nothing delivered");
+                return;
+            }
             intent = new Intent("unitech.scanservice.data");
             intent.PutExtra("extra_key", data);
         }
         else if (maker.Contains("zebra") || maker.Contains("chainway"))
         {
-            if (!Zebra.Enabled)
+            if (!(maker.Contains("zebra") ? Zebra.Enabled : Service.Enabled))
             {
                 Say("scanner: the app has disabled the scanner input; nothing delivered");
                 return;
@@ -169,6 +181,28 @@ static class Device
                 DataAction = null;
             else if (properties?.GetBoolean("DPR_DATA_INTENT") == true)
                 DataAction = properties.GetString("DPR_DATA_INTENT_ACTION");
+        }
+    }
+
+    /// <summary>Unitech's scan service (start, close) and Chainway's barcode function (function 2 on or off):
+    /// the app's switch for the scanner.</summary>
+    private sealed class ScanService : BroadcastReceiver
+    {
+        public const string UnitechStart = "unitech.scanservice.start";
+        public const string UnitechClose = "unitech.scanservice.close";
+        public const string ChainwayEnable = "com.rscja.scanner.action.ENABLE_FUNCTION_BARCODE_RFID";
+        public const string ChainwayDisable = "com.rscja.scanner.action.DISABLE_FUNCTION_BARCODE_RFID";
+
+        public bool Enabled { get; set; } = true;
+
+        public override void OnReceive(Context? context, Intent? intent)
+        {
+            if (intent!.Action == UnitechStart)
+                Enabled = true;
+            else if (intent.Action == UnitechClose && intent.Extras?.GetBoolean("close") == true)
+                Enabled = false;
+            else if (intent.GetIntExtra("function", 0) == 2)
+                Enabled = intent.Action == ChainwayEnable;
         }
     }
 }

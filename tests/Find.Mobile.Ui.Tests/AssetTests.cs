@@ -10,6 +10,7 @@ using Find.Mobile.Core.Enums;
 using Find.Mobile.Ui.Controls;
 using Find.Mobile.Ui.Popups.ViewModels;
 using Find.Mobile.Ui.ViewModels;
+using Microsoft.Maui.Controls;
 using SkiaSharp;
 using Xunit;
 using static Find.Mobile.Ui.Tests.FindApp;
@@ -47,6 +48,7 @@ public partial class ScreenTests
         Assert.Empty(await stored.GetAllLocalAssetImages());
         Do(() => edit.CaptureImageCommand.Execute(null));
         Until(() => edit.AssetImage.Image.Length > 0);
+        Assert.Equal((1600, 1200), await ShownImageSize());
         Do(() => edit.SaveImageCommand.Execute(null));
 
         Until(() => images.Images.Count == 1);
@@ -56,6 +58,7 @@ public partial class ScreenTests
 
         Do(() => images.OpenImageCommand.Execute(images.Images[0]));
         edit = Until(() => Phone.Page?.BindingContext is AssetDetailsImageEditViewModel { IsImageEditable: true } shown && shown != edit ? shown : null);
+        Assert.Equal((1600, 1200), await ShownImageSize());
         Do(() => edit.DeleteImageCommand.Execute(null));
         var confirm = app.Popup<AlertPopupViewModel>();
         Do(() => confirm.AcceptCommand.Execute(null));
@@ -87,11 +90,30 @@ public partial class ScreenTests
         Do(() => { edit.NewAssetName = "Chair"; details.SaveAssetCommand.Execute(null); });
 
         await UntilStored(async () => await app.Get<IInventoryAssetService>().GetInventoryAssetForCode("A0099", "WH") is { Name: "Chair" });
+
+        // Opened again, as the inventory opens it: a save finds no other asset with its code.
+        Until(() => Phone.Page?.BindingContext is AssetDetailsViewModel ? null : Phone.Page);
+        var saved = await app.Get<IInventoryAssetService>().GetInventoryAssetForCode("A0099", "WH");
+        app.Go("AssetDetailsPage", ("asset", saved!), ("organization", (await app.Get<IOrganizationService>().GetOrganization(saved!.Organization!.Value))!), ("assetDetailsMode", EAssetDetailsMode.Edit), ("auditMode", EAuditMode.TagOnly));
+        details = Until(() => Phone.Page?.BindingContext is AssetDetailsViewModel shown && shown != details ? shown : null);
+        edit = Until(() => (details.Items.FirstOrDefault() as CustomTabItem)?.View.BindingContext as AssetDetailsEditViewModel);
+        Until(() => edit.NewOrganization == "WH");
+        Do(() => { edit.NewAssetName = "Table"; details.SaveAssetCommand.Execute(null); });
+        await UntilStored(async () => await app.Get<IInventoryAssetService>().GetInventoryAssetForCode("A0099", "WH") is { NewName: "Table" });
     }
 
     private static (int, int) Size(string base64)
     {
         using var bitmap = SKBitmap.Decode(Convert.FromBase64String(base64));
+        return (bitmap.Width, bitmap.Height);
+    }
+
+    // The image page's picture, read from its source as the phone reads it.
+    private static async Task<(int, int)> ShownImageSize()
+    {
+        var source = Phone.Run(() => ((Grid)((ContentPage)Phone.Page!).Content).Children.OfType<Image>().Single().Source);
+        using var stream = await Assert.IsAssignableFrom<StreamImageSource>(source).Stream(CancellationToken.None);
+        using var bitmap = SKBitmap.Decode(stream);
         return (bitmap.Width, bitmap.Height);
     }
 }

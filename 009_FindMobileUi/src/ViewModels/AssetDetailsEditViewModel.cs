@@ -260,8 +260,7 @@ public partial class AssetDetailsEditViewModel : BaseViewModel {
 
             // Uniqueness is checked within the organization currently entered, not across all
             // organizations.
-            var existingAsset = await _inventoryAssetService.GetInventoryAssetForCode(Asset.Code, NewOrganization);
-            if (existingAsset != null) {
+            if (!await _inventoryAssetService.IsNewAssetCodeUnique(Asset.Code, Asset.Id, NewOrganization)) {
                 await _popUpService.DisplayAlert(
                     AppResources.titleNotification,
                     AppResources.msgNewAssetCodeNotUnique,
