@@ -62,6 +62,9 @@ namespace Com.Talvavel.Barcodebase {
 		[Register (".ctor", "()V", "")]
 		public unsafe BarcodeReaderServiceInterfaceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
 			if (((object) this).GetType () != typeof (BarcodeReaderServiceInterfaceStub)) {
 				// A subclass is being built here, so its own Java peer type is created with a
 				// no-argument Java constructor rather than the stub's Java class.
@@ -113,7 +116,9 @@ namespace Com.Talvavel.Barcodebase {
 				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
 			// GetObject takes over the local reference that asBinder returns. A null Java result
 			// comes back as null.
-			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+			if (((object) this).GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_asBinder), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_asInterface_Landroid_os_IBinder_;
@@ -164,7 +169,11 @@ namespace Com.Talvavel.Barcodebase {
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			try {
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, new JValue (p0), new JValue (native_p1), new JValue (native_p2), new JValue ((int) p3));
+				bool __ret;
+				if (((object) this).GetType () == ThresholdType)
+					__ret = JNIEnv.CallBooleanMethod (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, new JValue (p0), new JValue (native_p1), new JValue (native_p2), new JValue ((int) p3));
+				else
+					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, new JValue (p0), new JValue (native_p1), new JValue (native_p2), new JValue ((int) p3));
 				return __ret;
 			} finally {
 				// KeepAlive holds the managed parcel wrappers until the Java call has returned.
