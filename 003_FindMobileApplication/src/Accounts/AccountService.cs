@@ -70,6 +70,6 @@ public class AccountService : IAccountService
             "0" => EPermission.Disabled,
             "1" => EPermission.ReadOnly,
             "2" => EPermission.Write,
-            _ => EPermission.Admin
+            _ => EPermission.None
         };
 }
