@@ -667,7 +667,7 @@ namespace Find.Mobile.Application.Sync
             try
             {
                 _logger.LogDebug("Save sync history");
-                _database.SaveOrUpdate(syncHistory);
+                Task.Run(() => _database.SaveOrUpdate(syncHistory)).GetAwaiter().GetResult();
                 return true;
             }
             catch (Exception e)
