@@ -24,7 +24,8 @@ public class SkiaSharpImageProcessingService(
       memoryStream.Seek(0, SeekOrigin.Begin);
 
       // create the original bitmap
-      var inBitmap = SKBitmap.FromImage(SKImage.FromEncodedData(memoryStream));
+      using var inImage = SKImage.FromEncodedData(memoryStream);
+      using var inBitmap = SKBitmap.FromImage(inImage);
 
       // get new dimensions
       var (widthNew, heightNew) = GetDimensions(
@@ -34,7 +35,7 @@ public class SkiaSharpImageProcessingService(
         height
       );
 
-      var outBitmap = new SKBitmap(widthNew, heightNew, false);
+      using var outBitmap = new SKBitmap(widthNew, heightNew, false);
 
       var samplingOptions = new SKSamplingOptions(
         SKFilterMode.Linear,
@@ -43,12 +44,14 @@ public class SkiaSharpImageProcessingService(
 
       inBitmap.ScalePixels(outBitmap, samplingOptions);
 
-      var image = SKImage.FromBitmap(outBitmap);
+      using var image = SKImage.FromBitmap(outBitmap);
 
-      return image.Encode(
+      using var data = image.Encode(
         SKEncodedImageFormat.Jpeg,
         quality: 80
-      ).ToArray();
+      );
+
+      return data.ToArray();
     }
     catch (Exception ex)
     {
