@@ -221,7 +221,7 @@ public partial class AssetDetailsEditViewModel : BaseViewModel {
             return true;
         }
 
-        if ((Asset?.NewAssetOwner ?? "") != (_ownerOld ?? "")) {
+        if ((NewAssetOwner ?? "") != (_ownerOld ?? "")) {
             return true;
         }
 
@@ -269,7 +269,7 @@ public partial class AssetDetailsEditViewModel : BaseViewModel {
             }
         }
 
-        if (!string.IsNullOrEmpty(NewAssetOwner)) {
+        if (NewAssetOwner != null) {
             var assetOwnerMinCodeLength = await _inventoryAssetService.GetAssetOwnerCodeLength();
 
             if (NewAssetOwner.Length == 0) {
