@@ -129,9 +129,14 @@ namespace Find.Mobile.Ui.ViewModels
                         AppResources.btnOk);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // Any exception from the save leaves the page without a message or a log entry.
+                // Any exception from the save is logged and reported before the page is left.
+                _logger.LogError(ex, "Error saving image {AssetImageId}", AssetImage?.Id);
+                await _popUpService.DisplayAlert(
+                    AppResources.titleImageUpdate,
+                    AppResources.msgImageUpdateFailed,
+                    AppResources.btnOk);
                 await _navigationService.PopAsync();
             }
         }
@@ -183,9 +188,14 @@ namespace Find.Mobile.Ui.ViewModels
                        AppResources.btnOk);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // As with saving, a failure closes the page without reporting it.
+                // As with saving, a failure is logged and reported before the page closes.
+                _logger.LogError(ex, "Error deleting image {AssetImageId}", AssetImage?.Id);
+                await _popUpService.DisplayAlert(
+                   AppResources.titleImageDelete,
+                   AppResources.msgImageDeleteFailed,
+                   AppResources.btnOk);
                 await _navigationService.PopAsync();
             }
         }
