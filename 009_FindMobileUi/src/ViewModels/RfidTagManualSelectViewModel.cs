@@ -34,6 +34,8 @@ public partial class RfidTagManualSelectViewModel : BaseRfidViewModel, IQueryAtt
 
     private List<AssetItem> _tagCache;
 
+    private readonly SemaphoreSlim _tagCacheLock = new(1, 1);
+
     [ObservableProperty]
     private List<AssetItem> _itemList;
 
@@ -161,6 +163,7 @@ public partial class RfidTagManualSelectViewModel : BaseRfidViewModel, IQueryAtt
     {
         _ = Task.Run(async () =>
         {
+            await _tagCacheLock.WaitAsync();
             try
             {
                 // With no select type from navigation, no tag is added. The cache is still pruned
@@ -182,11 +185,16 @@ public partial class RfidTagManualSelectViewModel : BaseRfidViewModel, IQueryAtt
                 // ItemList would not raise a change notification, and the new list is what makes
                 // the binding refresh.
                 _tagCache = [.. _tagCache.OrderByDescending(x => x.SignalStrength)];
-                await _dispatcher.DispatchAsync(() => ItemList = _tagCache);
+                var items = _tagCache.ToList();
+                await _dispatcher.DispatchAsync(() => ItemList = items);
             }
             catch (Exception ex)
             {
                 _logger.LogError(ex, "Failed to process RFID tag scan: {TagData}", args.Data);
+            }
+            finally
+            {
+                _tagCacheLock.Release();
             }
         });
     }
