@@ -166,6 +166,10 @@ public partial class SettingsDeviceViewModel : BaseViewModel
                 var numOrganizations = await numOrganizationsTask;
                 var sendCrashesEnabled = await sendCrashesEnabledTask;
                 var sendUsageEnabled = await sendUsageEnabledTask;
+                // Stored with the invariant culture in OnSaveSettings, so it is parsed the
+                // same way here whatever the device locale. A malformed value throws, which
+                // lands in the catch below and leaves the form unfilled.
+                var beepVolumeValue = beepVolume?.SettingValue is not null ? double.Parse(beepVolume.SettingValue, System.Globalization.CultureInfo.InvariantCulture) : 0;
 
                 await PreselectDefaultOrganization();
 
@@ -192,10 +196,7 @@ public partial class SettingsDeviceViewModel : BaseViewModel
 
                     AllowSelfSignedCertificate = allowSelfSignedCertificate?.SettingValue == "1";
                     ServerUrl = serverUrl?.SettingValue ?? "";
-                    // Stored with the invariant culture in OnSaveSettings, so it is parsed the
-                    // same way here whatever the device locale. A malformed value throws, which
-                    // lands in the catch below and leaves the form unfilled.
-                    BeepVolume = beepVolume?.SettingValue is not null ? double.Parse(beepVolume.SettingValue, System.Globalization.CultureInfo.InvariantCulture) : 0;
+                    BeepVolume = beepVolumeValue;
                     _beepVolumeOld = BeepVolume;
                     SuccessVibrateEnabled = successVibrateEnabled is not null && successVibrateEnabled.SettingValue == "1";
                     _successVibrateEnabledOld = SuccessVibrateEnabled;
