@@ -142,15 +142,18 @@ namespace Find.Mobile.Ui.ViewModels
                     // cleared.
                     if (SelectedRfidImplementation is not null)
                     {
-                        // The collection is cleared and filled from the background task, not
-                        // through the dispatcher.
-                        AvailableRfidReaderList.Clear();
+                        // The readers are fetched in the background, and the collection is cleared
+                        // and filled in one dispatch.
                         var readers = await _rfidService.GetAvailableReaderList();
 
-                        foreach (var reader in readers)
+                        await _dispatcher.DispatchAsync(() =>
                         {
-                            AvailableRfidReaderList.Add(reader);
-                        }
+                            AvailableRfidReaderList.Clear();
+                            foreach (var reader in readers)
+                            {
+                                AvailableRfidReaderList.Add(reader);
+                            }
+                        });
                     }
 
                     await _dispatcher.DispatchAsync(() => IsListRefreshing = false);
