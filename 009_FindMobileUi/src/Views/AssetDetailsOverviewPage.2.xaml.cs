@@ -26,9 +26,8 @@ namespace Find.Mobile.Ui.Views
             layout.Children.Add(CreateDetailField("AssetDetails.ShowOptionalField5", "AssetDetails.OptionalLabel5", "AssetDetails.OptionalField5"));
             layout.Children.Add(CreateDetailField("AssetDetails.ShowAssetCount", null, "AssetDetails.AssetCount"));
             layout.Children.Add(CreateDetailField("AssetDetails.ShowStatusCode", null, "AssetDetails.StatusCode"));
-            // Bound only for visibility; with a null value path this entry never shows the status
-            // description.
-            layout.Children.Add(CreateDetailField("AssetDetails.ShowStatusDescription", null, null));
+            // Shows the status description when its display flag is enabled.
+            layout.Children.Add(CreateDetailField("AssetDetails.ShowStatusDescription", null, "AssetDetails.StatusDescription"));
 
             return layout;
         }
