@@ -134,9 +134,9 @@ public partial class SettingsDevicePage : ContentView
 
     private void ToggleUpdateParallelization(bool enableDataSync)
     {
-        if (_viewModel is SettingsGeneralViewModel)
+        if (_viewModel?.CurrentStateViewModel is SettingsGeneralViewModel)
         {
-            var viewModel = _viewModel as SettingsGeneralViewModel;
+            var viewModel = _viewModel.CurrentStateViewModel as SettingsGeneralViewModel;
             // The bool is the requested on/off state. It is forwarded only when the view model has
             // this type; otherwise the request is dropped.
             viewModel!.UseParallelizationCommand.Execute(enableDataSync);
@@ -174,18 +174,18 @@ public partial class SettingsDevicePage : ContentView
 
     private void ToggleExportScanitemsEnabled(bool enableDataSync)
     {
-        if (_viewModel is SettingsGeneralViewModel)
+        if (_viewModel?.CurrentStateViewModel is SettingsGeneralViewModel)
         {
-            var viewModel = _viewModel as SettingsGeneralViewModel;
+            var viewModel = _viewModel.CurrentStateViewModel as SettingsGeneralViewModel;
             viewModel!.ToggleExportScanItemsCommand.Execute(enableDataSync);
         }
     }
 
     private void SbConnectionStatus_Completed(object? sender, EventArgs e)
     {
-        if (_viewModel is DataLoadingViewModel)
+        if (_viewModel?.CurrentStateViewModel is DataLoadingViewModel)
         {
-            var viewModel = _viewModel as DataLoadingViewModel;
+            var viewModel = _viewModel.CurrentStateViewModel as DataLoadingViewModel;
             // The status query starts when the connection-status storyboard completes, and it runs
             // off the UI thread.
             Task.Run(() => viewModel!.GetConnectionStatusAsync());
