@@ -84,14 +84,15 @@ namespace Com.Weltano.Pdfviewer.Listener {
 	}
 
 	/// <summary>
-	/// Carries the tap to subscribers. Handled is read-only, so its value is fixed by the
-	/// constructor.
+	/// Carries the tap to subscribers. Handled starts with the value given to the
+	/// constructor, and a subscriber may change it.
 	/// </summary>
 	public class TapEventArgs : global::System.EventArgs
 	{
 
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 
 
@@ -133,8 +134,8 @@ namespace Com.Weltano.Pdfviewer.Listener {
 			if (__h == null)
 				return default;
 
-			// Handled starts as true, and the event args have no setter. As a result, any tap that
-			// reaches a handler is reported to Java as true.
+			// Handled starts as true, and a handler may set it to false. The final value is
+			// reported to Java.
 			var __e = new global::Com.Weltano.Pdfviewer.Listener.TapEventArgs (true, e);
 			__h (sender, __e);
 			return __e.Handled;
