@@ -140,7 +140,7 @@ internal class HoneywellBarcodeController : BroadcastReceiver
 
             var symbology = _codeToSymbology.TryGetValue(symbologyCode, out var mappedSymbology)
                 ? mappedSymbology
-                : BarcodeSymbology.Undefined;
+                : BarcodeSymbology.Unknown;
             
             _logger.LogDebug("Received barcode scan: SymbologyCode={SymbologyCode}, Charset={Charset}, AIM={Aim}, Timestamp={Timestamp}, Data={Data}, MappedSymbology={Symbology}",
                 symbologyCode, charset, aim, timestamp, data, symbology);
