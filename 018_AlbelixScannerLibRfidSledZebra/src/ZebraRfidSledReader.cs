@@ -28,6 +28,9 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 	private volatile RfidReaderState _state;
 	private string? _rfidLocateTag;
 
+	private readonly object _triggerQueueLock = new();
+	private Task _triggerQueue = Task.CompletedTask;
+
 	private bool IsTransmitReSerial => _nativeReader.Transport == ENUM_TRANSPORT.ReSerial.ToString();
 
 	internal event EventHandler? ConnectionLost;
@@ -307,10 +310,10 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 				_logger.LogDebug("Rdr.Status - Trigger pressed");
 
 				if (state == RfidReaderState.Reader)
-					Task.Run(StartInventory);
+					EnqueueTriggerAction(StartInventory);
 
 				if (state == RfidReaderState.Locator)
-					Task.Run(StartLocating);
+					EnqueueTriggerAction(StartLocating);
 			}
 
 			if (rfidStatusEvents.StatusEventData.HandheldTriggerEventData.HandheldEvent == HANDHELD_TRIGGER_EVENT_TYPE.HandheldTriggerReleased)
@@ -318,10 +321,10 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 				_logger.LogDebug("Rdr.Status - Trigger released");
 
 				if (state == RfidReaderState.Reader)
-					Task.Run(StopInventory);
+					EnqueueTriggerAction(StopInventory);
 
 				if (state == RfidReaderState.Locator)
-					Task.Run(StopLocating);
+					EnqueueTriggerAction(StopLocating);
 			}
 		}
 	}
@@ -737,6 +740,13 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 
 		_logger.LogDebug("Unregistering RFID event handler");
 		_registeredRfidScannedHandler = null;
+	}
+
+	private void EnqueueTriggerAction(Action action)
+	{
+		// Trigger actions run one after another in the order the trigger events arrived.
+		lock (_triggerQueueLock)
+			_triggerQueue = _triggerQueue.ContinueWith(_ => action(), TaskScheduler.Default);
 	}
 
 	private void ThrowIfDisposed()
