@@ -121,6 +121,15 @@ public class ApplicationTests : IDisposable
     }
 
     [Fact]
+    public async Task A_permission_stored_as_no_known_digit_grants_nothing()
+    {
+        await _app.SignIn();
+        await _app.Get<ISettingsService>().SaveSetting(ESettingKey.AllowAddAsset, "");
+
+        Assert.Equal(EPermission.None, await _app.Get<IAccountService>().GetAccountPermission(ESettingKey.AllowAddAsset));
+    }
+
+    [Fact]
     public async Task A_scanned_code_gets_the_type_its_length_is_set_for()
     {
         await _app.SignIn();

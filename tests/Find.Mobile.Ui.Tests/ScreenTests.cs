@@ -13,6 +13,7 @@ using Find.Mobile.Ui.Models.Search;
 using Find.Mobile.Ui.Popups.ViewModels;
 using Find.Mobile.Ui.ViewModels;
 using Find.Mobile.Ui.Views;
+using Syncfusion.Maui.Toolkit.TextInputLayout;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -159,17 +160,31 @@ public partial class ScreenTests
         var details = app.Vm<AssetDetailsViewModel>();
         var edit = Until(() => (details.Items.FirstOrDefault() as CustomTabItem)?.View.BindingContext as AssetDetailsEditViewModel);
         Until(() => edit.AssetCountText == "1");
-        // The new owner is picked in the owner lookup.
+        // The new owner is picked in the owner lookup, and counts as an unsaved change.
         Do(() => edit.OpenLookupCommand.Execute(ELookupType.AssetOwner));
         var lookup = Until(() => ShownPopup<LookupPopupViewModel>() is { LookupCount: 2 } shown ? shown : null);
         Do(() => lookup.SelectActionCommand.Execute(lookup.LookupItems[1].Code));
         Until(() => edit.NewAssetOwner == "O002");
+        Assert.True(edit.HasUnsavedChanges());
         Do(() => { edit.NewAssetName = "Laptop 2"; edit.AssetCountText = "2"; details.SaveAssetCommand.Execute(null); });
 
         await UntilStored(async () => (await Asset(app, "A0001")).NewName == "Laptop 2");
         var asset = await Asset(app, "A0001");
         Assert.Equal((2, "O002"), (asset.AssetCount, asset.NewAssetOwner));
         Assert.NotNull(asset.AuditTime);
+
+        // Opened again, a cleared owner is saved as none.
+        Until(() => Phone.Page?.BindingContext is AssetDetailsViewModel ? null : Phone.Page);
+        app.Go("AssetDetailsPage", ("asset", asset), ("assetDetailsMode", EAssetDetailsMode.Edit), ("auditMode", EAuditMode.TagOnly));
+        details = Until(() => Phone.Page?.BindingContext is AssetDetailsViewModel shown && shown != details ? shown : null);
+        edit = Until(() => (details.Items.FirstOrDefault() as CustomTabItem)?.View.BindingContext as AssetDetailsEditViewModel);
+        Until(() => edit.NewAssetOwner == "O002");
+        // Its overview tab shows the status description.
+        Do(() => details.SelectionChangedCommand.Execute(1));
+        var overview = (ContentView)((CustomTabItem)details.Items[1]).View;
+        Until(() => Phone.Run(() => overview.GetVisualTreeDescendants().OfType<SfTextInputLayout>().Select(x => x.Content).OfType<Entry>().Any(x => x.Text == "In use")));
+        Do(() => { details.SelectionChangedCommand.Execute(0); edit.NewAssetOwner = ""; details.SaveAssetCommand.Execute(null); });
+        await UntilStored(async () => (await Asset(app, "A0001")).NewAssetOwner == null);
     }
 
     [Fact]
