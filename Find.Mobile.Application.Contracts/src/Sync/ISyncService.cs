@@ -119,7 +119,7 @@ namespace Find.Mobile.Application.Contracts.Sync
         Task<ServiceResult<bool, ESyncStatus>> SyncImageToServer(
             Guid inventoryId,
             InventoryAssetImage image,
-            CancellationToken cts);
+            CancellationToken cancellationToken);
 
         bool SaveSyncHistory(SyncHistory syncHistory);
 

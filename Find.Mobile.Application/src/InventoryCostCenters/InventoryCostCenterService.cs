@@ -48,11 +48,11 @@ public class InventoryCostCenterService : IInventoryCostCenterService
     {
         try
         {
-            var locationLengthSettings = await _settingsService.GetSetting(ESettingKey.CostCenterLength);
+            var costCenterLengthSetting = await _settingsService.GetSetting(ESettingKey.CostCenterLength);
 
-            if (locationLengthSettings is not null && locationLengthSettings.SettingValue != null)
+            if (costCenterLengthSetting is not null && costCenterLengthSetting.SettingValue != null)
             {
-                return int.Parse(locationLengthSettings.SettingValue);
+                return int.Parse(costCenterLengthSetting.SettingValue);
             }
         }
         catch (Exception ex)
@@ -72,9 +72,9 @@ public class InventoryCostCenterService : IInventoryCostCenterService
         if (string.IsNullOrEmpty(code))
             return null;
 
-        var location = await _database.GetInventoryCostCenterForNewCode(code).ConfigureAwait(false);
-        location ??= await _database.GetInventoryCostCenterForCode(code).ConfigureAwait(false);
-        return location;
+        var costCenter = await _database.GetInventoryCostCenterForNewCode(code).ConfigureAwait(false);
+        costCenter ??= await _database.GetInventoryCostCenterForCode(code).ConfigureAwait(false);
+        return costCenter;
     }
     
     public async Task<IEnumerable<InventoryCostCenter>> GetChangedCostCentersSinceLastSync(DateTimeOffset? lastSyncDate)

@@ -48,10 +48,10 @@ public class RuleCostCenterMove : RuleBase
 
     public override async Task<RuleResult> PerformCheck(RuleParams parameters)
     {
-        var profileSetting = await _accountService
+        var accountSetting = await _accountService
             .GetAccountPermission(ESettingKey.AssetCostCenterMove);
         
-        switch (profileSetting)
+        switch (accountSetting)
         {
             case EPermission.AllowForEveryone:
                 return new RuleResult(ERuleResultType.DoNotApply);

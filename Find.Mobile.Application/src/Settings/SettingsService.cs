@@ -319,7 +319,7 @@ public class SettingsService : ISettingsService
             setting = new Setting()
             {
                 Key = ESettingKey.RfidPower.Key,
-                SettingValue = 50.ToString()
+                SettingValue = Constants.DefaultAntennaPower.ToString()
             };
             await SaveSetting(setting);
         }

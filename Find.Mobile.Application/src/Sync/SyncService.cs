@@ -256,8 +256,8 @@ namespace Find.Mobile.Application.Sync
 
             switch (response)
             {
-                case Success<Synchronization, EApiStatus> startSyncSuccess:
-                    return new Success<Synchronization, ESyncStatus>(startSyncSuccess.Data);
+                case Success<Synchronization, EApiStatus> transferredSuccess:
+                    return new Success<Synchronization, ESyncStatus>(transferredSuccess.Data);
                 case Error<Synchronization, EApiStatus> syncError:
                     return MapError<Synchronization>(syncError);
                 default:
@@ -621,7 +621,7 @@ namespace Find.Mobile.Application.Sync
         }
 
         public async Task<ServiceResult<bool, ESyncStatus>> SyncImageToServer(
-            Guid inventoryId, InventoryAssetImage image, CancellationToken cts)
+            Guid inventoryId, InventoryAssetImage image, CancellationToken cancellationToken)
         {
             _logger.LogDebug($"Send image {image.Id} to server for inventory {inventoryId}");
 
@@ -651,7 +651,7 @@ namespace Find.Mobile.Application.Sync
 
             // Cancellation is checked only after the upload decision. A cancelled token still lets
             // an image that is already being uploaded finish.
-            cts.ThrowIfCancellationRequested();
+            cancellationToken.ThrowIfCancellationRequested();
             
             // False means nothing was uploaded. It is not an error, so callers can carry on with
             // the next image.
