@@ -26,7 +26,7 @@ namespace Find.Mobile.Application.Contracts.Barcodes
         /// <summary>
         /// Registers barcode scanned event handler.
         /// </summary>
-        void RegisterBarcodeScannedEventHandler(Action<BarcodeScannedEventArgs> rfidScannedHandler);
+        void RegisterBarcodeScannedEventHandler(Action<BarcodeScannedEventArgs> barcodeScannedHandler);
         
         /// <summary>
         /// Unregisters barcode scanned event handler.

@@ -16,5 +16,5 @@ public interface IInventoryAssetOwnerService
     /// is returned.
     /// </summary>
     Task<ServiceResult<VoidResult, ESaveStatus>> SaveOrUpdateAssetOwner(AssetOwner assetOwner);
-    Task<ServiceResult<VoidResult, ESaveStatus>> BatchAddAssetOwners(List<AssetOwner> assets);
+    Task<ServiceResult<VoidResult, ESaveStatus>> BatchAddAssetOwners(List<AssetOwner> assetOwners);
 }
