@@ -78,7 +78,7 @@ public static class ServiceCollectionExtensions
         services.AddAzureClients(factoryBuilder =>
         {
             factoryBuilder.AddBlobServiceClient(Environment.GetEnvironmentVariable("FIND_STORAGE_CONNECTION_STRING") ??
-                "DefaultEndpointsProtocol=https;AccountName=<storage-account-name>;AccountKey=<storage-account-key>;EndpointSuffix=core.windows.net");
+                Core.Constants.Constants.AzureConnectionString);
         });
     }
 }

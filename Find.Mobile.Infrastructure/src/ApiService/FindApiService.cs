@@ -351,7 +351,7 @@ public class FindApiService : FindApiServiceBase, IFindApiService
 
             await _navigationService.NavigateToAsync("///LoginPage", new Dictionary<string, object>
             {
-                { "accountBlocked", true }
+                { NavigationQueryParameters.AccountBlocked, true }
             });
 
             return new Error<VoidResult, EApiStatus>(EApiStatus.Unauthorized);

@@ -272,7 +272,6 @@ public partial class FindApiServiceMapper
     /// </summary>
     public static SyncAsset ToSyncAssetDto(InventoryAsset asset)
     {
-        InventoryAsset inventoryAsset = asset;
         return new SyncAsset
         {
             Id = asset.Id ?? Guid.NewGuid(),
@@ -283,29 +282,29 @@ public partial class FindApiServiceMapper
             IsNew = asset.IsNew ?? true,
             Description = asset.Description,
             NewCode = asset.NewCode,
-            ExpectedLocationCode = inventoryAsset.ExpectedLocation,
-            ExpectedCostCenterCode = inventoryAsset.ExpectedCostCenter,
-            ActualLocationCode = inventoryAsset.ActualLocation,
-            ActualCostCenterCode = inventoryAsset.ActualCostCenter,
-            AssetOwnerCode = inventoryAsset.AssetOwner,
-            NewAssetOwnerCode = inventoryAsset.NewAssetOwner,
-            SerialNumber = inventoryAsset.SerialNumber,
-            StatusCode = inventoryAsset.StatusCode,
-            StatusDescription = inventoryAsset.StatusDescription,
-            AuditType = inventoryAsset.AuditType.HasValue ? (ApiClient.EAuditType?)inventoryAsset.AuditType : throw new ArgumentException("Audit type not set"),
-            AuditComment = inventoryAsset.AuditComment,
-            WriteOff = inventoryAsset.WriteOff,
-            AssetCount = inventoryAsset.AssetCount,
-            OptionalText1 = inventoryAsset.OptionalText1,
-            OptionalText2 = inventoryAsset.OptionalText2,
-            OptionalText3 = inventoryAsset.OptionalText3,
-            OptionalText4 = inventoryAsset.OptionalText4,
-            OptionalText5 = inventoryAsset.OptionalText5,
-            RfidTag = inventoryAsset.RfidTag,
-            NewRfidTag = inventoryAsset.NewRfidTag,
-            OrganizationId = inventoryAsset.Organization,
-            AuditUserId = inventoryAsset.AuditUser,
-            AuditTime = inventoryAsset.AuditTime.HasValue ? inventoryAsset.AuditTime.Value : null
+            ExpectedLocationCode = asset.ExpectedLocation,
+            ExpectedCostCenterCode = asset.ExpectedCostCenter,
+            ActualLocationCode = asset.ActualLocation,
+            ActualCostCenterCode = asset.ActualCostCenter,
+            AssetOwnerCode = asset.AssetOwner,
+            NewAssetOwnerCode = asset.NewAssetOwner,
+            SerialNumber = asset.SerialNumber,
+            StatusCode = asset.StatusCode,
+            StatusDescription = asset.StatusDescription,
+            AuditType = asset.AuditType.HasValue ? (ApiClient.EAuditType?)asset.AuditType : throw new ArgumentException("Audit type not set"),
+            AuditComment = asset.AuditComment,
+            WriteOff = asset.WriteOff,
+            AssetCount = asset.AssetCount,
+            OptionalText1 = asset.OptionalText1,
+            OptionalText2 = asset.OptionalText2,
+            OptionalText3 = asset.OptionalText3,
+            OptionalText4 = asset.OptionalText4,
+            OptionalText5 = asset.OptionalText5,
+            RfidTag = asset.RfidTag,
+            NewRfidTag = asset.NewRfidTag,
+            OrganizationId = asset.Organization,
+            AuditUserId = asset.AuditUser,
+            AuditTime = asset.AuditTime.HasValue ? asset.AuditTime.Value : null
         };
     }
     
@@ -468,11 +467,11 @@ public partial class FindApiServiceMapper
     /// Mapperly generates the enum conversions. By default it maps values by their numeric value,
     /// so both enums must keep the same numbering for these to stay correct.
     /// </summary>
-    public static partial ESyncStatusResult ESyncStatusDtoToModel(ESyncStatus esyncStatus);
-    public static partial EAssetImageType EImageTypeModelToDto(EImageType esyncStatus);
-    public static partial EAccountLicenseStatus EAccountLicenseStatusToModel(Find.Mobile.Infrastructure.ApiClient.EAccountLicenseStatus esyncStatus);
-    public static partial ELicenseType ELicenseTypeToModel(Find.Mobile.Infrastructure.ApiClient.ELicenseType esyncStatus);
-    public static partial EUserLoginType EUserLoginTypeToModel(Find.Mobile.Infrastructure.ApiClient.EUserLoginType esyncStatus);
+    public static partial ESyncStatusResult ESyncStatusDtoToModel(ESyncStatus syncStatus);
+    public static partial EAssetImageType EImageTypeModelToDto(EImageType imageType);
+    public static partial EAccountLicenseStatus EAccountLicenseStatusToModel(Find.Mobile.Infrastructure.ApiClient.EAccountLicenseStatus licenseStatus);
+    public static partial ELicenseType ELicenseTypeToModel(Find.Mobile.Infrastructure.ApiClient.ELicenseType licenseType);
+    public static partial EUserLoginType EUserLoginTypeToModel(Find.Mobile.Infrastructure.ApiClient.EUserLoginType loginType);
     /// <summary>
     /// A null audit type falls back to Full, RFID stays RFID (the profile's AuditType "2"), and any
     /// other value, including values added to EMobileAuditType later, is treated as Scan.

@@ -43,7 +43,7 @@ public class BarcodeScannerService(ILogger<BarcodeScannerService> logger) : IBar
         }
     }
 
-    public void RegisterBarcodeScannedEventHandler(Action<BarcodeScannedEventArgs> rfidScannedHandler)
+    public void RegisterBarcodeScannedEventHandler(Action<BarcodeScannedEventArgs> barcodeScannedHandler)
     {
         try
         {
@@ -56,7 +56,7 @@ public class BarcodeScannerService(ILogger<BarcodeScannerService> logger) : IBar
                     Data = args.Data,
                     Symbology = args.Symbology.ToString()
                 };
-                rfidScannedHandler(eventArgs);
+                barcodeScannedHandler(eventArgs);
             });
         }
         catch (Exception ex)

@@ -32,11 +32,11 @@ namespace Find.Mobile.Infrastructure.CodeExceptions
             {
                 var setting = await _settingsService.GetSetting(ESettingKey.BarcodeException);
 
-                var exception = setting?.SettingValue;
+                var exceptionScript = setting?.SettingValue;
 
-                if (exception != null && exception.Trim().Length > 0)
+                if (exceptionScript != null && exceptionScript.Trim().Length > 0)
                 {
-                    var autoExceptionFunctionScript = exception.Trim();
+                    var autoExceptionFunctionScript = exceptionScript.Trim();
                     var script = new Script(CoreModules.Preset_SoftSandbox);
 
                     var param = new object?[]

@@ -17,9 +17,9 @@ public class StorageService(ILogger<StorageService> logger, BlobServiceClient bl
     public async Task<bool> CreateAndUploadBackupZip(string zipFileName)
     {
         var baseAppDirectory = $"{FileSystem.AppDataDirectory}/";
-        var dbPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}finddb.sqlite";
-        var dbShmPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}finddb.sqlite-shm";
-        var dbWalPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}finddb.sqlite-wal";
+        var dbPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}{Core.Constants.Constants.DBName}";
+        var dbShmPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}{Core.Constants.Constants.DBNameShm}";
+        var dbWalPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}{Core.Constants.Constants.DBNameWal}";
         var logPath = $"{baseAppDirectory}{Core.Constants.Constants.LogPath}";
 
         var zipPath = $"{baseAppDirectory}{Core.Constants.Constants.DefaultPath}{zipFileName}";
@@ -80,7 +80,7 @@ public class StorageService(ILogger<StorageService> logger, BlobServiceClient bl
     {
         try
         {
-            var containerClient = _blobServiceClient.GetBlobContainerClient("find-mobile-tech-dump");
+            var containerClient = _blobServiceClient.GetBlobContainerClient(Core.Constants.Constants.AzureContainer);
             // Creates the container on first use, so a new storage account needs no setup.
             await containerClient.CreateIfNotExistsAsync(cancellationToken: ct);
 

@@ -50,11 +50,11 @@ public class FindApiClientFactory : IFindApiClientFactory
         {
             if (_cachedClient != null) return _cachedClient;
 
-            var syncMethodSetting = await _database.GetDeviceSetting(ESettingKey.ServerUrl.Key);
+            var serverUrlSetting = await _database.GetDeviceSetting(ESettingKey.ServerUrl.Key);
             var syncMethod = (await _database.GetDeviceSetting(ESettingKey.SyncMethod.Key))?.SettingValue;
 
             var httpClient = _httpClientFactory.CreateClient();
-            var baseAddress = syncMethod switch
+            var selfSignedCertificateClient = syncMethod switch
             {
                 "0" when (await _database.GetDeviceSetting(ESettingKey.AllowSelfSignedCertificate.Key))?.SettingValue == "1" =>
                     new HttpClient(new HttpClientHandler
@@ -66,9 +66,9 @@ public class FindApiClientFactory : IFindApiClientFactory
                 _ => null
             };
 
-            if (baseAddress != null)
+            if (selfSignedCertificateClient != null)
             {
-                httpClient = baseAddress; // Reassign if a custom client was created
+                httpClient = selfSignedCertificateClient; // Reassign if a custom client was created
             }
 
             // Configure base address
@@ -76,7 +76,7 @@ public class FindApiClientFactory : IFindApiClientFactory
             {
                 httpClient.BaseAddress = syncMethod switch
                 {
-                    "0" => new Uri(!string.IsNullOrEmpty(syncMethodSetting?.SettingValue) ? syncMethodSetting.SettingValue : Constants.FindCloudUrl),
+                    "0" => new Uri(!string.IsNullOrEmpty(serverUrlSetting?.SettingValue) ? serverUrlSetting.SettingValue : Constants.FindCloudUrl),
                     _ => new Uri(Constants.FindCloudUrl)
                 };
             }
