@@ -83,7 +83,7 @@ namespace Find.Mobile.Infrastructure.ApiClient
             throw new FindApiException($"The HTTP status code of the response was not expected ({status}).", status, text);
         }
 
-        private static string E(object value)
+        private static string EscapePathValue(object value)
             => System.Uri.EscapeDataString(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty);
 
         private static string Format(object value) => value switch
@@ -136,13 +136,13 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<object>("POST", "asset/category", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetCategory>> AssetCategoryGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetCategory>("GET", $"asset/category/{E(id)}", null, cancellationToken);
+            => SendAsync<AssetCategory>("GET", $"asset/category/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetCategory>> AssetCategoryPutAsync(System.Guid id, UpdateAssetCategoryRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetCategory>("PUT", $"asset/category/{E(id)}", body, cancellationToken);
+            => SendAsync<AssetCategory>("PUT", $"asset/category/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> AssetCategoryDeleteAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("DELETE", $"asset/category/{E(id)}", null, cancellationToken);
+            => SendAsync("DELETE", $"asset/category/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<LoginResponseDto>> AuthLoginAsync(LoginRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<LoginResponseDto>("POST", "auth/login", body, cancellationToken);
@@ -172,10 +172,10 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<LoginResponseDto>("POST", "auth/twofactorverify", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<bool>> ExportInventoryLocalAsync(System.Guid inventoryId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<bool>("GET", $"export/inventory/{E(inventoryId)}/local", null, cancellationToken);
+            => SendAsync<bool>("GET", $"export/inventory/{EscapePathValue(inventoryId)}/local", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<bool>> ExportInventoryDownloadAsync(System.Guid inventoryId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<bool>("GET", $"export/inventory/{E(inventoryId)}/download", null, cancellationToken);
+            => SendAsync<bool>("GET", $"export/inventory/{EscapePathValue(inventoryId)}/download", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<bool>> ImportLocalAsync(System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<bool>("GET", "import/local", null, cancellationToken);
@@ -190,160 +190,160 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<InventoryDto>("POST", "inventory", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryDto>> InventoryGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryDto>("GET", $"inventory/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryDto>("GET", $"inventory/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryDto>> InventoryPutAsync(System.Guid id, UpdateInventoryRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryDto>("PUT", $"inventory/{E(id)}", body, cancellationToken);
+            => SendAsync<InventoryDto>("PUT", $"inventory/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<object>> InventoryDeleteAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<object>("DELETE", $"inventory/{E(id)}", null, cancellationToken);
+            => SendAsync<object>("DELETE", $"inventory/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryDto>> InventoryActiveGetAsync(System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<InventoryDto>("GET", "inventory/active", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryDto>> InventoryActivePatchAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryDto>("PATCH", $"inventory/active/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryDto>("PATCH", $"inventory/active/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryDto>> InventoryLockAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryDto>("PATCH", $"inventory/{E(id)}/lock", null, cancellationToken);
+            => SendAsync<InventoryDto>("PATCH", $"inventory/{EscapePathValue(id)}/lock", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryDto>> InventoryUnlockAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryDto>("PATCH", $"inventory/{E(id)}/unlock", null, cancellationToken);
+            => SendAsync<InventoryDto>("PATCH", $"inventory/{EscapePathValue(id)}/unlock", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryOverviewDto>> InventoryOverviewAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryOverviewDto>("GET", $"inventory/{E(id)}/overview", null, cancellationToken);
+            => SendAsync<InventoryOverviewDto>("GET", $"inventory/{EscapePathValue(id)}/overview", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAssetResponseDtoPaginatedResponse>> InventoryAssetGetAsync(System.Guid inventoryId, bool? deleted = default, bool? changedLocation = default, bool? changedCostCenter = default, bool? changedAssetOwner = default, bool? hasImages = default, bool? multipleAudits = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAssetResponseDtoPaginatedResponse>("GET", $"inventory/{E(inventoryId)}/asset" + Query(("deleted", deleted), ("changedLocation", changedLocation), ("changedCostCenter", changedCostCenter), ("changedAssetOwner", changedAssetOwner), ("hasImages", hasImages), ("multipleAudits", multipleAudits), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync<InventoryAssetResponseDtoPaginatedResponse>("GET", $"inventory/{EscapePathValue(inventoryId)}/asset" + Query(("deleted", deleted), ("changedLocation", changedLocation), ("changedCostCenter", changedCostCenter), ("changedAssetOwner", changedAssetOwner), ("hasImages", hasImages), ("multipleAudits", multipleAudits), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAsset>> InventoryAssetPostAsync(System.Guid inventoryId, InventoryAssetDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAsset>("POST", $"inventory/{E(inventoryId)}/asset", body, cancellationToken);
+            => SendAsync<InventoryAsset>("POST", $"inventory/{EscapePathValue(inventoryId)}/asset", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAsset>> InventoryAssetGetAsync(System.Guid inventoryId, System.Guid id, bool? includeImages = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAsset>("GET", $"inventory/{E(inventoryId)}/asset/{E(id)}" + Query(("includeImages", includeImages)), null, cancellationToken);
+            => SendAsync<InventoryAsset>("GET", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(id)}" + Query(("includeImages", includeImages)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAsset>> InventoryAssetPutAsync(System.Guid inventoryId, System.Guid id, InventoryAssetDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAsset>("PUT", $"inventory/{E(inventoryId)}/asset/{E(id)}", body, cancellationToken);
+            => SendAsync<InventoryAsset>("PUT", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAsset>> InventoryAssetDeleteAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAsset>("DELETE", $"inventory/{E(inventoryId)}/asset/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryAsset>("DELETE", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryAssetBatchAsync(System.Guid inventoryId, System.Collections.Generic.IEnumerable<InventoryAssetDto>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/asset/batch", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/asset/batch", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryAssetBatchSappoAsync(System.Guid inventoryId, InventoryAssetDtoUpsertBatchSapPoDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/asset/batch/sappo", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/asset/batch/sappo", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAsset>> InventoryAssetRestoreAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAsset>("PATCH", $"inventory/{E(inventoryId)}/asset/{E(id)}/restore", null, cancellationToken);
+            => SendAsync<InventoryAsset>("PATCH", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(id)}/restore", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAsset>> InventoryAssetAuditAsync(System.Guid inventoryId, System.Guid id, AuditAssetDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAsset>("POST", $"inventory/{E(inventoryId)}/asset/{E(id)}/audit", body, cancellationToken);
+            => SendAsync<InventoryAsset>("POST", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(id)}/audit", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAssetHistoryPaginatedResponse>> InventoryAssetHistoryGetAsync(System.Guid inventoryId, System.Guid id, bool? deleted = default, bool? changedLocation = default, bool? changedCostCenter = default, bool? changedAssetOwner = default, bool? hasImages = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAssetHistoryPaginatedResponse>("GET", $"inventory/{E(inventoryId)}/asset/{E(id)}/history" + Query(("deleted", deleted), ("changedLocation", changedLocation), ("changedCostCenter", changedCostCenter), ("changedAssetOwner", changedAssetOwner), ("hasImages", hasImages), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync<InventoryAssetHistoryPaginatedResponse>("GET", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(id)}/history" + Query(("deleted", deleted), ("changedLocation", changedLocation), ("changedCostCenter", changedCostCenter), ("changedAssetOwner", changedAssetOwner), ("hasImages", hasImages), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> InventoryAssetHistoryDeleteAsync(System.Guid inventoryId, System.Guid assetId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("DELETE", $"inventory/{E(inventoryId)}/asset/{E(assetId)}/history/{E(id)}", null, cancellationToken);
+            => SendAsync("DELETE", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(assetId)}/history/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> InventoryAssetExportAsync(System.Guid inventoryId, bool? deleted = default, bool? changedLocation = default, bool? changedCostCenter = default, bool? changedAssetOwner = default, bool? hasImages = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("GET", $"inventory/{E(inventoryId)}/asset/export" + Query(("deleted", deleted), ("changedLocation", changedLocation), ("changedCostCenter", changedCostCenter), ("changedAssetOwner", changedAssetOwner), ("hasImages", hasImages), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync("GET", $"inventory/{EscapePathValue(inventoryId)}/asset/export" + Query(("deleted", deleted), ("changedLocation", changedLocation), ("changedCostCenter", changedCostCenter), ("changedAssetOwner", changedAssetOwner), ("hasImages", hasImages), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAssetImagePaginatedResponse>> InventoryAssetImageGetAsync(System.Guid inventoryId, System.Guid assetId, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAssetImagePaginatedResponse>("GET", $"inventory/{E(inventoryId)}/asset/{E(assetId)}/image" + Query(("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync<InventoryAssetImagePaginatedResponse>("GET", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(assetId)}/image" + Query(("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAssetImage>> InventoryAssetImageGetAsync(System.Guid inventoryId, System.Guid assetId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAssetImage>("GET", $"inventory/{E(inventoryId)}/asset/{E(assetId)}/image/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryAssetImage>("GET", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(assetId)}/image/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> InventoryAssetImageDeleteAsync(System.Guid inventoryId, System.Guid assetId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("DELETE", $"inventory/{E(inventoryId)}/asset/{E(assetId)}/image/{E(id)}", null, cancellationToken);
+            => SendAsync("DELETE", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(assetId)}/image/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAssetImage>> InventoryAssetImageFormAsync(System.Guid inventoryId, System.Guid assetId, FileParameter? image = default, string? description = default, EAssetImageType? imageType = default, System.DateTimeOffset? capturedDate = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAssetImage>("POST", $"inventory/{E(inventoryId)}/asset/{E(assetId)}/image/form", Form(("image", image), ("description", description), ("imageType", imageType), ("capturedDate", capturedDate)), cancellationToken);
+            => SendAsync<InventoryAssetImage>("POST", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(assetId)}/image/form", Form(("image", image), ("description", description), ("imageType", imageType), ("capturedDate", capturedDate)), cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryAssetImage>> InventoryAssetImageEncodedAsync(System.Guid inventoryId, System.Guid assetId, AddAssetImageBase64RequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryAssetImage>("POST", $"inventory/{E(inventoryId)}/asset/{E(assetId)}/image/encoded", body, cancellationToken);
+            => SendAsync<InventoryAssetImage>("POST", $"inventory/{EscapePathValue(inventoryId)}/asset/{EscapePathValue(assetId)}/image/encoded", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetOwnerPaginatedResponse>> InventoryAssetownerGetAsync(System.Guid inventoryId, bool? deleted = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetOwnerPaginatedResponse>("GET", $"inventory/{E(inventoryId)}/assetowner" + Query(("deleted", deleted), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync<AssetOwnerPaginatedResponse>("GET", $"inventory/{EscapePathValue(inventoryId)}/assetowner" + Query(("deleted", deleted), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetOwner>> InventoryAssetownerPostAsync(System.Guid inventoryId, CreateAssetOwnerRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetOwner>("POST", $"inventory/{E(inventoryId)}/assetowner", body, cancellationToken);
+            => SendAsync<AssetOwner>("POST", $"inventory/{EscapePathValue(inventoryId)}/assetowner", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetOwner>> InventoryAssetownerGetAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetOwner>("GET", $"inventory/{E(inventoryId)}/assetowner/{E(id)}", null, cancellationToken);
+            => SendAsync<AssetOwner>("GET", $"inventory/{EscapePathValue(inventoryId)}/assetowner/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetOwner>> InventoryAssetownerPutAsync(System.Guid inventoryId, System.Guid id, CreateAssetOwnerRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetOwner>("PUT", $"inventory/{E(inventoryId)}/assetowner/{E(id)}", body, cancellationToken);
+            => SendAsync<AssetOwner>("PUT", $"inventory/{EscapePathValue(inventoryId)}/assetowner/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetOwner>> InventoryAssetownerDeleteAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetOwner>("DELETE", $"inventory/{E(inventoryId)}/assetowner/{E(id)}", null, cancellationToken);
+            => SendAsync<AssetOwner>("DELETE", $"inventory/{EscapePathValue(inventoryId)}/assetowner/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryAssetownerBatchAsync(System.Guid inventoryId, System.Collections.Generic.IEnumerable<CreateAssetOwnerRequestDto>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/assetowner/batch", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/assetowner/batch", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryAssetownerBatchSappoAsync(System.Guid inventoryId, CreateAssetOwnerRequestDtoUpsertBatchSapPoDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/assetowner/batch/sappo", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/assetowner/batch/sappo", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AssetOwner>> InventoryAssetownerRestoreAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AssetOwner>("PATCH", $"inventory/{E(inventoryId)}/assetowner/{E(id)}/restore", null, cancellationToken);
+            => SendAsync<AssetOwner>("PATCH", $"inventory/{EscapePathValue(inventoryId)}/assetowner/{EscapePathValue(id)}/restore", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> InventoryAssetownerExportAsync(System.Guid inventoryId, bool? deleted = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("GET", $"inventory/{E(inventoryId)}/assetowner/export" + Query(("deleted", deleted), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync("GET", $"inventory/{EscapePathValue(inventoryId)}/assetowner/export" + Query(("deleted", deleted), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryCostCenterPaginatedResponse>> InventoryCostcenterGetAsync(System.Guid inventoryId, bool? deleted = default, bool? withoutAssets = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryCostCenterPaginatedResponse>("GET", $"inventory/{E(inventoryId)}/costcenter" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync<InventoryCostCenterPaginatedResponse>("GET", $"inventory/{EscapePathValue(inventoryId)}/costcenter" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryCostCenter>> InventoryCostcenterPostAsync(System.Guid inventoryId, CreateCostCenterRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryCostCenter>("POST", $"inventory/{E(inventoryId)}/costcenter", body, cancellationToken);
+            => SendAsync<InventoryCostCenter>("POST", $"inventory/{EscapePathValue(inventoryId)}/costcenter", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryCostCenter>> InventoryCostcenterGetAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryCostCenter>("GET", $"inventory/{E(inventoryId)}/costcenter/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryCostCenter>("GET", $"inventory/{EscapePathValue(inventoryId)}/costcenter/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryCostCenter>> InventoryCostcenterPutAsync(System.Guid inventoryId, System.Guid id, UpdateCostCenterRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryCostCenter>("PUT", $"inventory/{E(inventoryId)}/costcenter/{E(id)}", body, cancellationToken);
+            => SendAsync<InventoryCostCenter>("PUT", $"inventory/{EscapePathValue(inventoryId)}/costcenter/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryCostCenter>> InventoryCostcenterDeleteAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryCostCenter>("DELETE", $"inventory/{E(inventoryId)}/costcenter/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryCostCenter>("DELETE", $"inventory/{EscapePathValue(inventoryId)}/costcenter/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryCostcenterBatchAsync(System.Guid inventoryId, System.Collections.Generic.IEnumerable<CreateCostCenterRequestDto>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/costcenter/batch", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/costcenter/batch", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryCostcenterBatchSappoAsync(System.Guid inventoryId, CreateCostCenterRequestDtoUpsertBatchSapPoDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/costcenter/batch/sappo", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/costcenter/batch/sappo", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryCostCenter>> InventoryCostcenterRestoreAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryCostCenter>("PATCH", $"inventory/{E(inventoryId)}/costcenter/{E(id)}/restore", null, cancellationToken);
+            => SendAsync<InventoryCostCenter>("PATCH", $"inventory/{EscapePathValue(inventoryId)}/costcenter/{EscapePathValue(id)}/restore", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> InventoryCostcenterExportAsync(System.Guid inventoryId, bool? deleted = default, bool? withoutAssets = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("GET", $"inventory/{E(inventoryId)}/costcenter/export" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync("GET", $"inventory/{EscapePathValue(inventoryId)}/costcenter/export" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryLocationPaginatedResponse>> InventoryLocationGetAsync(System.Guid inventoryId, bool? deleted = default, bool? withoutAssets = default, bool? unvisited = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryLocationPaginatedResponse>("GET", $"inventory/{E(inventoryId)}/location" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("unvisited", unvisited), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync<InventoryLocationPaginatedResponse>("GET", $"inventory/{EscapePathValue(inventoryId)}/location" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("unvisited", unvisited), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryLocation>> InventoryLocationPostAsync(System.Guid inventoryId, CreateLocationRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryLocation>("POST", $"inventory/{E(inventoryId)}/location", body, cancellationToken);
+            => SendAsync<InventoryLocation>("POST", $"inventory/{EscapePathValue(inventoryId)}/location", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryLocation>> InventoryLocationGetAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryLocation>("GET", $"inventory/{E(inventoryId)}/location/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryLocation>("GET", $"inventory/{EscapePathValue(inventoryId)}/location/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryLocation>> InventoryLocationPutAsync(System.Guid inventoryId, System.Guid id, CreateLocationRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryLocation>("PUT", $"inventory/{E(inventoryId)}/location/{E(id)}", body, cancellationToken);
+            => SendAsync<InventoryLocation>("PUT", $"inventory/{EscapePathValue(inventoryId)}/location/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryLocation>> InventoryLocationDeleteAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryLocation>("DELETE", $"inventory/{E(inventoryId)}/location/{E(id)}", null, cancellationToken);
+            => SendAsync<InventoryLocation>("DELETE", $"inventory/{EscapePathValue(inventoryId)}/location/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryLocationBatchAsync(System.Guid inventoryId, System.Collections.Generic.IEnumerable<CreateLocationRequestDto>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/location/batch", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/location/batch", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryBatchUpsertDto>> InventoryLocationBatchSappoAsync(System.Guid inventoryId, CreateLocationRequestDtoUpsertBatchSapPoDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{E(inventoryId)}/location/batch/sappo", body, cancellationToken);
+            => SendAsync<InventoryBatchUpsertDto>("POST", $"inventory/{EscapePathValue(inventoryId)}/location/batch/sappo", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<InventoryLocation>> InventoryLocationRestoreAsync(System.Guid inventoryId, System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<InventoryLocation>("PATCH", $"inventory/{E(inventoryId)}/location/{E(id)}/restore", null, cancellationToken);
+            => SendAsync<InventoryLocation>("PATCH", $"inventory/{EscapePathValue(inventoryId)}/location/{EscapePathValue(id)}/restore", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> InventoryLocationExportAsync(System.Guid inventoryId, bool? deleted = default, bool? withoutAssets = default, string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("GET", $"inventory/{E(inventoryId)}/location/export" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
+            => SendAsync("GET", $"inventory/{EscapePathValue(inventoryId)}/location/export" + Query(("deleted", deleted), ("withoutAssets", withoutAssets), ("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<string>> LicensingSystemidAsync(System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<string>("GET", "licensing/systemid", null, cancellationToken);
@@ -361,13 +361,13 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<object>("POST", "organization", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<Organization>> OrganizationGetAsync(System.Guid id, bool? includeImages = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<Organization>("GET", $"organization/{E(id)}" + Query(("includeImages", includeImages)), null, cancellationToken);
+            => SendAsync<Organization>("GET", $"organization/{EscapePathValue(id)}" + Query(("includeImages", includeImages)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<Organization>> OrganizationPutAsync(System.Guid id, UpdateOrganizationRequestDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<Organization>("PUT", $"organization/{E(id)}", body, cancellationToken);
+            => SendAsync<Organization>("PUT", $"organization/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> OrganizationDeleteAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("DELETE", $"organization/{E(id)}", null, cancellationToken);
+            => SendAsync("DELETE", $"organization/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<System.Collections.Generic.ICollection<AccountRole>>> PermissionRoleGetAsync(string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<System.Collections.Generic.ICollection<AccountRole>>("GET", "permission/role" + Query(("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
@@ -376,28 +376,28 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<AccountRoleDetailsDto>("POST", "permission/role", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AccountRoleDetailsDto>> PermissionRoleGetAsync(System.Guid roleId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AccountRoleDetailsDto>("GET", $"permission/role/{E(roleId)}", null, cancellationToken);
+            => SendAsync<AccountRoleDetailsDto>("GET", $"permission/role/{EscapePathValue(roleId)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AccountRole>> PermissionRolePatchAsync(System.Guid roleId, CreateOrUpdateAccountRoleDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AccountRole>("PATCH", $"permission/role/{E(roleId)}", body, cancellationToken);
+            => SendAsync<AccountRole>("PATCH", $"permission/role/{EscapePathValue(roleId)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> PermissionRoleDeleteAsync(System.Guid roleId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("DELETE", $"permission/role/{E(roleId)}", null, cancellationToken);
+            => SendAsync("DELETE", $"permission/role/{EscapePathValue(roleId)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<System.Collections.Generic.ICollection<Claim>>> PermissionRoleClaimGetAsync(System.Guid roleId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<System.Collections.Generic.ICollection<Claim>>("GET", $"permission/role/{E(roleId)}/claim", null, cancellationToken);
+            => SendAsync<System.Collections.Generic.ICollection<Claim>>("GET", $"permission/role/{EscapePathValue(roleId)}/claim", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<System.Collections.Generic.ICollection<Claim>>> PermissionRoleClaimPostAsync(System.Guid roleId, System.Collections.Generic.IEnumerable<CreateClaimDto>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<System.Collections.Generic.ICollection<Claim>>("POST", $"permission/role/{E(roleId)}/claim", body, cancellationToken);
+            => SendAsync<System.Collections.Generic.ICollection<Claim>>("POST", $"permission/role/{EscapePathValue(roleId)}/claim", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<AccountRole>> PermissionRoleClaimDeleteAsync(System.Guid roleId, CreateClaimDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<AccountRole>("DELETE", $"permission/role/{E(roleId)}/claim", body, cancellationToken);
+            => SendAsync<AccountRole>("DELETE", $"permission/role/{EscapePathValue(roleId)}/claim", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<System.Collections.Generic.ICollection<Claim>>> PermissionRoleClaimGetAsync(System.Guid roleId, string claimType, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<System.Collections.Generic.ICollection<Claim>>("GET", $"permission/role/{E(roleId)}/claim/{E(claimType)}", null, cancellationToken);
+            => SendAsync<System.Collections.Generic.ICollection<Claim>>("GET", $"permission/role/{EscapePathValue(roleId)}/claim/{EscapePathValue(claimType)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<Claim>> PermissionRoleClaimGetAsync(System.Guid roleId, string claimType, string claimValue, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<Claim>("GET", $"permission/role/{E(roleId)}/claim/{E(claimType)}/{E(claimValue)}", null, cancellationToken);
+            => SendAsync<Claim>("GET", $"permission/role/{EscapePathValue(roleId)}/claim/{EscapePathValue(claimType)}/{EscapePathValue(claimValue)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<System.Collections.Generic.ICollection<AccountSetting>>> SettingGetAsync(System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<System.Collections.Generic.ICollection<AccountSetting>>("GET", "setting", null, cancellationToken);
@@ -421,43 +421,43 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<SynchronizationDtoPaginatedResponse>("GET", "synchronization/log" + Query(("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<SynchronizationDto>> SynchronizationAsync(System.Guid synchronizationId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<SynchronizationDto>("GET", $"synchronization/{E(synchronizationId)}", null, cancellationToken);
+            => SendAsync<SynchronizationDto>("GET", $"synchronization/{EscapePathValue(synchronizationId)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<SynchronizationDto>> SynchronizationTerminalAsync(string deviceId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<SynchronizationDto>("POST", $"synchronization/terminal/{E(deviceId)}", null, cancellationToken);
+            => SendAsync<SynchronizationDto>("POST", $"synchronization/terminal/{EscapePathValue(deviceId)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<SynchronizationDto>> SynchronizationTerminalLastAsync(string deviceId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<SynchronizationDto>("GET", $"synchronization/terminal/{E(deviceId)}/last", null, cancellationToken);
+            => SendAsync<SynchronizationDto>("GET", $"synchronization/terminal/{EscapePathValue(deviceId)}/last", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> SynchronizationAssetAsync(System.Guid synchronizationId, System.Collections.Generic.IEnumerable<SyncAsset>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("POST", $"synchronization/{E(synchronizationId)}/asset", body, cancellationToken);
+            => SendAsync("POST", $"synchronization/{EscapePathValue(synchronizationId)}/asset", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> SynchronizationLocationAsync(System.Guid synchronizationId, System.Collections.Generic.IEnumerable<SyncLocation>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("POST", $"synchronization/{E(synchronizationId)}/location", body, cancellationToken);
+            => SendAsync("POST", $"synchronization/{EscapePathValue(synchronizationId)}/location", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> SynchronizationCostcenterAsync(System.Guid synchronizationId, System.Collections.Generic.IEnumerable<SyncCostCenter>? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("POST", $"synchronization/{E(synchronizationId)}/costcenter", body, cancellationToken);
+            => SendAsync("POST", $"synchronization/{EscapePathValue(synchronizationId)}/costcenter", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<SynchronizationDto>> SynchronizationTransferedAsync(System.Guid synchronizationId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<SynchronizationDto>("PUT", $"synchronization/{E(synchronizationId)}/transfered", null, cancellationToken);
+            => SendAsync<SynchronizationDto>("PUT", $"synchronization/{EscapePathValue(synchronizationId)}/transfered", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<SyncStatusDto>> SynchronizationStatusAsync(System.Guid synchronizationId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<SyncStatusDto>("GET", $"synchronization/{E(synchronizationId)}/status", null, cancellationToken);
+            => SendAsync<SyncStatusDto>("GET", $"synchronization/{EscapePathValue(synchronizationId)}/status", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<SynchronizationDto>> SynchronizationFinishedAsync(System.Guid synchronizationId, MobileTerminalDetailsDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<SynchronizationDto>("PUT", $"synchronization/{E(synchronizationId)}/finished", body, cancellationToken);
+            => SendAsync<SynchronizationDto>("PUT", $"synchronization/{EscapePathValue(synchronizationId)}/finished", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<TerminalDetailsDtoPaginatedResponse>> TerminalGetAsync(string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<TerminalDetailsDtoPaginatedResponse>("GET", "terminal" + Query(("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<TerminalDetailsDto>> TerminalValidateAsync(string deviceId, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<TerminalDetailsDto>("GET", $"terminal/validate/{E(deviceId)}", null, cancellationToken);
+            => SendAsync<TerminalDetailsDto>("GET", $"terminal/validate/{EscapePathValue(deviceId)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<TerminalDetailsDto>> TerminalGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<TerminalDetailsDto>("GET", $"terminal/{E(id)}", null, cancellationToken);
+            => SendAsync<TerminalDetailsDto>("GET", $"terminal/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<TerminalDetailsDto>> TerminalReleaseAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<TerminalDetailsDto>("PATCH", $"terminal/{E(id)}/release", null, cancellationToken);
+            => SendAsync<TerminalDetailsDto>("PATCH", $"terminal/{EscapePathValue(id)}/release", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<UserDetailsDtoPaginatedResponse>> UserGetAsync(string? select = default, string? orderby = default, string? orderbydesc = default, string? pagesize = default, string? page = default, System.Threading.CancellationToken cancellationToken = default)
             => SendAsync<UserDetailsDtoPaginatedResponse>("GET", "user" + Query(("select", select), ("orderby", orderby), ("orderbydesc", orderbydesc), ("pagesize", pagesize), ("page", page)), null, cancellationToken);
@@ -466,19 +466,19 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<UserDetailsDto>("POST", "user", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<UserDetailsDto>> UserGetAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<UserDetailsDto>("GET", $"user/{E(id)}", null, cancellationToken);
+            => SendAsync<UserDetailsDto>("GET", $"user/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse<UserDetailsDto>> UserPatchAsync(System.Guid id, UpdateUserDto? body = default, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync<UserDetailsDto>("PATCH", $"user/{E(id)}", body, cancellationToken);
+            => SendAsync<UserDetailsDto>("PATCH", $"user/{EscapePathValue(id)}", body, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> UserDeleteAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("DELETE", $"user/{E(id)}", null, cancellationToken);
+            => SendAsync("DELETE", $"user/{EscapePathValue(id)}", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> UserActivateAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("PATCH", $"user/{E(id)}/activate", null, cancellationToken);
+            => SendAsync("PATCH", $"user/{EscapePathValue(id)}/activate", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> UserDeactivateAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("PATCH", $"user/{E(id)}/deactivate", null, cancellationToken);
+            => SendAsync("PATCH", $"user/{EscapePathValue(id)}/deactivate", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> UserProfilePatchAsync(UpdateCurrentUserDto? body = default, System.Threading.CancellationToken cancellationToken = default)
             => SendAsync("PATCH", "user/profile", body, cancellationToken);
@@ -487,6 +487,6 @@ namespace Find.Mobile.Infrastructure.ApiClient
             => SendAsync<CurrentUserDetailsDto>("GET", "user/profile", null, cancellationToken);
 
         public System.Threading.Tasks.Task<FindApiResponse> User2faAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default)
-            => SendAsync("PATCH", $"user/{E(id)}/2fa", null, cancellationToken);
+            => SendAsync("PATCH", $"user/{EscapePathValue(id)}/2fa", null, cancellationToken);
     }
 }

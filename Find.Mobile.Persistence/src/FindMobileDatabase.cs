@@ -280,18 +280,18 @@ public class FindMobileDatabase : IFindMobileDatabase
 
         // Audited assets are listed most recent audit first. Remaining assets are listed
         // alphabetically by name.
-        var paramsQuery = " ORDER BY";
+        var orderByClause = " ORDER BY";
 
         if (audited)
         {
-            paramsQuery += " ia.AuditTime DESC";
+            orderByClause += " ia.AuditTime DESC";
         }
         else
         {
-            paramsQuery += " ia.Name";
+            orderByClause += " ia.Name";
         }
 
-        query += paramsQuery;
+        query += orderByClause;
 
         // The limit is formatted into the SQL text and is not a bound parameter, so the list can
         // be shorter than the matching count.
@@ -513,18 +513,18 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<int> GetNumberOfImagesForAsset(InventoryAsset asset)
     {
-        var bldr = new StringBuilder("WHERE iai.AssetCode = ?");
+        var whereClause = new StringBuilder("WHERE iai.AssetCode = ?");
         var args = new List<object> { asset.Code ?? string.Empty };
 
         if (asset.Organization != null)
         {
-            bldr.Append(" AND o.Id = ?");
+            whereClause.Append(" AND o.Id = ?");
             args.Add(asset.Organization.ToString());
         }
 
         var query = $"SELECT COUNT(*) FROM InventoryAssetImage iai " +
                     $"JOIN InventoryAsset ia ON iai.AssetCode = ia.Code " +
-                    $"LEFT JOIN Organization o ON o.Code = iai.OrganizationCode {bldr}";
+                    $"LEFT JOIN Organization o ON o.Code = iai.OrganizationCode {whereClause}";
 
         var count = await _database.ExecuteScalarAsync<int>(query, args.ToArray()).ConfigureAwait(false);
 
@@ -654,23 +654,23 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<InventoryAsset> GetInventoryAssetForCode(string code, string organizationCode)
     {
-        var bldr = new StringBuilder("WHERE ia.Code = ?");
+        var whereClause = new StringBuilder("WHERE ia.Code = ?");
         var args = new List<object> { code ?? string.Empty };
 
         if (!string.IsNullOrEmpty(organizationCode))
         {
-            bldr.Append(" AND o.Code = ?");
+            whereClause.Append(" AND o.Code = ?");
             args.Add(organizationCode);
         }
         else
         {
-            bldr.Append($" AND (ia.Organization IS NULL OR ia.Organization='')");
+            whereClause.Append($" AND (ia.Organization IS NULL OR ia.Organization='')");
         }
 
         // COLLATE NOCASE is appended after the whole WHERE clause, so it binds to the last
         // comparison only. With an organisation, that is o.Code. Without one, it is the
         // empty-string test.
-        var query = $"SELECT ia.* FROM InventoryAsset ia LEFT JOIN Organization o ON ia.Organization = o.Id {bldr} COLLATE NOCASE";
+        var query = $"SELECT ia.* FROM InventoryAsset ia LEFT JOIN Organization o ON ia.Organization = o.Id {whereClause} COLLATE NOCASE";
         var result = (await _database.QueryAsync<InventoryAsset>(query, args.ToArray()).ConfigureAwait(false)).FirstOrDefault();
         return result;
     }
@@ -681,20 +681,20 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<InventoryAsset> GetInventoryAssetForNewCode(string code, string organizationCode)
     {
-        var bldr = new StringBuilder("WHERE ia.NewCode = ?");
+        var whereClause = new StringBuilder("WHERE ia.NewCode = ?");
         var args = new List<object> { code ?? string.Empty };
 
         if (!string.IsNullOrEmpty(organizationCode))
         {
-            bldr.Append(" AND o.Code = ?");
+            whereClause.Append(" AND o.Code = ?");
             args.Add(organizationCode);
         }
         else
         {
-            bldr.Append($" AND (ia.Organization IS NULL OR ia.Organization='')");
+            whereClause.Append($" AND (ia.Organization IS NULL OR ia.Organization='')");
         }
 
-        var query = $"SELECT ia.* FROM InventoryAsset ia LEFT JOIN Organization o ON ia.Organization = o.Id {bldr} COLLATE NOCASE";
+        var query = $"SELECT ia.* FROM InventoryAsset ia LEFT JOIN Organization o ON ia.Organization = o.Id {whereClause} COLLATE NOCASE";
         var result = (await _database.QueryAsync<InventoryAsset>(query, args.ToArray()).ConfigureAwait(false)).FirstOrDefault();
         return result;
     }
@@ -769,9 +769,9 @@ public class FindMobileDatabase : IFindMobileDatabase
     public async Task<IEnumerable<InventoryAsset>> GetChangedInventoryAssets(DateTimeOffset? changedFrom)
     {
         changedFrom = null;
-        var secondPart = changedFrom.HasValue ? " AND UpdatedDate > '" + changedFrom.Value.ToUnixTimeSeconds() + "'" : null;
+        var changedSinceClause = changedFrom.HasValue ? " AND UpdatedDate > '" + changedFrom.Value.ToUnixTimeSeconds() + "'" : null;
 
-        var query = "SELECT * FROM InventoryAsset WHERE HasChanged = 1" + secondPart;
+        var query = "SELECT * FROM InventoryAsset WHERE HasChanged = 1" + changedSinceClause;
 
         var result = await _database.QueryAsync<InventoryAsset>(query).ConfigureAwait(false);
         return result;
@@ -780,9 +780,9 @@ public class FindMobileDatabase : IFindMobileDatabase
     public async Task<IEnumerable<InventoryCostCenter>> GetChangedInventoryCostCenters(DateTimeOffset? changedFrom)
     {
         changedFrom = null;
-        var secondPart = changedFrom.HasValue ? " AND ChangedDate > '" + changedFrom.Value + "'" : null;
+        var changedSinceClause = changedFrom.HasValue ? " AND ChangedDate > '" + changedFrom.Value + "'" : null;
 
-        var query = "SELECT * FROM InventoryCostCenter WHERE HasChanged = 1" + secondPart;
+        var query = "SELECT * FROM InventoryCostCenter WHERE HasChanged = 1" + changedSinceClause;
 
         var result = await _database.QueryAsync<InventoryCostCenter>(query).ConfigureAwait(false);
         return result;
@@ -791,9 +791,9 @@ public class FindMobileDatabase : IFindMobileDatabase
     public async Task<IEnumerable<InventoryLocation>> GetChangedInventoryLocation(DateTimeOffset? changedFrom)
     {
         changedFrom = null;
-        var secondPart = changedFrom.HasValue ? " AND ChangedDate > '" + changedFrom.Value + "'" : null;
+        var changedSinceClause = changedFrom.HasValue ? " AND ChangedDate > '" + changedFrom.Value + "'" : null;
 
-        var query = "SELECT * FROM InventoryLocation WHERE HasChanged = 1" + secondPart;
+        var query = "SELECT * FROM InventoryLocation WHERE HasChanged = 1" + changedSinceClause;
 
         var result = await _database.QueryAsync<InventoryLocation>(query).ConfigureAwait(false);
         return result;
@@ -822,23 +822,23 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<IEnumerable<InventoryAssetImage>> GetAssetImagesForAsset(InventoryAsset asset)
     {
-        var bldr = new StringBuilder("WHERE iai.AssetCode = ?");
+        var whereClause = new StringBuilder("WHERE iai.AssetCode = ?");
         var args = new List<object> { asset.Code ?? string.Empty };
 
         if (asset.Organization != null)
         {
-            bldr.Append(" AND o.Id = ?");
+            whereClause.Append(" AND o.Id = ?");
             args.Add(asset.Organization.ToString());
         }
         else
         {
-            bldr.Append($" AND o.Id IS NULL");
+            whereClause.Append($" AND o.Id IS NULL");
         }
 
         // Newest images come first.
         var query = $"SELECT iai.* FROM InventoryAssetImage iai " +
                     $"LEFT JOIN Organization o ON iai.OrganizationCode = o.Code " +
-                    $"LEFT JOIN InventoryAsset ia ON iai.AssetCode = ia.Code AND ia.Organization = o.Id {bldr} ORDER BY CreatedDate DESC";
+                    $"LEFT JOIN InventoryAsset ia ON iai.AssetCode = ia.Code AND ia.Organization = o.Id {whereClause} ORDER BY CreatedDate DESC";
 
         var results = await _database.QueryAsync<InventoryAssetImage>(query, args.ToArray()).ConfigureAwait(false);
 
@@ -1153,10 +1153,10 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<int> DeleteDeviceSetting(string key)
     {
-        var localQuery = await _database.Table<Setting>().FirstOrDefaultAsync(x => x.Key == key).ConfigureAwait(false);
-        if (localQuery != null)
+        var existingSetting = await _database.Table<Setting>().FirstOrDefaultAsync(x => x.Key == key).ConfigureAwait(false);
+        if (existingSetting != null)
         {
-            var result = await _database.DeleteAsync<Setting>(localQuery.Id).ConfigureAwait(false);
+            var result = await _database.DeleteAsync<Setting>(existingSetting.Id).ConfigureAwait(false);
             return result;
         }
 
@@ -1229,11 +1229,11 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<int> DeleteAccountSetting(string key)
     {
-        var localQuery = await _database.Table<AccountSetting>().Where(x => x.Key == key).FirstOrDefaultAsync()
+        var existingSetting = await _database.Table<AccountSetting>().Where(x => x.Key == key).FirstOrDefaultAsync()
             .ConfigureAwait(false);
-        if (localQuery != null)
+        if (existingSetting != null)
         {
-            var result = await _database.DeleteAsync<AccountSetting>(localQuery.Id).ConfigureAwait(false);
+            var result = await _database.DeleteAsync<AccountSetting>(existingSetting.Id).ConfigureAwait(false);
             return result;
         }
 
@@ -1306,11 +1306,11 @@ public class FindMobileDatabase : IFindMobileDatabase
     /// </summary>
     public async Task<int> DeleteProfileSetting(string key)
     {
-        var localQuery = await _database.Table<ProfileSetting>().Where(x => x.Key == key).FirstOrDefaultAsync()
+        var existingSetting = await _database.Table<ProfileSetting>().Where(x => x.Key == key).FirstOrDefaultAsync()
             .ConfigureAwait(false);
-        if (localQuery != null)
+        if (existingSetting != null)
         {
-            var result = await _database.DeleteAsync<ProfileSetting>(localQuery.Id).ConfigureAwait(false);
+            var result = await _database.DeleteAsync<ProfileSetting>(existingSetting.Id).ConfigureAwait(false);
             return result;
         }
 
