@@ -1,5 +1,6 @@
-// What the ReaderManager pieces use and no piece holds: the peer members that ReaderManager.6.cs
-// calls through, and SetReaderCallback, whose callback ReaderManager.5.cs registers.
+// What the ReaderManager pieces use and no piece holds: the peer members that
+// ReaderManager.SettingsSetters.cs calls through, and SetReaderCallback, whose callback
+// ReaderManager.RemoveResetAndActiveSetters.cs registers.
 using System;
 using Android.Runtime;
 
