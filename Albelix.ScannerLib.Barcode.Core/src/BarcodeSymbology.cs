@@ -26,7 +26,7 @@ public enum BarcodeSymbology : ulong
 
     PDF417 = 9,
 
-    // The names 015 (Honeywell) uses for the symbologies above. ToString still gives the names
+    // The names Albelix.ScannerLib.Barcode.Honeywell uses for the symbologies above. ToString still gives the names
     // above (the barcode scanner tests check it).
     Undefined = Unknown,
 

@@ -18,7 +18,7 @@ public enum EScannerStatus
     /// </summary>
     Suspended = 2,
 
-    // The names 015 (Honeywell) and 016 (Zebra) use for the states above.
+    // The names Albelix.ScannerLib.Barcode.Honeywell and Albelix.ScannerLib.Barcode.Zebra use for the states above.
     Deactivated = Disabled,
 
     NotActivated = Disabled,

@@ -53,7 +53,7 @@ namespace FactoryBrowser2025
             }
         }
 
-        // #37357
+        // Turns the hardware scanner of this device's maker on or off.
         public void toggleScan(bool enable)
         {
             Intent? intent = null;

@@ -34,7 +34,7 @@ namespace FactoryBrowser2025
         }
 
 
-        // #23048
+        // Writes the cookies to storage once a page has loaded.
         public override void OnPageFinished(AWebView? view, string? url)
         {
             base.OnPageFinished(view, url);

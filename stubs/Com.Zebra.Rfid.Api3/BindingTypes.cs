@@ -1,4 +1,4 @@
-// Stand-in for Zebra's RFID SDK (API3): the classes that the binding part (011) only names, in its
+// Stand-in for Zebra's RFID SDK (API3): the classes that the Com.Zebra binding only names, in its
 // signatures, fields and casts. Nothing calls a member of theirs: each is a Java object and no more.
 using Android.Runtime;
 using Java.Interop;

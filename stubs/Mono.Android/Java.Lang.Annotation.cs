@@ -1,5 +1,5 @@
 // Stand-in for the Java.Lang.Annotation namespace of .NET for Android (Mono.Android.dll): the
-// annotation interface that bound Java annotations (011's IRFIDHostConfigs) extend.
+// annotation interface that bound Java annotations (Com.Zebra's IRFIDHostConfigs) extend.
 using Android.Runtime;
 using Java.Interop;
 

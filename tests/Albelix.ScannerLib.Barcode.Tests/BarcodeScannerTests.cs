@@ -42,7 +42,7 @@ public class BarcodeScannerTests
             .PutExtra("com.symbol.datawedge.label_type", "LABEL-TYPE-QRCODE"));
 
         Assert.Equal("4006381333931", scanned?.Data);
-        // 006's BarcodeScannerService hands the app Symbology.ToString().
+        // Find.Mobile.Infrastructure's BarcodeScannerService hands the app Symbology.ToString().
         Assert.Equal("QRCode", scanned!.Symbology.ToString());
 
         device.Raise<AndroidLifecycle.OnStop>(del => del(device.Activity));

@@ -17,7 +17,7 @@ public class MainActivity : Activity
 /// A phone of one maker with the app started on it: <c>UseBarcodeScanner()</c> on the app's
 /// builder, the app built, its main activity current and the lifecycle events raised on it.
 /// BarcodeScannerManager keeps the scanner it finds first for the life of its assembly (one app
-/// start on one phone), so each phone loads 013 anew.
+/// start on one phone), so each phone loads Albelix.ScannerLib.Barcode anew.
 /// </summary>
 public sealed class Device
 {
