@@ -453,7 +453,7 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 					// Multiplying by 10 turns dB back into tenths of a dB, the unit of the power
 					// level table.
 					int roundedPower = (int)Math.Round(transmitPower * 10);
-					config.TransmitPowerIndex = (int)roundedPower;
+					config.TransmitPowerIndex = roundedPower;
 				}
 				else
 				{
@@ -470,14 +470,14 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 			_nativeReader.Config.Antennas.SetAntennaRfConfig(1, config);
 
 			// Set singulation control
-			var config1 = _nativeReader.Config.Antennas.GetSingulationControl(1);
+			var singulationControl = _nativeReader.Config.Antennas.GetSingulationControl(1);
 			// With duplicate filtering, session S3 keeps a tag's inventoried flag so it does not
 			// answer again; otherwise S0 lets every tag answer each round.
-			config1.Session = rfidOptions?.FilterDuplicates == true ? SESSION.SessionS3 : SESSION.SessionS0;
-			config1.Action.InventoryState = INVENTORY_STATE.InventoryStateA;
-			config1.Action.SetPerformStateAwareSingulationAction(false);
-			var config2 = _nativeReader.Config.TagStorageSettings;
-			config2.SetTagFields([TAG_FIELD.PeakRssi, TAG_FIELD.TagSeenCount]);
+			singulationControl.Session = rfidOptions?.FilterDuplicates == true ? SESSION.SessionS3 : SESSION.SessionS0;
+			singulationControl.Action.InventoryState = INVENTORY_STATE.InventoryStateA;
+			singulationControl.Action.SetPerformStateAwareSingulationAction(false);
+			var tagStorageSettings = _nativeReader.Config.TagStorageSettings;
+			tagStorageSettings.SetTagFields([TAG_FIELD.PeakRssi, TAG_FIELD.TagSeenCount]);
 			// Unique tag reporting follows the same FilterDuplicates switch as the session, so
 			// both are on or both are off.
 			_nativeReader.Config.SetUniqueTagReport(rfidOptions?.FilterDuplicates ?? false);
@@ -489,7 +489,7 @@ public class ZebraRfidSledReader : Java.Lang.Object, IRfidReader, IRfidEventsLis
 				{
 					// The settings are stored as reader defaults here; a failure fails the whole
 					// configuration, even though the earlier settings were already sent.
-					_nativeReader.Config.SetDefaultConfigurations(config, config1, config2, true, true, null);
+					_nativeReader.Config.SetDefaultConfigurations(config, singulationControl, tagStorageSettings, true, true, null);
 				}
 				catch (Exception ex)
 				{

@@ -30,9 +30,9 @@ namespace FactoryBrowser2025
             {
                 // Runs on every return to the foreground, so scanning is reset each time the app
                 // is resumed, not only at first launch.
-                if (_mainViewModel.WebView.ResetEnableScanCommand.CanExecute(null))
+                if (_mainViewModel.WebView.EnableScanCommand.CanExecute(null))
                 {
-                    _mainViewModel.WebView.ResetEnableScanCommand.Execute(null);
+                    _mainViewModel.WebView.EnableScanCommand.Execute(null);
                 }
 
                 // Forces a sync only if the service is running, since Start is called once in the
@@ -45,9 +45,9 @@ namespace FactoryBrowser2025
 
             window.Deactivated += (s, e) =>
             {
-                if (_mainViewModel.WebView.SetEnableScanCommand.CanExecute(null))
+                if (_mainViewModel.WebView.DisableScanCommand.CanExecute(null))
                 {
-                    _mainViewModel.WebView.SetEnableScanCommand.Execute(null);
+                    _mainViewModel.WebView.DisableScanCommand.Execute(null);
                 }
             };
 

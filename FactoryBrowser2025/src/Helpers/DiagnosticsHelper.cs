@@ -99,7 +99,7 @@ namespace FactoryBrowser2025.Helpers
                     // Cycle count sources are tried in order: the platform extra (API 34+), then
                     // "cycle", then "battery_usage_numb". The first non-negative value wins and
                     // names its source.
-                    if ((int)Build.VERSION.SdkInt >= 34 &&
+                    if (Build.VERSION.SdkInt >= BuildVersionCodes.UpsideDownCake &&
                         batteryIntent.HasExtra("android.os.extra.CYCLE_COUNT"))
                     {
                         int cycle = batteryIntent.GetIntExtra("android.os.extra.CYCLE_COUNT", -1);

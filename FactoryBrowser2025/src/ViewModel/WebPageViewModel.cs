@@ -122,10 +122,10 @@ public partial class WebPageViewModel : ObservableObject
 
     // Při odchodu aplikace do pozadí se čtečka vypne, při návratu se zase zapne.
     [RelayCommand]
-    private void SetEnableScan() => (_scanReaders ??= new ManageScanReaders()).toggleScan(false);
+    private void DisableScan() => (_scanReaders ??= new ManageScanReaders()).toggleScan(false);
 
     [RelayCommand]
-    private void ResetEnableScan() => (_scanReaders ??= new ManageScanReaders()).toggleScan(true);
+    private void EnableScan() => (_scanReaders ??= new ManageScanReaders()).toggleScan(true);
 
     public void OnHttpError(HttpStatusCode statusCode) => ShowError($"HTTP {(int)statusCode} ({statusCode})");
 
