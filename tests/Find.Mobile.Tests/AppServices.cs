@@ -22,7 +22,7 @@ namespace Find.Mobile.Tests;
 /// The app's services as MauiProgram joins them (InitializeDatabase, AddApplicationServices,
 /// AddAzureServices, AddInfrastructureServices), on a phone whose data folder is a temporary one,
 /// with a signed-in user whose profile is <see cref="ProfileId"/>. The UI's ILocalize comes from
-/// 009; a small double stands in for it here.
+/// Find.Mobile.Ui; a small double stands in for it here.
 /// </summary>
 public sealed class AppServices : IDisposable
 {
