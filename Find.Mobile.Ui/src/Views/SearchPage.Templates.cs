@@ -4,8 +4,8 @@ namespace Find.Mobile.Ui.Views;
 
 public partial class SearchPage
 {
-    // The lists of the layout (SearchPage.2.xaml.cs) show each result as the card of
-    // CreateSearchListItemTemplate (SearchPage.4.xaml.cs), grouped under a label with the group's name.
+    // The lists of the layout (SearchPage.Layout.xaml.cs) show each result as the card of
+    // CreateSearchListItemTemplate (SearchPage.ResultCard.xaml.cs), grouped under a label with the group's name.
 
     private object CreateSearchItemView() => CreateSearchListItemTemplate().CreateContent();
 

@@ -7,7 +7,7 @@ public partial class SettingsDevicePage
     private Switch CustomWebServerSwitch = null!;
 
     /// <summary>
-    /// Content of the drop-database button of the layout (SettingsDevicePage.xaml.sg.cs).
+    /// Content of the drop-database button of the layout (SettingsDevicePage.Layout.xaml.cs).
     /// </summary>
     private sealed class DropDatabaseButtonTemplate
     {
@@ -17,7 +17,7 @@ public partial class SettingsDevicePage
     }
 
     /// <summary>
-    /// Content of the send-for-analysis button, from SettingsDevicePage.4.xaml.cs.
+    /// Content of the send-for-analysis button, from SettingsDevicePage.SendForAnalysisButton.xaml.cs.
     /// </summary>
     private sealed class SendDataToAnalysisButtonTemplate
     {
@@ -26,7 +26,7 @@ public partial class SettingsDevicePage
         internal object LoadDataTemplate() => root.CreateSendForAnalysisContent();
     }
 
-    // From SettingsDevicePage.3.xaml.cs, which stays out of the build.
+    // From SettingsDevicePage.StateMachineSettings.xaml.cs, which stays out of the build.
     private DataTemplate CreateDropDatabaseTemplate()
     {
         // Both children sit in the same grid cell, and exactly one is visible. The spinner row
