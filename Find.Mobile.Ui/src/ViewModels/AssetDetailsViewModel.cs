@@ -200,7 +200,7 @@ namespace Find.Mobile.Ui.ViewModels
         {
             // Every page must be registered with the container; otherwise building the tabs
             // throws.
-            var overiewPage = _serviceProvider.GetService<AssetDetailsOverviewPage>() ?? throw new ArgumentException("Page does not exist");
+            var overviewPage = _serviceProvider.GetService<AssetDetailsOverviewPage>() ?? throw new ArgumentException("Page does not exist");
             var editPage = _serviceProvider.GetService<AssetDetailsEditPage>() ?? throw new ArgumentException("Page does not exist");
             var imagesPage = _serviceProvider.GetService<AssetDetailsImagesPage>() ?? throw new ArgumentException("Page does not exist");
 
@@ -211,7 +211,7 @@ namespace Find.Mobile.Ui.ViewModels
                     Items =
                     [
                             new CustomTabItem { View = editPage, Header = Resx.AppResources.titleAssetEdit },
-                            new CustomTabItem { View = overiewPage, Header = Resx.AppResources.titleAssetOverview },
+                            new CustomTabItem { View = overviewPage, Header = Resx.AppResources.titleAssetOverview },
                     ];
 
                     break;
@@ -219,14 +219,14 @@ namespace Find.Mobile.Ui.ViewModels
 
                     Items =
                     [
-                            new CustomTabItem { View = overiewPage, Header = Resx.AppResources.titleAssetOverview }
+                            new CustomTabItem { View = overviewPage, Header = Resx.AppResources.titleAssetOverview }
                     ];
 
                     break;
                 case EAssetDetailsMode.NormalJob:
                     Items =
                     [
-                            new CustomTabItem { View = overiewPage, Header = Resx.AppResources.titleAssetOverview },
+                            new CustomTabItem { View = overviewPage, Header = Resx.AppResources.titleAssetOverview },
                             new CustomTabItem { View = editPage, Header = Resx.AppResources.titleAssetEdit },
                             new CustomTabItem { View = imagesPage, Header = AssetImagesTabHeader }
                     ];
@@ -236,14 +236,14 @@ namespace Find.Mobile.Ui.ViewModels
                     if (_inventoryAsset?.AuditTime != null)
                         Items =
                         [
-                                new CustomTabItem { View = overiewPage, Header = Resx.AppResources.titleAssetOverview },
+                                new CustomTabItem { View = overviewPage, Header = Resx.AppResources.titleAssetOverview },
                                 new CustomTabItem { View = editPage, Header = Resx.AppResources.titleAssetEdit },
                                 new CustomTabItem { View = imagesPage, Header = AssetImagesTabHeader }
                         ];
                     else
                         Items =
                         [
-                                new CustomTabItem { View = overiewPage, Header = Resx.AppResources.titleAssetOverview },
+                                new CustomTabItem { View = overviewPage, Header = Resx.AppResources.titleAssetOverview },
                                 new CustomTabItem { View = imagesPage, Header = AssetImagesTabHeader }
                         ];
 

@@ -316,8 +316,7 @@ namespace Find.Mobile.Ui.ViewModels
                     await SetToolbarItems(toolbarItems);
                     await SetBeepVolumeAndVibrate();
 
-                    var mode = await _accountService.GetCurrentAuditMode();
-                    _auditMode = mode;
+                    _auditMode = await _accountService.GetCurrentAuditMode();
                     await SetCostCenterVisibility();
                     await RefreshObjects();
                     await SetShowAssetOwners();
@@ -794,8 +793,8 @@ namespace Find.Mobile.Ui.ViewModels
                     }
 
                     // True only for scanned codes in Offline mode; manual selections never use it.
-                    bool isOffromOrDynamicCodeMode = _auditMode == EAuditMode.Offline && auditType != EAuditType.Manual;
-                    BarcodeMetadata? barcodeMetadata = await _barcodeMetadataFactory.CreateBarcodeMetadata(code, isOffromOrDynamicCodeMode);
+                    bool autoResolveType = _auditMode == EAuditMode.Offline && auditType != EAuditType.Manual;
+                    BarcodeMetadata? barcodeMetadata = await _barcodeMetadataFactory.CreateBarcodeMetadata(code, autoResolveType);
 
                     // Manual selections keep the type chosen by the caller. Scanned codes go
                     // through the code exception transform, which may return null.
@@ -1106,7 +1105,7 @@ namespace Find.Mobile.Ui.ViewModels
 
             // Set when the user refused a move but the asset may still be audited at its expected
             // location, leaving its location unchanged.
-            bool auditOnExpectedLocOldFind = false;
+            bool auditAtExpectedLocation = false;
             if (res.HasRequestsForPermission)
             {
                 // In silent mode every permission request counts as refused and no prompt is
@@ -1126,12 +1125,12 @@ namespace Find.Mobile.Ui.ViewModels
                         {
                             if (ruleResults.First().RuleType == ERuleType.ExpectedLocationEquals)
                             {
-                                auditOnExpectedLocOldFind = true;
+                                auditAtExpectedLocation = true;
                             }
                         }
                     }
 
-                    if (!auditOnExpectedLocOldFind)
+                    if (!auditAtExpectedLocation)
                     {
                         ClearAsset();
                         return false;
@@ -1148,7 +1147,7 @@ namespace Find.Mobile.Ui.ViewModels
             }
 
             InventoryLocation? location = null;
-            if (auditOnExpectedLocOldFind && _auditAssetWithoutLocChange)
+            if (auditAtExpectedLocation && _auditAssetWithoutLocChange)
             {
                 // Audits at the asset's expected location instead of the selected one.
                 location = await _inventoryLocationService.GetLocationForCode(asset.ExpectedLocation);
@@ -1208,7 +1207,7 @@ namespace Find.Mobile.Ui.ViewModels
                     AuditUser = _currentUser.Id,
                     InventoryId = _currentInventory.Id.Value,
                     HasChanged = true,
-                    AuditType = 1
+                    AuditType = (int)EAuditType.Manual
                 };
 
                 // The new asset is placed at the current location and cost centre when those are
@@ -1817,26 +1816,26 @@ namespace Find.Mobile.Ui.ViewModels
                 // selected values as "code / name". A side with no value shows "/".
                 if (askPermission.RuleType is ERuleType.CostCenterEquals or ERuleType.ExpectedLocationEquals)
                 {
-                    string title;
-                    string ifText;
+                    string currentValue;
+                    string newValue;
 
-                    var euAssetMoveType = askPermission.RuleType == ERuleType.CostCenterEquals ? EAssetMoveType.CostCenter : EAssetMoveType.Location;
+                    var assetMoveType = askPermission.RuleType == ERuleType.CostCenterEquals ? EAssetMoveType.CostCenter : EAssetMoveType.Location;
 
-                    if (euAssetMoveType == EAssetMoveType.CostCenter)
+                    if (assetMoveType == EAssetMoveType.CostCenter)
                     {
                         InventoryCostCenter? expectedCostCenter = string.IsNullOrEmpty(asset.ExpectedCostCenter) ? null : await _inventoryCostCenterService.GetCostCenterForCode(asset.ExpectedCostCenter);
-                        title = expectedCostCenter != null ? $"{expectedCostCenter.Code} / {UtilsService.TrimString(expectedCostCenter.Name)}" : "/";
-                        ifText = SelectedInventoryCostCenter != null ? $"{SelectedInventoryCostCenter.Code} / {UtilsService.TrimString(SelectedInventoryCostCenter.Name)}" : "/";
+                        currentValue = expectedCostCenter != null ? $"{expectedCostCenter.Code} / {UtilsService.TrimString(expectedCostCenter.Name)}" : "/";
+                        newValue = SelectedInventoryCostCenter != null ? $"{SelectedInventoryCostCenter.Code} / {UtilsService.TrimString(SelectedInventoryCostCenter.Name)}" : "/";
                     }
                     else
                     {
                         InventoryLocation? expectedLocation = string.IsNullOrEmpty(asset.ExpectedLocation) ? null : await _inventoryLocationService.GetLocationForCode(asset.ExpectedLocation);
-                        title = expectedLocation != null ? $"{expectedLocation.Code} / {UtilsService.TrimString(expectedLocation.Name)}" : "/";
-                        ifText = SelectedInventoryLocation != null ? $"{SelectedInventoryLocation.Code} / {UtilsService.TrimString(SelectedInventoryLocation.Name)}" : "/";
+                        currentValue = expectedLocation != null ? $"{expectedLocation.Code} / {UtilsService.TrimString(expectedLocation.Name)}" : "/";
+                        newValue = SelectedInventoryLocation != null ? $"{SelectedInventoryLocation.Code} / {UtilsService.TrimString(SelectedInventoryLocation.Name)}" : "/";
                     }
-                    string tText = $"{asset.Code} / {UtilsService.TrimString(asset.Name)}";
+                    string assetText = $"{asset.Code} / {UtilsService.TrimString(asset.Name)}";
 
-                    if (!await _popUpService.DisplayMoveAssetAlert(euAssetMoveType, tText, title, ifText))
+                    if (!await _popUpService.DisplayMoveAssetAlert(assetMoveType, assetText, currentValue, newValue))
                     {
                         askPermission.RuleResultType = ERuleResultType.Prevented;
                         return false;
@@ -2045,7 +2044,7 @@ namespace Find.Mobile.Ui.ViewModels
                 tag = (RfidScannedEventArgs)args;
                 _logger.LogDebug("Started processing tag {tag} from queue", tag.Data);
 
-                await ProcessRfidTag((RfidScannedEventArgs)args);
+                await ProcessRfidTag(tag);
 
                 _logger.LogDebug("Item {tag} was processed. Tag cache contains {count} items.", tag.Data, _rfidTagCache.Count);
 
@@ -2117,8 +2116,7 @@ namespace Find.Mobile.Ui.ViewModels
                     newAssetItem.Name = asset.Name;
                     if (asset.Organization.HasValue)
                     {
-                        var organization = GetOrganizationFromCache(asset.Organization);
-                        newAssetItem.Organization = organization;
+                        newAssetItem.Organization = GetOrganizationFromCache(asset.Organization);
                     }
 
                     // Deduplicates by code and organization code, so the same asset read through
