@@ -100,12 +100,12 @@ public static class MauiProgram
             try
             {
                 var serverUrl = await settingsService.GetSetting(Core.Enums.ESettingKey.ServerUrl);
-                var model = await settingsService.GetSetting(Core.Enums.ESettingKey.SyncMethod);
+                var syncMethod = await settingsService.GetSetting(Core.Enums.ESettingKey.SyncMethod);
 
                 string baseUrl;
                 // SyncMethod "0" uses the stored server URL, "1" is demo mode, and a missing
                 // setting or any other value falls back to the cloud URL.
-                switch (model?.SettingValue)
+                switch (syncMethod?.SettingValue)
                 {
                     case "0":
                         // An empty or missing ServerUrl under method "0" also falls back to the

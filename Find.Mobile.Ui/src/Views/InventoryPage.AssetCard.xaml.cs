@@ -10,7 +10,7 @@ namespace Find.Mobile.Ui.Views
 {
     public partial class InventoryPage : ContentPage
     {
-        private sealed partial class bt
+        private sealed partial class AssetCardTemplate
         {
             /// <summary>
             /// Builds one asset card for the count list; each call returns a new view tree, so no

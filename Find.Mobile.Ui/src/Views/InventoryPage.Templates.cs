@@ -6,7 +6,7 @@ public partial class InventoryPage
     /// The asset card of the list (InventoryPage.AssetCard.xaml.cs); root is the page whose resources it
     /// looks up first.
     /// </summary>
-    private sealed partial class bt
+    private sealed partial class AssetCardTemplate
     {
         internal object? root;
     }

@@ -10,7 +10,7 @@ public partial class InventoryPage : ContentPage {
     public InventoryPage( InventoryViewModel viewModel, ILogger<InventoryPage> logger ) : this( viewModel ) {
         _inventoryViewModel = viewModel;
         _logger = logger;
-        AssetCollectionView.ItemTemplate = new DataTemplate( new bt { root = this }.LoadDataTemplate );
+        AssetCollectionView.ItemTemplate = new DataTemplate( new AssetCardTemplate { root = this }.LoadDataTemplate );
     }
 
     protected override void OnAppearing() {

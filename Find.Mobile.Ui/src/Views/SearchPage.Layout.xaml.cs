@@ -206,9 +206,8 @@ public partial class SearchPage : ContentPage
 
     private static BindingBase Translate(string name)
     {
-        var extension = new TranslateExtension { Name = name };
         // A null service provider is passed, so TranslateExtension must produce its binding
         // without reading the provider.
-        return ((IMarkupExtension<BindingBase>)extension).ProvideValue(null!);
+        return new TranslateExtension { Name = name }.ProvideValue(null!);
     }
 }

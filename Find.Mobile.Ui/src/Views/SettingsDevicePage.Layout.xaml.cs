@@ -278,14 +278,14 @@ namespace Find.Mobile.Ui.Views
             cvDeviceId.SetValue(Syncfusion.Maui.Toolkit.SfContentView.ContentProperty, etyDeviceId);
             stackPanel.Children.Add(cvDeviceId);
 
-            var boxViewDeleteDatabase = new BoxView { HeightRequest = 1 };
-            boxViewDeleteDatabase.SetValue(VisualElement.BackgroundColorProperty, GetStaticResource("Gray88"));
-            boxViewDeleteDatabase.Margin = new Thickness(20, 10);
-            stackPanel.Children.Add(boxViewDeleteDatabase);
+            var boxViewActions = new BoxView { HeightRequest = 1 };
+            boxViewActions.SetValue(VisualElement.BackgroundColorProperty, GetStaticResource("Gray88"));
+            boxViewActions.Margin = new Thickness(20, 10);
+            stackPanel.Children.Add(boxViewActions);
 
             // Actions
-            var lblDeleteDatabase = new Label { Text = "Actions", FontSize = 20, FontAttributes = FontAttributes.Bold, Margin = new Thickness(20, 15, 0, 0) };
-            stackPanel.Children.Add(lblDeleteDatabase);
+            var lblActions = new Label { Text = "Actions", FontSize = 20, FontAttributes = FontAttributes.Bold, Margin = new Thickness(20, 15, 0, 0) };
+            stackPanel.Children.Add(lblActions);
 
             var btnDropDatabase = new SfButton();
             btnDropDatabase.SetBinding(Syncfusion.Maui.Toolkit.ButtonBase.TextProperty, Translate("btnDropDatabase"));

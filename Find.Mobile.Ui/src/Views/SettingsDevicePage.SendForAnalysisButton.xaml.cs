@@ -72,9 +72,8 @@ public partial class SettingsDevicePage : ContentView
 
     private static BindingBase Translate(string name)
     {
-        IMarkupExtension<BindingBase> translation = new TranslateExtension { Name = name };
         // The extension is built in code, so no service provider is passed.
-        return translation.ProvideValue(null);
+        return new TranslateExtension { Name = name }.ProvideValue(null);
     }
 
     private object? FindResource(string key)

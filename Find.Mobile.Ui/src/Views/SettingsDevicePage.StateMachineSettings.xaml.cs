@@ -104,8 +104,7 @@ public partial class SettingsDevicePage : ContentView
     /// </summary>
     private static BindingBase CreateTranslateBinding(string name)
     {
-        var extension = new TranslateExtension { Name = name };
-        return ((IMarkupExtension<BindingBase>)extension).ProvideValue(null!);
+        return new TranslateExtension { Name = name }.ProvideValue(null!);
     }
 
     /// <summary>
@@ -132,14 +131,14 @@ public partial class SettingsDevicePage : ContentView
         ToggleUpdateParallelization(true);
     }
 
-    private void ToggleUpdateParallelization(bool enableDataSync)
+    private void ToggleUpdateParallelization(bool enabled)
     {
         if (_viewModel?.CurrentStateViewModel is SettingsGeneralViewModel)
         {
             var viewModel = _viewModel.CurrentStateViewModel as SettingsGeneralViewModel;
             // The bool is the requested on/off state. It is forwarded only when the view model has
             // this type; otherwise the request is dropped.
-            viewModel!.UseParallelizationCommand.Execute(enableDataSync);
+            viewModel!.UseParallelizationCommand.Execute(enabled);
         }
     }
 
@@ -172,12 +171,12 @@ public partial class SettingsDevicePage : ContentView
         ToggleExportScanitemsEnabled(false);
     }
 
-    private void ToggleExportScanitemsEnabled(bool enableDataSync)
+    private void ToggleExportScanitemsEnabled(bool enabled)
     {
         if (_viewModel?.CurrentStateViewModel is SettingsGeneralViewModel)
         {
             var viewModel = _viewModel.CurrentStateViewModel as SettingsGeneralViewModel;
-            viewModel!.ToggleExportScanItemsCommand.Execute(enableDataSync);
+            viewModel!.ToggleExportScanItemsCommand.Execute(enabled);
         }
     }
 
