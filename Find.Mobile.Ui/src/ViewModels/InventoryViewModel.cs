@@ -2377,23 +2377,23 @@ namespace Find.Mobile.Ui.ViewModels
             await GetAssetList();
         }
 
-        private async Task<DynamicCodeSelection> GetItemForDynamicCode(BarcodeMetadata code)
+        private async Task<DynamicCodeSelection> GetItemForDynamicCode(BarcodeMetadata barcodeMetadata)
         {
             List<DynamicCodeResult> results = new List<DynamicCodeResult>();
-            InventoryLocation? location = await _inventoryLocationService.GetLocationForCode(code.Data);
+            InventoryLocation? location = await _inventoryLocationService.GetLocationForCode(barcodeMetadata.Data);
             if (location != null)
             {
                 results.Add(new DynamicCodeResult(EBarcodeType.Location, AppResources.lblLocationShort + ": " + location.Name));
             }
 
-            InventoryCostCenter? costCenter = await _inventoryCostCenterService.GetCostCenterForCode(code.Data);
+            InventoryCostCenter? costCenter = await _inventoryCostCenterService.GetCostCenterForCode(barcodeMetadata.Data);
             if (costCenter != null)
             {
                 results.Add(new DynamicCodeResult(EBarcodeType.CostCenter, AppResources.lblCostCenterShort + ": " + costCenter.Name));
             }
 
             var assets = new List<InventoryAsset>();
-            var assetResult = await _inventoryAssetService.GetInventoryAssetListForCode(code.Data);
+            var assetResult = await _inventoryAssetService.GetInventoryAssetListForCode(barcodeMetadata.Data);
             List<InventoryAsset> assetList = assetResult.ToList();
             if (assetList.Any())
             {
