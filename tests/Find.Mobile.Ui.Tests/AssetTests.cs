@@ -76,7 +76,7 @@ public partial class ScreenTests
         await app.Synced();
         // As the inventory makes an asset of an unknown code.
         var inventory = await app.Get<IInventoryService>().GetCurrentInventory();
-        var asset = new InventoryAsset { Code = "A0099", IsNew = true, InventoryId = inventory.Id!.Value, HasChanged = true, AuditType = 1 };
+        var asset = new InventoryAsset { Code = "A0099", IsNew = true, InventoryId = inventory.Id!.Value, HasChanged = true, AuditType = (int)EAuditType.Manual };
 
         app.Go("AssetDetailsPage", ("asset", asset), ("assetDetailsMode", EAssetDetailsMode.Add), ("auditMode", EAuditMode.TagOnly));
         var details = app.Vm<AssetDetailsViewModel>();
