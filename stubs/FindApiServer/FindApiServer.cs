@@ -2,6 +2,7 @@
 // calls, answering from the seed file's data, with real login, token refresh, paging and sync.
 using System.Globalization;
 using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.Json;
 using System.Text.RegularExpressions;
@@ -21,11 +22,16 @@ public static class FindApiServer
         Build(builder, seed).Run();
     }
 
-    /// <summary>Starts the server in-process on <paramref name="url"/> (port 0 picks a free one: read app.Urls).</summary>
-    public static WebApplication Start(string url, string? seedPath = null)
+    /// <summary>
+    /// Starts the server in-process on <paramref name="url"/> (port 0 picks a free one: read app.Urls),
+    /// an https one with <paramref name="certificate"/>.
+    /// </summary>
+    public static WebApplication Start(string url, string? seedPath = null, X509Certificate2? certificate = null)
     {
         var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
         builder.WebHost.UseUrls(url);
+        if (certificate != null)
+            builder.WebHost.ConfigureKestrel(k => k.ConfigureHttpsDefaults(h => h.ServerCertificate = certificate));
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         var app = Build(builder, seedPath);
         app.StartAsync().GetAwaiter().GetResult();

@@ -10,6 +10,7 @@ using Find.Mobile.Infrastructure;
 using Find.Mobile.Persistence;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using System.Security.Cryptography.X509Certificates;
 using SQLite;
 using Xunit;
 
@@ -67,12 +68,12 @@ public sealed class AppServices : IDisposable
     }
 
     /// <summary>
-    /// Starts the Find API stand-in on 127.0.0.1 and points the app at it (sync method "0", its
-    /// URL), on an empty database.
+    /// Starts the Find API stand-in on 127.0.0.1 (https with <paramref name="certificate"/>) and
+    /// points the app at it (sync method "0", its URL), on an empty database.
     /// </summary>
-    public async Task UseServer(string? seedPath = null)
+    public async Task UseServer(string? seedPath = null, X509Certificate2? certificate = null)
     {
-        _server = FindApiStub.FindApiServer.Start("http://127.0.0.1:0", seedPath);
+        _server = FindApiStub.FindApiServer.Start((certificate == null ? "http" : "https") + "://127.0.0.1:0", seedPath, certificate);
         await Database.ReloadDatabase();
         await UseSyncMethod("0");
         await Get<ISettingsService>().SaveSetting(ESettingKey.ServerUrl, _server.Urls.First() + "/");

@@ -21,6 +21,10 @@ using Find.Mobile.Core.Domain.Inventories;
 using Find.Mobile.Core.Enums;
 using Find.Mobile.Core.ServiceResult;
 using Find.Mobile.Core.ServiceResult.Statuses;
+using Find.Mobile.Infrastructure.ApiService.Factories;
+using System.Net;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using Xunit;
 
 namespace Find.Mobile.Tests;
@@ -50,6 +54,30 @@ public class InfrastructureTests : IDisposable
         Assert.Equal(ELoginStatus.InvalidUsernameOrPassword, Assert.IsType<Error<LoginInfo, ELoginStatus>>(refused).ErrorValue);
         Assert.Equal(login.Token, (await _app.Get<ISettingsService>().GetSetting(ESettingKey.JWT))!.SettingValue);
         Assert.Equal(login.RefreshToken, (await _app.Get<ISettingsService>().GetSetting(ESettingKey.RefreshToken))!.SettingValue);
+    }
+
+    [Fact]
+    public async Task A_self_signed_server_certificate_is_accepted_only_for_the_name_it_holds()
+    {
+        using var key = RSA.Create(2048);
+        var request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        var names = new SubjectAlternativeNameBuilder();
+        names.AddIpAddress(IPAddress.Loopback);
+        request.CertificateExtensions.Add(names.Build());
+        using var certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+        await _app.UseServer(certificate: certificate);
+        var settings = _app.Get<ISettingsService>();
+        await settings.SaveSetting(ESettingKey.AllowSelfSignedCertificate, "1");
+        var url = (await settings.GetSetting(ESettingKey.ServerUrl))!.SettingValue!;
+
+        // The same server under a name its certificate does not hold.
+        await settings.SaveSetting(ESettingKey.ServerUrl, url.Replace("127.0.0.1", "localhost"));
+        var otherName = await _app.Get<IAuthenticationService>().Login("admin", "admin123");
+        await settings.SaveSetting(ESettingKey.ServerUrl, url);
+        await _app.Get<IFindApiClientFactory>().DisposeClientAsync();
+        Ok(await _app.Get<IAuthenticationService>().Login("admin", "admin123"));
+
+        Assert.Equal(ELoginStatus.InternetConnectionError, Assert.IsType<Error<LoginInfo, ELoginStatus>>(otherName).ErrorValue);
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System.Net.Http;
+using System.Net.Security;
 using Find.Mobile.Application.Contracts.Authentication;
 using Find.Mobile.Application.Contracts.ExceptionLogging;
 using Find.Mobile.Core.Authentication;
@@ -59,8 +60,9 @@ public class FindApiClientFactory : IFindApiClientFactory
                 "0" when (await _database.GetDeviceSetting(ESettingKey.AllowSelfSignedCertificate.Key))?.SettingValue == "1" =>
                     new HttpClient(new HttpClientHandler
                     {
-                        ServerCertificateCustomValidationCallback =
-                            HttpClientHandler.DangerousAcceptAnyServerCertificateValidator
+                        // A self-signed certificate fails only its chain; it must still name the server.
+                        ServerCertificateCustomValidationCallback = (_, _, _, errors) =>
+                            errors is SslPolicyErrors.None or SslPolicyErrors.RemoteCertificateChainErrors
                     }),
                 "1" => null,
                 _ => null
