@@ -46,12 +46,32 @@ public partial class ScreenTests
         // The location comes back from the search as it does on the search page.
         Do(() => inventory.ApplyQueryAttributes(new Dictionary<string, object> { ["location"] = new SearchResult("L001") }));
         Until(() => inventory.SelectedInventoryLocation?.Code == "L001");
+        // Each location or cost centre picked next lists its own remaining assets.
+        foreach (var (kind, code, remaining) in new[] { ("location", "L003", "A0004 A0005"), ("costCenter", "CC10", ""), ("location", "L001", "A0001 A0002") })
+        {
+            Do(() => inventory.ApplyQueryAttributes(new Dictionary<string, object> { [kind] = new SearchResult(code) }));
+            Until(() => string.Join(" ", inventory.AssetList.Select(a => a.Code)) == remaining);
+        }
         Phone.Trigger(true);
         Until(() => SimulatedSled.IsOperationRunning);
         Phone.Tag("E28011700000020A1B2C3D01");
         Phone.Trigger(false);
 
         await UntilStored(async () => (await Asset(app, "A0001")).AuditTime != null);
+
+        // A lost link, then the reader connected again from the inventory: its tags are audited.
+        SimulatedSled.LoseLink();
+        Phone.Trigger(true);
+        Until(() => !inventory.IsRfidReaderConnected);
+        Phone.Trigger(false);
+        Do(() => inventory.RetryReconnectRfidReaderCommand.Execute(null));
+        Until(() => inventory.IsRfidReaderConnected);
+        Phone.Trigger(true);
+        Until(() => SimulatedSled.IsOperationRunning);
+        Phone.Tag("E28011700000020A1B2C3D02");
+        Phone.Trigger(false);
+
+        await UntilStored(async () => (await Asset(app, "A0002")).AuditTime != null);
     }
 
     private static int SledPower() =>

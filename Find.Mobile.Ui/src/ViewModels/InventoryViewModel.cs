@@ -948,9 +948,8 @@ namespace Find.Mobile.Ui.ViewModels
                 await SubscribeToQueueEvents();
             }
 
-            // After the assignment above, this holds only when the lookup found nothing while
-            // another location stays selected.
-            if (IsRfidEnabled && SelectedInventoryLocation != location)
+            // Set when another location was found above, so the list below is read for it.
+            if (IsRfidEnabled && isChanged)
             {
                 ClearRemainingAssetsCache();
             }
@@ -1003,6 +1002,11 @@ namespace Find.Mobile.Ui.ViewModels
                     PlaySound(ESoundType.Audit);
                 }
 
+                if (IsRfidEnabled && SelectedInventoryCostCenter != costCenter)
+                {
+                    ClearRemainingAssetsCache();
+                }
+
                 SelectedInventoryCostCenter = costCenter;
             }
             else if (!isSilent)
@@ -1033,10 +1037,6 @@ namespace Find.Mobile.Ui.ViewModels
             }
 
             await GetAssetList();
-            if (IsRfidEnabled && SelectedInventoryCostCenter != costCenter)
-            {
-                ClearRemainingAssetsCache();
-            }
         }
 
         private async Task AddCostCenter(string code)
@@ -1990,7 +1990,9 @@ namespace Find.Mobile.Ui.ViewModels
             _ = Task.Run(async () =>
             {
                 await ReconnectRfidReader();
-                await RfidReaderService.ActivateRfidReader(PushRfidTagToQueue);
+                // A lost connection stopped the queue and detached its handler.
+                await UnsubscribeFromQueueEvents();
+                await SubscribeToQueueEvents();
             });
         }
 
