@@ -11,13 +11,14 @@ public partial class SettingsDevicePage : ContentView
 {
     private SettingsDeviceViewModel _viewModel;
 
-    public SettingsDevicePage()
+    public SettingsDevicePage(SettingsDeviceViewModel viewModel)
     {
         InitializeComponent();
-        // The view model is read once, right after InitializeComponent. The handlers below are
-        // wired only for the state view model present at this moment, and later state changes do
-        // not rewire them.
-        _viewModel = (SettingsDeviceViewModel)BindingContext;
+        BindingContext = viewModel;
+        // The view model is read once, right after it is set. The handlers below are wired only
+        // for the state view model present at this moment, and later state changes do not rewire
+        // them.
+        _viewModel = viewModel;
         if (_viewModel?.CurrentStateViewModel is DataLoadingViewModel)
         {
             this.Loaded += LoadedFrame;
